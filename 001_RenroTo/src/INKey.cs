@@ -75,11 +75,11 @@ namespace RenroTo
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        INCryptoData Encrypt([In][MarshalAs(UnmanagedType.Interface)] INCryptoData data, [In] bool EndOfData = true);
+        CryptoData Encrypt([In][MarshalAs(UnmanagedType.Interface)] INCryptoData data, [In] bool EndOfData = true);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        INCryptoData Decrypt([In][MarshalAs(UnmanagedType.Interface)] INCryptoData data, [In] bool EndOfData = true);
+        CryptoData Decrypt([In][MarshalAs(UnmanagedType.Interface)] INCryptoData data, [In] bool EndOfData = true);
 
         /// <summary>
         /// Defaults to exporting the public part; EncryptionKey is optional and may be null.

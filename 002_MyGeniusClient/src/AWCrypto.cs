@@ -16,11 +16,11 @@ namespace MyGeniusClient
         private RenroTo.CryptoDataClass m_pCryptoDataIn = new RenroTo.CryptoDataClass();
         private RenroTo.CryptoData m_pCryptoDataOut = new RenroTo.CryptoDataClass();
 
-        private RenroTo.pcaAlgorithms m_pcaAlgorithms = RenroTo.pcaAlgorithms.pcaAlgorithm_Rijndael;
-        private RenroTo.pclKeyLength m_pclKeyLength = RenroTo.pclKeyLength.pclKeyLength_256;
-        private RenroTo.pcmCipherMode m_pcmCipherMode = RenroTo.pcmCipherMode.pcmCipherMode_CBC;
-        private RenroTo.pcpPadding m_pcpPadding = RenroTo.pcpPadding.pcpPadding_Default;
-        private RenroTo.pcfEncodingFormat m_pcfEncodingFormat = RenroTo.pcfEncodingFormat.pcfEncodingFormat_Base64;
+        private RenroTo.pcaAlgorithms m_pcaAlgorithms = RenroTo.pcaAlgorithms.pcaAES;
+        private RenroTo.pclKeyLength m_pclKeyLength = RenroTo.pclKeyLength.pcl256bit;
+        private RenroTo.pcmCipherMode m_pcmCipherMode = RenroTo.pcmCipherMode.pcmCBC;
+        private RenroTo.pcpPadding m_pcpPadding = RenroTo.pcpPadding.pcpPKCS5;
+        private RenroTo.pcfEncodingFormat m_pcfEncodingFormat = RenroTo.pcfEncodingFormat.pcfBase64;
 
         public bool DecripFile(string cFile, ref string cFileDec, string cKey)
         {

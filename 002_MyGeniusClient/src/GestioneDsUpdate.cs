@@ -130,10 +130,10 @@ namespace MyGeniusClient
 
 				// The same passphrase and algorithm must be used in DecriptPwd, otherwise stored
 				// passwords cannot be read back.
-				fKey =  crypt.DeriveKey("<KEY_PASSPHRASE>", RenroTo.pcaAlgorithms.pcaAES, RenroTo.pclKeyLength.pclKey256);
+				fKey =  crypt.DeriveKey("<KEY_PASSPHRASE>", RenroTo.pcaAlgorithms.pcaAES, RenroTo.pclKeyLength.pcl256bit);
 				// ASCII encoding: characters outside ASCII in the password are not kept through
 				// the round trip.
-				sPassword.FromString( this.Password , RenroTo.pcfEncodingFormat.pcfASCII); 
+				sPassword.FromString( this.Password , RenroTo.pcfEncodingFormat.pcfBinary); 
 				ePassword  = fKey.Encrypt(sPassword , true);
 
                     
@@ -506,7 +506,7 @@ namespace MyGeniusClient
 
 			try 
 			{
-				fKey =  crypt.DeriveKey("<KEY_PASSPHRASE>", RenroTo.pcaAlgorithms.pcaAES, RenroTo.pclKeyLength.pclKey256);
+				fKey =  crypt.DeriveKey("<KEY_PASSPHRASE>", RenroTo.pcaAlgorithms.pcaAES, RenroTo.pclKeyLength.pcl256bit);
                 
 				RenroTo.CryptoData cSrc = new RenroTo.CryptoDataClass();
 				RenroTo.CryptoData cDst = new RenroTo.CryptoDataClass();
@@ -514,7 +514,7 @@ namespace MyGeniusClient
 				cSrc.FromString( cPwd , RenroTo.pcfEncodingFormat.pcfBase64);
 				cDst  = fKey.Decrypt(cSrc , true);
 				if (cDst!=null)
-					return cDst.ToString(RenroTo.pcfEncodingFormat.pcfASCII);
+					return cDst.ToString(RenroTo.pcfEncodingFormat.pcfBinary);
 				else
 					return null;
                 

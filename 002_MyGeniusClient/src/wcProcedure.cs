@@ -2973,14 +2973,14 @@ namespace MyGeniusClient
             tempRow.CodManager = tmstXX;
             tempRow.PubKManager = sManPublicKey;
 
-            Key = (RenroTo.CryptoKey)Crypto.GenerateKey((RenroTo.pcaAlgorithms)RenroTo.pcaAlgorithms.PCA_RSA, (RenroTo.pclKeyLength)RenroTo.pclKeyLength.PCL_RSA_1024);
-            Data = Key.Export((RenroTo.pceRSAExportType)RenroTo.pceRSAExportType.PCE_RSA_PRIVATE_KEY, null);
-            Data2 = Key.Export((RenroTo.pceRSAExportType)RenroTo.pceRSAExportType.PCE_RSA_PUBLIC_KEY, null);
+            Key = (RenroTo.CryptoKey)Crypto.GenerateKey((RenroTo.pcaAlgorithms)RenroTo.pcaAlgorithms.pcaRSAPrivate, (RenroTo.pclKeyLength)RenroTo.pclKeyLength.pcl1024bit);
+            Data = Key.Export((RenroTo.pceRSAExportType)RenroTo.pceRSAExportType.pcePrivate, null);
+            Data2 = Key.Export((RenroTo.pceRSAExportType)RenroTo.pceRSAExportType.pcePublic, null);
 
-            tempRow.PriKClient = Data.ToString((RenroTo.pcfEncodingFormat)RenroTo.pcfEncodingFormat.PFE_BASE64).Replace("\r", "");
+            tempRow.PriKClient = Data.ToString((RenroTo.pcfEncodingFormat)RenroTo.pcfEncodingFormat.pcfBase64).Replace("\r", "");
             tempRow.PriKClient = tempRow.PriKClient.Replace("\n", "");
 
-            tempRow.PubKClient = Data2.ToString((RenroTo.pcfEncodingFormat)RenroTo.pcfEncodingFormat.PFE_BASE64).Replace("\r", "");
+            tempRow.PubKClient = Data2.ToString((RenroTo.pcfEncodingFormat)RenroTo.pcfEncodingFormat.pcfBase64).Replace("\r", "");
             tempRow.PubKClient = tempRow.PubKClient.Replace("\n", "");
 
 
