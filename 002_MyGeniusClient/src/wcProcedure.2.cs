@@ -83,24 +83,24 @@ namespace MyGeniusClient
         {
             wStatus &= MASK_STATES;
 
-            switch ((Stati)wStatus)
+            switch ((StatiMyGenius)wStatus)
             {
-                case Stati.FINETRAFF_MODE:
+                case StatiMyGenius.FINETRAFF_MODE:
                     return false;
-                case Stati.INITIALIZED:
+                case StatiMyGenius.INITIALIZED:
                     return false;
-                case Stati.POST_CHIPPING:
+                case StatiMyGenius.POST_CHIPPING:
                     return false;
-                case Stati.ACKNOWLEDGE:
+                case StatiMyGenius.ACKNOWLEDGE:
                     return false;
 
-                case Stati.UPLOAD_ACTIVE:
+                case StatiMyGenius.UPLOAD_ACTIVE:
                     return false;
-                case Stati.ACKNOWLEDGE_DEVICE:
+                case StatiMyGenius.ACKNOWLEDGE_DEVICE:
                     return true;
-                case Stati.DOWNLOAD_ACTIVE:
+                case StatiMyGenius.DOWNLOAD_ACTIVE:
                     return true;
-                case Stati.ACKNOWLEDGE_UPLOAD:
+                case StatiMyGenius.ACKNOWLEDGE_UPLOAD:
                     return true;
                 default:
                     return false;
@@ -111,24 +111,24 @@ namespace MyGeniusClient
         {
             wStatus &= MASK_STATES;
 
-            switch ((Stati)wStatus)
+            switch ((StatiMyGenius)wStatus)
             {
-                case Stati.FINETRAFF_MODE:
+                case StatiMyGenius.FINETRAFF_MODE:
                     return true;
-                case Stati.INITIALIZED:
+                case StatiMyGenius.INITIALIZED:
                     return true;
-                case Stati.POST_CHIPPING:
+                case StatiMyGenius.POST_CHIPPING:
                     return true;
-                case Stati.ACKNOWLEDGE:
+                case StatiMyGenius.ACKNOWLEDGE:
                     return true;
 
-                case Stati.UPLOAD_ACTIVE:
+                case StatiMyGenius.UPLOAD_ACTIVE:
                     return true;
-                case Stati.ACKNOWLEDGE_DEVICE:
+                case StatiMyGenius.ACKNOWLEDGE_DEVICE:
                     return false;
-                case Stati.DOWNLOAD_ACTIVE:
+                case StatiMyGenius.DOWNLOAD_ACTIVE:
                     return false;
-                case Stati.ACKNOWLEDGE_UPLOAD:
+                case StatiMyGenius.ACKNOWLEDGE_UPLOAD:
                     return false;
                 default:
                     return false;
@@ -143,12 +143,12 @@ namespace MyGeniusClient
             UInt32 wStatusOption = wStatus;
             wStatusOption &= MASK_OPTIONS;
 
-            switch ((Stati)wStatusState)
+            switch ((StatiMyGenius)wStatusState)
             {
-                case Stati.ACKNOWLEDGE_UPLOAD:
+                case StatiMyGenius.ACKNOWLEDGE_UPLOAD:
                     return true;
-                case Stati.DOWNLOAD_ACTIVE:
-                    if ((Stati)wStatusOption == Stati.AMBLDWNFAIL)
+                case StatiMyGenius.DOWNLOAD_ACTIVE:
+                    if ((StatiMyGenius)wStatusOption == StatiMyGenius.AMBLDWNFAIL)
                         return true;
                     else
                         return false;
@@ -166,16 +166,16 @@ namespace MyGeniusClient
             UInt32 wStatusOption = wStatus;
             wStatusOption &= MASK_OPTIONS;
 
-            switch ((Stati)wStatusState)
+            switch ((StatiMyGenius)wStatusState)
             {
-                case Stati.FINETRAFF_MODE:
+                case StatiMyGenius.FINETRAFF_MODE:
                     return true;
-                case Stati.POST_CHIPPING:
+                case StatiMyGenius.POST_CHIPPING:
                     return true;
-                case Stati.ACKNOWLEDGE_UPLOAD:
+                case StatiMyGenius.ACKNOWLEDGE_UPLOAD:
                     return true;
-                case Stati.DOWNLOAD_ACTIVE:
-                    if ((Stati)wStatusOption == Stati.AMBLDWNFAIL)
+                case StatiMyGenius.DOWNLOAD_ACTIVE:
+                    if ((StatiMyGenius)wStatusOption == StatiMyGenius.AMBLDWNFAIL)
                         return false;
                     else
                         return true;
@@ -190,9 +190,9 @@ namespace MyGeniusClient
             UInt32 wStatusState = wStatus;
             wStatusState &= MASK_STATES;
 
-            switch ((Stati)wStatusState)
+            switch ((StatiMyGenius)wStatusState)
             {
-                case Stati.ACKNOWLEDGE:
+                case StatiMyGenius.ACKNOWLEDGE:
                     return true;
                 default:
                     return false;

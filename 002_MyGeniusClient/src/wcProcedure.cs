@@ -4429,7 +4429,7 @@ namespace MyGeniusClient
                 {
 
 
-                    if (ds.lastError != (int)DsError.ERR_USER_CANCEL)
+                    if (ds.lastError != (int)DsError.DSSTART_USERCANC)
                         MessageBox.Show(MultiLang.ml.ml_string(267, "An error occurred while opening DSUpdate\n[") + ((DsError)ds.lastError).ToString() + "]",
                             MultiLang.ml.ml_string(202, "Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else
@@ -4501,7 +4501,7 @@ namespace MyGeniusClient
                 {
                     
                     
-                    if (ds.lastError != (int)DsError.ERR_USER_CANCEL)
+                    if (ds.lastError != (int)DsError.DSSTART_USERCANC)
                         MessageBox.Show(MultiLang.ml.ml_string(267, "An error occurred while opening DSUpdate\n[") + ((DsError)ds.lastError).ToString() + "]",
                             MultiLang.ml.ml_string(202, "Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else
