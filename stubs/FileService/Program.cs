@@ -22,6 +22,8 @@ namespace FileService
             builder.Services.AddSingleton<IFileWebservice, FileWebservice>();
 
             var app = builder.Build();
+            // No keep-alive: Mono 6.8 may abort at exit while an idle pooled connection is still open.
+            app.Use((ctx, next) => { ctx.Response.Headers.Connection = "close"; return next(); });
             ((IApplicationBuilder)app).UseSoapEndpoint<IFileWebservice>(opt =>
             {
                 opt.Path = "/FileService.svc";
