@@ -1356,6 +1356,7 @@ namespace MyGeniusClient
                     case (uint)StatiMyGenius.FINETRAFF_MODE:
                     case (uint)StatiMyGenius.FAMILY_NOT_RECOGNIZED:
                     case (uint)StatiMyGenius.LICENSING_PROCEDURE:
+                    case (uint)StatiMyGenius.AGREED_UPLOAD:
                         erMex = STATES_ERROR.ER_AZNNDISPONIBILE;
                         break;
                     default:
@@ -1448,6 +1449,8 @@ namespace MyGeniusClient
                 case (uint)StatiMyGenius.RECOGNIZED:
                 case (uint)StatiMyGenius.ACQ_AGREED:
                 case (uint)StatiMyGenius.FINETRAFF_MODE:
+                case (uint)StatiMyGenius.ACKNOWLEDGE_DEVICE:
+                case (uint)StatiMyGenius.DOWNLOAD_ACTIVE:
                     erMex = STATES_ERROR.ER_AZNNDISPONIBILE;
                     break;
                 default:
