@@ -24,6 +24,8 @@ namespace MyGeniusClient
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The language saved by frmLingua is applied before the first window is built.
+            MultiLang.ml.ml_UseCulture(new System.Globalization.CultureInfo(Properties.Settings.Default.Lingua));
 
             ChkAgg chkAgg = new ChkAgg();
             chkAgg.StartChkAgg();
