@@ -563,12 +563,5 @@ namespace MyGeniusClient.com.welnovan.services {
             // A nil response gives null here.
             return ((string)(results[0]));
         }
-        
-        /// <remarks/>
-        public void GetBinRace_FSAsync(string sCodCli, string sSerialNumber, int nChiave, bool nChiaveSpecified, bool bResetContrTemp, bool bResetContrTempSpecified, bool bAggForzDB, bool bAggForzDBSpecified, bool bResetAllarmeChiave, bool bResetAllarmeChiaveSpecified, bool bSbloccAggDB, bool bSbloccAggDBSpecified, bool bCambioCodCli, bool bCambioCodCliSpecified, string cSecurityCode, string sUtente, int nCodUtente, bool nCodUtenteSpecified) {
-            // Eighteen positional arguments are forwarded, most of them bools. A swap between
-            // neighbouring flags compiles and silently changes which options are sent.
-            this.GetBinRace_FSAsync(sCodCli, sSerialNumber, nChiave, nChiaveSpecified, bResetContrTemp, bResetContrTempSpecified, bAggForzDB, bAggForzDBSpecified, bResetAllarmeChiave, bResetAllarmeChiaveSpecified, bSbloccAggDB, bSbloccAggDBSpecified, bCambioCodCli, bCambioCodCliSpecified, cSecurityCode, sUtente, nCodUtente, nCodUtenteSpecified, null);
-        }
     }
 }

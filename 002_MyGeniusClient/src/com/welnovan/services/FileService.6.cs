@@ -536,12 +536,5 @@ namespace MyGeniusClient.com.welnovan.services {
                         cSecurityCode});
             return ((string)(results[0]));
         }
-
-        /// <summary>
-        /// Null userState, as in the other short overloads.
-        /// </summary>
-        public void SetMyGeniusAggForzAsync(string sSerialKey, string sCodCli, string sSerialNumber, string cSecurityCode) {
-            this.SetMyGeniusAggForzAsync(sSerialKey, sCodCli, sSerialNumber, cSecurityCode, null);
-        }
     }
 }

@@ -8,9 +8,6 @@ namespace MyGeniusClient.com.welnovan.services {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IFileWebservice", Namespace="http://tempuri.org/")]
     public partial class FileService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -353,9 +350,9 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusInfoOperationCompleted(object arg) {
-            if ((this.GetGeniusInfoCompleted != null)) {
+            if ((this.dv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGeniusInfoCompleted(this, new GetGeniusInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dv(this, new GetGeniusInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,9 +387,9 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetTrasdataInfoOperationCompleted(object arg) {
-            if ((this.GetTrasdataInfoCompleted != null)) {
+            if ((this.dw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTrasdataInfoCompleted(this, new GetTrasdataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dw(this, new GetTrasdataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +424,9 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusSpecialFileOperationCompleted(object arg) {
-            if ((this.GetGeniusSpecialFileCompleted != null)) {
+            if ((this.dx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGeniusSpecialFileCompleted(this, new GetGeniusSpecialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dx(this, new GetGeniusSpecialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,9 +461,9 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetTrasdataSpecialFileOperationCompleted(object arg) {
-            if ((this.GetTrasdataSpecialFileCompleted != null)) {
+            if ((this.dy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTrasdataSpecialFileCompleted(this, new GetTrasdataSpecialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dy(this, new GetTrasdataSpecialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
