@@ -8,7 +8,6 @@ namespace MyGeniusClient.com.welnovan.services {
     using System.ComponentModel;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IFileWebservice", Namespace="http://tempuri.org/")]
     public partial class FileService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IFileWebservice/GetMyGeniusABL8", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
