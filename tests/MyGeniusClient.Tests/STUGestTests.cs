@@ -1,0 +1,20 @@
+using MyGeniusClient;
+using Xunit;
+
+namespace MyGeniusClient.Tests
+{
+    /// <summary>
+    /// Against the FileService stand-in (started by .ci/run). Out of the build (test csproj) until
+    /// STUGest.cs compiles (it needs GestioneDsUpdate).
+    /// </summary>
+    public class STUGestTests
+    {
+        [Fact]
+        public void RegistraServizioOfAKnownDeviceSucceedsAndOfAnUnknownOneFails()
+        {
+            Assert.True(STUGest.RegistraServizio("3100042872", "C00418"));
+            Assert.True(STUGest.RegistraServizio("3100042872", "C00418"));
+            Assert.False(STUGest.RegistraServizio("3100042872", "C00417"));
+        }
+    }
+}
