@@ -1,0 +1,79 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MyGeniusClient.Tests
+{
+    [Collection("Device")]
+    public class InfoLogExchangeTests
+    {
+        private static T Find<T>(Form frm, string name) where T : Control
+        {
+            return (T)frm.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void InfoListsTheModsAndDeletesTheChosenOne()
+        {
+            using (DeviceCopy dev = new DeviceCopy())
+            {
+                dev.AddMod(0, DeviceCopy.Mod("SW-A"));
+                dev.AddMod(1, DeviceCopy.Mod("SW-B"));
+                wcProcedure proc = dev.Procedure();
+                using (MyGStatus frm = new MyGStatus(proc))
+                {
+                    frm.m_diskFileMode = true;
+                    frm.Show();
+                    ComboBox cmb = Find<ComboBox>(frm, "cmbListaFile");
+                    Assert.Equal(new[] { "MYGFile0.MOD", "MYGFile1.MOD" }, cmb.Items.Cast<object>().Select(o => o.ToString()));
+                    Assert.Equal("SW-A", Find<Label>(frm, "lblSoftwareMOD").Text);
+
+                    DeviceCopy.Answer("Yes");
+                    Find<Button>(frm, "btnDeleteMod").PerformClick();
+                    Assert.Equal(new[] { "MYGFile1.MOD" }, cmb.Items.Cast<object>().Select(o => o.ToString()));
+                }
+                Assert.False(File.Exists(dev.HostPath("File\\Write\\MYGFile0.MOD")));
+                Assert.True(File.Exists(dev.HostPath("File\\Write\\MYGFile1.MOD")));
+            }
+        }
+
+        [Fact]
+        public void LogsDownloadWritesTheSelectedFilesWithTheirDeviceSizes()
+        {
+            using (DeviceCopy dev = new DeviceCopy())
+            {
+                wcProcedure proc = dev.Procedure();
+                using (LogFiles frm = new LogFiles(ref proc))
+                {
+                    frm.Show();
+                    ListView lv = Find<ListView>(frm, "lvLog");
+                    Assert.Equal(3, lv.Items.Count);
+                    lv.Items[0].Checked = true;
+                    lv.Items[2].Checked = true;
+                    Assert.True(frm.ScaricaLog(dev.OutDir));
+                }
+                string[] logs = Directory.GetFiles(dev.HostPath("Log")).OrderBy(f => f).ToArray();
+                Assert.Equal(new[] { Path.GetFileName(logs[0]), Path.GetFileName(logs[2]) }, Directory.GetFiles(dev.OutDir).Select(Path.GetFileName).OrderBy(f => f));
+                foreach (string log in new[] { logs[0], logs[2] })
+                    Assert.Equal(new FileInfo(log).Length, new FileInfo(Path.Combine(dev.OutDir, Path.GetFileName(log))).Length);
+            }
+        }
+
+        [Fact]
+        public void ExchangeWindowClosesWhenTheExchangeEndsShowingTheLastEvent()
+        {
+            using (DeviceCopy dev = new DeviceCopy("usb=SP"))
+            {
+                wcProcedure proc = new wcProcedure();
+                using (frmEcuEwb frm = new frmEcuEwb(proc))
+                {
+                    Assert.Equal(DialogResult.OK, frm.ShowDialog());
+                    Assert.Equal("Server exchange completed", Find<Label>(frm, "lblEvento").Text);
+                }
+                Assert.Equal("2", dev.Get("server"));
+                Assert.Equal("ID", dev.Get("usb"));
+            }
+        }
+    }
+}
