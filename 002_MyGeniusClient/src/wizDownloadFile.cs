@@ -174,9 +174,9 @@ namespace MyGeniusClient
             if(txtUIStep2DstFolder.Text == "")
             {
                 string sFilePath = MyGeniusClient.Properties.Settings.Default.DownloadDestinationFile;            
-                // The setting stores a full file path, so its directory is checked. If it no
-                // longer exists, the user's Documents folder is used instead.
-                if (Directory.Exists(Path.GetDirectoryName(sFilePath)))
+                // The setting stores a full file path, so its directory is checked. If it is still
+                // empty or its folder no longer exists, the user's Documents folder is used instead.
+                if (sFilePath != "" && Directory.Exists(Path.GetDirectoryName(sFilePath)))
                 {
                     txtUIStep2DstFolder.Text = Path.GetDirectoryName(MyGeniusClient.Properties.Settings.Default.DownloadDestinationFile) ;
                 }
