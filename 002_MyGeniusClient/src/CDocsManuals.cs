@@ -282,7 +282,9 @@ namespace MyGeniusClient
             {
                 char[] separators = new char[] { Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar };
                 string cFullPath = Path.GetFullPath(cPath).TrimEnd(separators);
-                string cFullBase = Path.GetFullPath(cBaseDir).TrimEnd(separators);
+                // Under Mono the common program files folder is "": like cPath, it then stands
+                // for the current folder.
+                string cFullBase = Path.GetFullPath(Path.Combine(cBaseDir, ".")).TrimEnd(separators);
                 return cFullPath.Equals(cFullBase, StringComparison.OrdinalIgnoreCase)
                     || cFullPath.StartsWith(cFullBase + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase);
             }

@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Security.Cryptography;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using MyGeniusClient;
+using Xunit;
+
+namespace MyGeniusClient.Tests
+{
+    /// <summary>
+    /// Software manual (J16) and protocol manuals (J17) through CDocsManuals and DocsProtAndPlugin.
+    /// Needs the FTP stand-in (stubs/ftp/run.sh), the FileService stand-in and the DSUpdate options
+    /// in the registry (FTP server, user, password). The PDF opener is replaced by a recording
+    /// explorer.exe put first on PATH; message boxes are answered "Yes" (else "OK") by a timer.
+    /// </summary>
+    public class DocumentsTests : IDisposable
+    {
+        const string ReaderKey = @"Software\Microsoft\Windows\CurrentVersion\App Paths\AcroRd32.exe";
+        static readonly string CommonDir = Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles);
+        readonly string log;
+        readonly bool bReaderAdded;
+
+        public DocumentsTests()
+        {
+            log = RecordingOpener(out bReaderAdded);
+        }
+
+        public void Dispose()
+        {
+            if (bReaderAdded)
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(ReaderKey, false);
+            }
+        }
+
+        [Fact]
+        public void SoftwareManualIsDownloadedOnceThenOpenedFromTheLocalCopy()
+        {
+            string local = Path.Combine(Path.Combine(CommonDir, "Welnovan\\SoftwareDocs"), "mygenius_client_1033.PDF");
+            if (File.Exists(local))
+            {
+                File.Delete(local);
+            }
+
+            CDocsManuals docs = new CDocsManuals();
+            List<string> asked = RunAnswering(() => docs.OpenDoc("mygenius_client"), () => Opened(log).Count > 0);
+
+            Assert.Single(asked);   // "Download the documentation?"
+            Assert.Equal(Md5(ServerFile("SOFTWARE", "mygenius_client_1033.PDF")), Md5(local));
+            Assert.Equal(new List<string> { local }, Opened(log));
+
+            CDocsManuals again = new CDocsManuals();
+            asked = RunAnswering(() => again.OpenDoc("mygenius_client"), () => Opened(log).Count > 1);
+
+            Assert.Empty(asked);
+            Assert.Null(again.m_WDlg);
+            Assert.Equal(new List<string> { local, local }, Opened(log));
+        }
+
+        [Fact]
+        public void VerifyDocsDownloadsOnlyTheOutdatedDocument()
+        {
+            string dir = Path.Combine(CommonDir, "Welnovan\\SERIALDOCS");
+            Directory.CreateDirectory(dir);
+            string current = Path.Combine(dir, "FLASH_21_MYG_1033.PDF");
+            string outdated = Path.Combine(dir, "FLASH_12_MYG_1033.PDF");
+            File.Copy(ServerFile("SERIAL", "FLASH_21_MYG_1033.PDF"), current, true);
+            File.SetLastWriteTimeUtc(current, new DateTime(2001, 1, 1));
+            File.WriteAllText(outdated, "an older edition");
+
+            DocsProtAndPlugin prot = new DocsProtAndPlugin();
+            bool bUpToDate = true;
+            List<string> asked = RunAnswering(() => bUpToDate = prot.VerifyDocs(new List<string> { "FLASH_21_MYG", "FLASH_12_MYG" }, "SERIAL"),
+                () => prot.m_AggOK);
+
+            Assert.False(bUpToDate);
+            Assert.True(prot.m_AggOK, "no update; message boxes: " + string.Join(" | ", asked));
+            Assert.Single(prot.m_objFtp.m_ListFiles);
+            Assert.Equal("DOCS/SERIAL/FLASH_12_MYG_1033.PDF", ((CFtp.StructFile)prot.m_objFtp.m_ListFiles[0]).LinkFtpFile);
+            Assert.Equal(Md5(ServerFile("SERIAL", "FLASH_12_MYG_1033.PDF")), Md5(outdated));
+            Assert.Equal(2001, File.GetLastWriteTimeUtc(current).Year);
+        }
+
+        // Runs act on this thread with a WinForms synchronization context, answering each message
+        // box, then pumps messages until done() (at most 30 s). Returns the captions answered.
+        static List<string> RunAnswering(Action act, Func<bool> done)
+        {
+            List<string> asked = new List<string>();
+            SynchronizationContext old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer();
+            tmr.Interval = 100;
+            tmr.Tick += (s, e) => AnswerMessageBoxes(asked);
+            tmr.Start();
+            try
+            {
+                act();
+                Stopwatch sw = Stopwatch.StartNew();
+                while (!done() && sw.ElapsedMilliseconds < 30000)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                Application.DoEvents();
+            }
+            finally
+            {
+                tmr.Stop();
+                tmr.Dispose();
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+            return asked;
+        }
+
+        static void AnswerMessageBoxes(List<string> asked)
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                forms.Add(f);
+            }
+            foreach (Form f in forms)
+            {
+                if (!f.GetType().FullName.Contains("MessageBox") || !f.Visible)
+                {
+                    continue;
+                }
+                Button yes = null, ok = null;
+                foreach (Control c in f.Controls)
+                {
+                    Button b = c as Button;
+                    if (b != null && b.Text.Replace("&", "") == "Yes") yes = b;
+                    if (b != null && b.Text.Replace("&", "") == "OK") ok = b;
+                }
+                asked.Add(f.Text);
+                (yes ?? ok).PerformClick();
+            }
+        }
+
+        // An explorer.exe first on PATH that records the document it is asked to open, and the
+        // registry entry of a PDF reader that makes CPDF.callPdf hand documents to explorer.exe.
+        static string RecordingOpener(out bool bReaderAdded)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "DocumentsTestsOpener");
+            Directory.CreateDirectory(dir);
+            string log = Path.Combine(dir, "opened.txt");
+            string script = Path.Combine(dir, "explorer.exe");
+            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            Process.Start("chmod", "+x '" + script + "'").WaitForExit();
+            File.WriteAllText(log, "");
+            string path = Environment.GetEnvironmentVariable("PATH");
+            if (!path.StartsWith(dir + ":"))
+            {
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            }
+            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(ReaderKey))
+            {
+                bReaderAdded = k.GetValue("") == null;
+                if (bReaderAdded)
+                {
+                    k.SetValue("", "AcroRd32.exe");
+                }
+            }
+            return log;
+        }
+
+        static List<string> Opened(string log)
+        {
+            List<string> lines = new List<string>(File.ReadAllLines(log));
+            lines.RemoveAll(l => l == "");
+            return lines;
+        }
+
+        static string ServerFile(string type, string name)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "MyGeniusClient.sln")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            }
+            return Path.Combine(dir, "stubs", "ftp", "DOCS", type, name);
+        }
+
+        static string Md5(string file)
+        {
+            using (MD5 md5 = MD5.Create())
+            {
+                return BitConverter.ToString(md5.ComputeHash(File.ReadAllBytes(file)));
+            }
+        }
+    }
+}
