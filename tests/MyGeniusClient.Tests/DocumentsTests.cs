@@ -85,6 +85,37 @@ namespace MyGeniusClient.Tests
             Assert.Equal(2001, File.GetLastWriteTimeUtc(current).Year);
         }
 
+        [Fact]
+        public void FtpSkipsAFileMissingOnTheServer()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "DocumentsTestsFtp");
+            Directory.CreateDirectory(dir);
+            CFtp ftp = new CFtp();
+            ftp.addFileToDownload("DOCS/SERIAL/FLASH_99_MYG_1033.PDF", null);
+            ftp.addFileToDownload("DOCS/SERIAL/FLASH_21_MYG_1033.PDF", null);
+
+            Assert.True(ftp.DownloadFile(dir, new frmFTP()));
+
+            Assert.Single(ftp.m_ListFiles);
+            CFtp.StructFile got = (CFtp.StructFile)ftp.m_ListFiles[0];
+            Assert.Equal("DOCS/SERIAL/FLASH_21_MYG_1033.PDF", got.LinkFtpFile);
+            Assert.Equal(Md5(ServerFile("SERIAL", "FLASH_21_MYG_1033.PDF")), Md5(got.PathFile));
+        }
+
+        [Fact]
+        public void FtpStopsWhenItsWindowIsClosed()
+        {
+            frmFTP dlg = new frmFTP();
+            dlg.Dispose();
+            CFtp ftp = new CFtp();
+            ftp.addFileToDownload("DOCS/SERIAL/FLASH_21_MYG_1033.PDF", null);
+
+            Assert.False(ftp.DownloadFile(Path.GetTempPath(), dlg));
+
+            Assert.Empty(ftp.m_ListFiles);
+            Assert.Equal(0, ftp.m_LastError.errCode);
+        }
+
         // Runs act on this thread with a WinForms synchronization context, answering each message
         // box, then pumps messages until done() (at most 30 s). Returns the captions answered.
         static List<string> RunAnswering(Action act, Func<bool> done)
