@@ -10,6 +10,7 @@ namespace MyGeniusClient
     {
         /// <summary>
         /// Set from the main thread (CWait.Hide); the form closes itself at the next timer tick.
+        /// The timer keeps trying, since a Close that comes before the dialog is up is lost.
         /// </summary>
         public bool bChiudi = false;
 
@@ -21,10 +22,7 @@ namespace MyGeniusClient
         private void tmrChiudi_Tick(object sender, EventArgs e)
         {
             if (bChiudi)
-            {
-                tmrChiudi.Stop();
                 Close();
-            }
         }
     }
 }
