@@ -527,7 +527,8 @@ namespace MyGeniusClient
 				if (Directory.Exists(cDir))
 				{
 					OpenFileDialog openFileDialog = new OpenFileDialog();
-					openFileDialog.Filter = "Pdf files (*.Pdf)|*.Pdf";
+					// Mono matches the pattern case-sensitively; the documents are named .PDF.
+					openFileDialog.Filter = "Pdf files (*.Pdf)|*.Pdf;*.PDF";
 					openFileDialog.InitialDirectory = cDir;
 					if (openFileDialog.ShowDialog() == DialogResult.OK)
 					{

@@ -1875,7 +1875,8 @@ namespace MyGeniusClient
             if (System.IO.Directory.Exists(nomeDIrCommonDoc))
             {
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
-                openFileDialog1.Filter = "Pdf files (*.Pdf)|*.Pdf";
+                // Mono matches the pattern case-sensitively; the documents are named .PDF.
+                openFileDialog1.Filter = "Pdf files (*.Pdf)|*.Pdf;*.PDF";
                 openFileDialog1.InitialDirectory = nomeDIrCommonDoc;
                 
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
