@@ -2097,6 +2097,7 @@ namespace MyGeniusClient
             GFile.SW          = MyGenius.get_InfoFile((Int32)MYGFileHeader.MYGMODHEADER_SWVERSION);
             GFile.UpgradeSoftware = MyGenius.get_InfoFile((Int32)MYGFileHeader.MYGMODHEADER_UPGRADE_SW);
             GFile.ProtocolCode = MyGenius.get_InfoFile((Int32)MYGFileHeader.MYGMODHEADER_PROTOCOL_CODE);
+            GFile.Chassis     = MyGenius.get_InfoFile((Int32)MYGFileHeader.MYGMODHEADER_CHASSIS);
             
             GFile.GName       = fileName;
             GFile.GPath       = filePath;

@@ -28,6 +28,7 @@ namespace MyGeniusClient.Tests
                     ComboBox cmb = Find<ComboBox>(frm, "cmbListaFile");
                     Assert.Equal(new[] { "MYGFile0.MOD", "MYGFile1.MOD" }, cmb.Items.Cast<object>().Select(o => o.ToString()));
                     Assert.Equal("SW-A", Find<Label>(frm, "lblSoftwareMOD").Text);
+                    Assert.Equal("ZZZ31200000A12345", Find<Label>(frm, "lblChassisMOD").Text);
 
                     DeviceCopy.Answer("Yes");
                     Find<Button>(frm, "btnDeleteMod").PerformClick();
@@ -35,6 +36,44 @@ namespace MyGeniusClient.Tests
                 }
                 Assert.False(File.Exists(dev.HostPath("File\\Write\\MYGFile0.MOD")));
                 Assert.True(File.Exists(dev.HostPath("File\\Write\\MYGFile1.MOD")));
+            }
+        }
+
+        [Fact]
+        public void InfoRefusesToDeleteTheLastWrittenMod()
+        {
+            using (DeviceCopy dev = new DeviceCopy("lastwrite=0x0001"))
+            {
+                dev.AddMod(0, DeviceCopy.Mod("SW-A"));
+                dev.AddMod(1, DeviceCopy.Mod("SW-B"));
+                wcProcedure proc = dev.Procedure();
+                using (MyGStatus frm = new MyGStatus(proc))
+                {
+                    frm.m_diskFileMode = true;
+                    frm.Show();
+                    ComboBox cmb = Find<ComboBox>(frm, "cmbListaFile");
+                    cmb.SelectedIndex = 1;
+                    // The refusal box has OK alone; were the confirmation asked instead, Cancel ends it.
+                    string sPremuto = null;
+                    Timer t = new Timer { Interval = 100 };
+                    t.Tick += (o, e) =>
+                    {
+                        Button btn = Application.OpenForms.Cast<Form>().Where(f => f.Modal).SelectMany(f => f.Controls.OfType<Button>())
+                            .FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Cancel");
+                        if (btn != null)
+                        {
+                            t.Stop();
+                            sPremuto = btn.Text.Replace("&", "");
+                            btn.PerformClick();
+                        }
+                    };
+                    t.Start();
+                    Find<Button>(frm, "btnDeleteMod").PerformClick();
+                    Assert.Equal("OK", sPremuto);
+                    Assert.Equal(2, cmb.Items.Count);
+                }
+                Assert.True(File.Exists(dev.HostPath("File\\Write\\MYGFile1.MOD")));
+                Assert.Equal("31000428000000F1", dev.Get("nup1"));
             }
         }
 
