@@ -117,12 +117,18 @@ namespace MyGeniusClient
                 //now we're going to see if any of the running processes
                 //contains the name we're looking for,
                 //so the .EXE of the process is not needed.
+                // Mono reads the name only when asked: a process that exits during the scan
+                // throws, and it is no longer open.
+                try
+                {
                 if (clsProcess.ProcessName.Contains(cName))
                 {
                     //if the process is found to be running then we
                     //return a true
                     return true;
                 }
+                }
+                catch (InvalidOperationException) { }
             }
             //otherwise we return a false
             return false;
