@@ -1382,7 +1382,7 @@ namespace MyGeniusClient
         {
             // Each item flips between hidden-and-disabled and visible-and-enabled, based on its
             // own current state.
-            if (importABLToolStripMenuItem.Visible==false)
+            if (importABLToolStripMenuItem.Available==false)
             {
                 importABLToolStripMenuItem.Enabled = true;
                 importABLToolStripMenuItem.Visible = true;
@@ -1393,7 +1393,7 @@ namespace MyGeniusClient
                 importABLToolStripMenuItem.Visible = false;
             }
 
-            if (loadPackToolStripMenuItem.Visible == false)
+            if (loadPackToolStripMenuItem.Available == false)
             {
                 loadPackToolStripMenuItem.Enabled = true;
                 loadPackToolStripMenuItem.Visible = true;

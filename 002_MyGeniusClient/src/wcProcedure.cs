@@ -1627,6 +1627,7 @@ namespace MyGeniusClient
 
             switch (wState)
             {
+                case (uint)StatiMyGenius.INITIALIZED:
                 case (uint)StatiMyGenius.POST_CHIPPING:
                     isToUpd = true;
                     break;

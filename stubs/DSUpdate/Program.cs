@@ -1,7 +1,8 @@
 // Stand-in for the vendor's updater program DSUpdate.exe: logs each run's arguments to
 // DSUpdate.log beside it and exits 0. /OPZ writes its options (from DSUpdate.ini beside it) to
 // HKLM\SOFTWARE\SyteDex\DSUpdate; /MYGCLI records the MD5 of the software update file beside it
-// in HKLM\SOFTWARE\SyteDex\MyGeniusClient\SW (AggMYGClient).
+// in HKLM\SOFTWARE\SyteDex\MyGeniusClient\SW (AggMYGClient); /GENIUS_FORZ configures a device left
+// INITIALIZED (status word in the device stand-in's state.ini) to ACKNOWLEDGE.
 using System;
 using System.IO;
 using System.Security.Cryptography;
@@ -22,6 +23,8 @@ namespace DSUpdate
                 WriteOptions(cDir);
             if (Array.IndexOf(args, "/MYGCLI") >= 0)
                 WriteUpdateMD5(cDir);
+            if (Array.IndexOf(args, "/GENIUS_FORZ") >= 0)
+                ConfigureDevice(cDir);
             return 0;
         }
 
@@ -53,6 +56,18 @@ namespace DSUpdate
                 key.SetValue("Utente", cUtente);
                 key.SetValue("Pwd", ePassword.ToString(RenroTo.pcfEncodingFormat.pcfBase64));
             }
+        }
+
+        // The device folder as the device stand-in finds it: MYGENIUS_DEVICE, else "device" beside it.
+        static void ConfigureDevice(string cDir)
+        {
+            string cState = Path.Combine(Environment.GetEnvironmentVariable("MYGENIUS_DEVICE") ?? Path.Combine(cDir, "device"), "state.ini");
+            if (!File.Exists(cState)) return;
+            string[] lines = File.ReadAllLines(cState);
+            for (int i = 0; i < lines.Length; i++)
+                if (lines[i].StartsWith("status=") && (Convert.ToUInt32(lines[i].Substring(7), 16) & 0xFF) == 0x01)
+                    lines[i] = "status=0x0002";
+            File.WriteAllLines(cState, lines);
         }
 
         static void WriteUpdateMD5(string cDir)
