@@ -117,6 +117,30 @@ namespace MyGeniusClient.Tests
         }
 
         [Fact]
+        public void TheNextConnectionAfterABrandChangeShowsTheOldAndNewBrand()
+        {
+            // as STU_Procedure leaves it before the update; needs the web service stand-in (family names)
+            Properties.Settings s = Properties.Settings.Default;
+            s.CambioFamiglia = "0308_2";
+            s.CambioSerial = "3100042871";
+            s.CambioOkFlag = true;
+            SetState("brand", "3");
+            try
+            {
+                RunSta(frm => Call(frm, "tmrEventi_Tick", frm, EventArgs.Empty));
+
+                Assert.Contains("Brand Change performed.\nPrevious Brand: Standard\nNew Brand: Premium", m_Dialoghi);
+                Assert.False(s.CambioOkFlag);
+                Assert.Equal("0308_3", s.CambioFamiglia);
+            }
+            finally
+            {
+                s.CambioOkFlag = false;
+                s.CambioFamiglia = s.CambioSerial = "";
+            }
+        }
+
+        [Fact]
         public void ReenablingObsoleteWindowsTogglesImportAblAndLoadPack()
         {
             RunSta(frm =>
