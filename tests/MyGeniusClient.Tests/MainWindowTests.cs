@@ -105,7 +105,10 @@ namespace MyGeniusClient.Tests
         [Fact]
         public void BrandChangeWhilePendingIsRefusedWithoutAskingOrSending()
         {
-            // needs the web service stand-in: a first request (device needing no reset) makes it pending
+            // needs the web service stand-in: a first request (device needing no reset) makes it pending;
+            // the stand-in's second device, so that the seed serial is not left waiting for a grant
+            SetState("serial", "3100042872");
+            SetState("groupcode", "C00418");
             SetState("status", "0x0002");
             new wcProcedure().ReqMyGeniusChangeFam();
             RunSta(frm =>
