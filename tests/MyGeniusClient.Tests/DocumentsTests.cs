@@ -13,8 +13,8 @@ namespace MyGeniusClient.Tests
 {
     /// <summary>
     /// Software manual (J16) and protocol manuals (J17) through CDocsManuals and DocsProtAndPlugin.
-    /// Needs the FTP stand-in (stubs/ftp/run.sh), the FileService stand-in and the DSUpdate options
-    /// in the registry (FTP server, user, password). The PDF opener is replaced by a recording
+    /// Needs the FTP stand-in (stubs/ftp/run.sh) and the FileService stand-in; the DSUpdate options
+    /// (FTP server, user, password) are written by the DSUpdate stand-in's /OPZ. The PDF opener is replaced by a recording
     /// explorer.exe put first on PATH; message boxes are answered "Yes" (else "OK") by a timer.
     /// </summary>
     public class DocumentsTests : IDisposable
@@ -26,6 +26,7 @@ namespace MyGeniusClient.Tests
 
         public DocumentsTests()
         {
+            UpdaterTests.RunDsUpdateOptions();
             log = RecordingOpener(out bReaderAdded);
         }
 
@@ -116,13 +117,17 @@ namespace MyGeniusClient.Tests
             Assert.Equal(0, ftp.m_LastError.errCode);
         }
 
-        // Runs act on this thread with a WinForms synchronization context, answering each message
-        // box, then pumps messages until done() (at most 30 s). Returns the captions answered.
+        // Runs act on this thread, answering each message box, then pumps messages and the callbacks
+        // posted to this thread (the workers' completions) until done() (at most 30 s). Returns the
+        // captions answered.
         static List<string> RunAnswering(Action act, Func<bool> done)
         {
             List<string> asked = new List<string>();
             SynchronizationContext old = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            ThreadContext ctx = new ThreadContext();
+            bool bAutoInstall = WindowsFormsSynchronizationContext.AutoInstall;
+            WindowsFormsSynchronizationContext.AutoInstall = false;     // Mono: else each new control replaces ctx
+            SynchronizationContext.SetSynchronizationContext(ctx);
             System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer();
             tmr.Interval = 100;
             tmr.Tick += (s, e) => AnswerMessageBoxes(asked);
@@ -134,6 +139,7 @@ namespace MyGeniusClient.Tests
                 while (!done() && sw.ElapsedMilliseconds < 30000)
                 {
                     Application.DoEvents();
+                    ctx.RunPosted();
                     Thread.Sleep(20);
                 }
                 Application.DoEvents();
@@ -143,8 +149,42 @@ namespace MyGeniusClient.Tests
                 tmr.Stop();
                 tmr.Dispose();
                 SynchronizationContext.SetSynchronizationContext(old);
+                WindowsFormsSynchronizationContext.AutoInstall = bAutoInstall;
             }
             return asked;
+        }
+
+        // The UI thread's context: what is posted to it runs on the thread that pumps it. (Under Mono,
+        // WindowsFormsSynchronizationContext posts to the thread that first made a control in the
+        // process, which may be a thread of another test that has ended.)
+        class ThreadContext : SynchronizationContext
+        {
+            readonly Queue<Action> posted = new Queue<Action>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                lock (posted)
+                {
+                    posted.Enqueue(() => d(state));
+                }
+            }
+
+            public void RunPosted()
+            {
+                while (true)
+                {
+                    Action a;
+                    lock (posted)
+                    {
+                        if (posted.Count == 0)
+                        {
+                            return;
+                        }
+                        a = posted.Dequeue();
+                    }
+                    a();
+                }
+            }
         }
 
         static void AnswerMessageBoxes(List<string> asked)

@@ -15,7 +15,7 @@ namespace MyGeniusClient.Tests
         static readonly string DsDir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
         static readonly string DsLog = Path.Combine(DsDir, "DSUpdate.log");
 
-        static void RunDsUpdateOptions()
+        internal static void RunDsUpdateOptions()
         {
             using (Process p = Process.Start(Path.Combine(DsDir, "DSUpdate.exe"), "/OPZ"))
             {
