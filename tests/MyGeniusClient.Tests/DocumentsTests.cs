@@ -67,22 +67,22 @@ namespace MyGeniusClient.Tests
         {
             string dir = Path.Combine(CommonDir, "Welnovan\\SERIALDOCS");
             Directory.CreateDirectory(dir);
-            string current = Path.Combine(dir, "FLASH_21_MYG_1033.PDF");
-            string outdated = Path.Combine(dir, "FLASH_12_MYG_1033.PDF");
-            File.Copy(ServerFile("SERIAL", "FLASH_21_MYG_1033.PDF"), current, true);
+            string current = Path.Combine(dir, "FLASH_0021_MYG_1033.PDF");
+            string outdated = Path.Combine(dir, "FLASH_0012_MYG_1033.PDF");
+            File.Copy(ServerFile("SERIAL", "FLASH_0021_MYG_1033.PDF"), current, true);
             File.SetLastWriteTimeUtc(current, new DateTime(2001, 1, 1));
             File.WriteAllText(outdated, "an older edition");
 
             DocsProtAndPlugin prot = new DocsProtAndPlugin();
             bool bUpToDate = true;
-            List<string> asked = RunAnswering(() => bUpToDate = prot.VerifyDocs(new List<string> { "FLASH_21_MYG", "FLASH_12_MYG" }, "SERIAL"),
+            List<string> asked = RunAnswering(() => bUpToDate = prot.VerifyDocs(new List<string> { "FLASH_0021_MYG", "FLASH_0012_MYG" }, "SERIAL"),
                 () => prot.m_AggOK);
 
             Assert.False(bUpToDate);
             Assert.True(prot.m_AggOK, "no update; message boxes: " + string.Join(" | ", asked));
             Assert.Single(prot.m_objFtp.m_ListFiles);
-            Assert.Equal("DOCS/SERIAL/FLASH_12_MYG_1033.PDF", ((CFtp.StructFile)prot.m_objFtp.m_ListFiles[0]).LinkFtpFile);
-            Assert.Equal(Md5(ServerFile("SERIAL", "FLASH_12_MYG_1033.PDF")), Md5(outdated));
+            Assert.Equal("DOCS/SERIAL/FLASH_0012_MYG_1033.PDF", ((CFtp.StructFile)prot.m_objFtp.m_ListFiles[0]).LinkFtpFile);
+            Assert.Equal(Md5(ServerFile("SERIAL", "FLASH_0012_MYG_1033.PDF")), Md5(outdated));
             Assert.Equal(2001, File.GetLastWriteTimeUtc(current).Year);
         }
 
@@ -93,14 +93,14 @@ namespace MyGeniusClient.Tests
             Directory.CreateDirectory(dir);
             CFtp ftp = new CFtp();
             ftp.addFileToDownload("DOCS/SERIAL/FLASH_99_MYG_1033.PDF", null);
-            ftp.addFileToDownload("DOCS/SERIAL/FLASH_21_MYG_1033.PDF", null);
+            ftp.addFileToDownload("DOCS/SERIAL/FLASH_0021_MYG_1033.PDF", null);
 
             Assert.True(ftp.DownloadFile(dir, new frmFTP()));
 
             Assert.Single(ftp.m_ListFiles);
             CFtp.StructFile got = (CFtp.StructFile)ftp.m_ListFiles[0];
-            Assert.Equal("DOCS/SERIAL/FLASH_21_MYG_1033.PDF", got.LinkFtpFile);
-            Assert.Equal(Md5(ServerFile("SERIAL", "FLASH_21_MYG_1033.PDF")), Md5(got.PathFile));
+            Assert.Equal("DOCS/SERIAL/FLASH_0021_MYG_1033.PDF", got.LinkFtpFile);
+            Assert.Equal(Md5(ServerFile("SERIAL", "FLASH_0021_MYG_1033.PDF")), Md5(got.PathFile));
         }
 
         [Fact]
@@ -109,7 +109,7 @@ namespace MyGeniusClient.Tests
             frmFTP dlg = new frmFTP();
             dlg.Dispose();
             CFtp ftp = new CFtp();
-            ftp.addFileToDownload("DOCS/SERIAL/FLASH_21_MYG_1033.PDF", null);
+            ftp.addFileToDownload("DOCS/SERIAL/FLASH_0021_MYG_1033.PDF", null);
 
             Assert.False(ftp.DownloadFile(Path.GetTempPath(), dlg));
 

@@ -29,7 +29,7 @@ namespace MyGeniusClient.Tests
         public void BrandChangeRequestStaysPendingAndCannotBeRepeated()
         {
             CWebServicesDS ws = new CWebServicesDS();
-            Assert.True(ws.SetMyGeniusStatus(Serial, Manager, "", "", 0x0B, "0308_1", "0308", "21", 0, "5.1.02 Build 1187"));
+            Assert.True(ws.SetMyGeniusStatus(Serial, Manager, "", "", 0x0B, "0308_1", "0308", "0021", 0, "5.1.02 Build 1187"));
 
             string strErrore;
             // A run less than a minute earlier may have left the change pending already.
@@ -49,7 +49,7 @@ namespace MyGeniusClient.Tests
         public void UnknownDeviceIsRefusedWithE21()
         {
             CWebServicesDS ws = new CWebServicesDS();
-            Assert.False(ws.SetMyGeniusStatus(Serial, "C00417", "", "", 0x0B, "0308_1", "0308", "21", 0, ""));
+            Assert.False(ws.SetMyGeniusStatus(Serial, "C00417", "", "", 0x0B, "0308_1", "0308", "0021", 0, ""));
             Assert.Equal(21, ws.getLastError().errCode);
             Assert.Equal(ErrorSource.WEBSERVICE, ws.getLastError().ESource);
         }
@@ -80,8 +80,8 @@ namespace MyGeniusClient.Tests
         [Fact]
         public void GetMultipleDocInfoJoinsSerialDocsOfEveryName()
         {
-            List<CWebStructures.DSAggInfo> docs = new CWebServicesDS().GetMultipleDocInfo(new List<string> { "FLASH_21", "NOTHING" }, "1033", "SERIAL", true);
-            Assert.Equal("FLASH_21_MYG_1033.PDF", Assert.Single(docs).aliasNameField);
+            List<CWebStructures.DSAggInfo> docs = new CWebServicesDS().GetMultipleDocInfo(new List<string> { "FLASH_0021", "NOTHING" }, "1033", "SERIAL", true);
+            Assert.Equal("FLASH_0021_MYG_1033.PDF", Assert.Single(docs).aliasNameField);
         }
 
         [Fact]
