@@ -15,23 +15,19 @@ namespace MyGeniusClient.Tests
     {
         private const string SERIAL = "3100042871";
         private const string MANAGER = "C00417";
+        private readonly DeviceCopy m_Dev = new DeviceCopy();
         private readonly string m_cDevice;
         private readonly string m_cWork;
 
         public DeviceTests()
         {
-            string cBase = Path.Combine(Path.GetTempPath(), "mygdev_" + Guid.NewGuid().ToString("N"));
-            m_cDevice = Path.Combine(cBase, "device");
-            m_cWork = Path.Combine(cBase, "work");
-            CopyDir(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device"), m_cDevice);
-            Directory.CreateDirectory(m_cWork);
-            Environment.SetEnvironmentVariable("MYGENIUS_DEVICE", m_cDevice);
+            m_cDevice = m_Dev.Dir;
+            m_cWork = m_Dev.OutDir;
         }
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("MYGENIUS_DEVICE", null);
-            Directory.Delete(Path.GetDirectoryName(m_cDevice), true);
+            m_Dev.Dispose();
         }
 
         [Fact]
@@ -275,21 +271,7 @@ namespace MyGeniusClient.Tests
 
         private void SetState(string cKey, string cValue)
         {
-            string cIni = Path.Combine(m_cDevice, "state.ini");
-            string[] aLines = File.ReadAllLines(cIni);
-            for (int i = 0; i < aLines.Length; i++)
-                if (aLines[i].StartsWith(cKey + "="))
-                    aLines[i] = cKey + "=" + cValue;
-            File.WriteAllLines(cIni, aLines);
-        }
-
-        private static void CopyDir(string cSrc, string cDst)
-        {
-            Directory.CreateDirectory(cDst);
-            foreach (string cFile in Directory.GetFiles(cSrc))
-                File.Copy(cFile, Path.Combine(cDst, Path.GetFileName(cFile)));
-            foreach (string cDir in Directory.GetDirectories(cSrc))
-                CopyDir(cDir, Path.Combine(cDst, Path.GetFileName(cDir)));
+            m_Dev.Set(cKey + "=" + cValue);
         }
         #endregion
     }

@@ -16,26 +16,12 @@ namespace MyGeniusClient.Tests
     [Collection("Device")]
     public class MainWindowTests : IDisposable
     {
-        private readonly string m_cDevice;
+        private readonly DeviceCopy m_Dev = new DeviceCopy();
         private readonly List<string> m_Dialoghi = new List<string>();
-
-        public MainWindowTests()
-        {
-            m_cDevice = Path.Combine(Path.GetTempPath(), "mygmain_" + Guid.NewGuid().ToString("N"));
-            string cSeed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device");
-            foreach (string cFile in Directory.GetFiles(cSeed, "*", SearchOption.AllDirectories))
-            {
-                string cDst = m_cDevice + cFile.Substring(cSeed.Length);
-                Directory.CreateDirectory(Path.GetDirectoryName(cDst));
-                File.Copy(cFile, cDst);
-            }
-            Environment.SetEnvironmentVariable("MYGENIUS_DEVICE", m_cDevice);
-        }
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("MYGENIUS_DEVICE", null);
-            Directory.Delete(m_cDevice, true);
+            m_Dev.Dispose();
         }
 
         [Fact]
@@ -165,12 +151,7 @@ namespace MyGeniusClient.Tests
 
         private void SetState(string key, string value)
         {
-            string cFile = Path.Combine(m_cDevice, "state.ini");
-            string[] lines = File.ReadAllLines(cFile);
-            for (int i = 0; i < lines.Length; i++)
-                if (lines[i].StartsWith(key + "="))
-                    lines[i] = key + "=" + value;
-            File.WriteAllLines(cFile, lines);
+            m_Dev.Set(key + "=" + value);
         }
 
         private static T Get<T>(object o, string name)
