@@ -131,8 +131,8 @@ namespace MyGeniusClient
 				// The same passphrase and algorithm must be used in DecriptPwd, otherwise stored
 				// passwords cannot be read back.
 				fKey =  crypt.DeriveKey("<KEY_PASSPHRASE>", RenroTo.pcaAlgorithms.pcaAES, RenroTo.pclKeyLength.pcl256bit);
-				// ASCII encoding: characters outside ASCII in the password are not kept through
-				// the round trip.
+				// Binary encoding, one byte a character (Latin-1): characters beyond Latin-1 in the
+				// password are not kept through the round trip.
 				sPassword.FromString( this.Password , RenroTo.pcfEncodingFormat.pcfBinary); 
 				ePassword  = fKey.Encrypt(sPassword , true);
 

@@ -1,10 +1,14 @@
 // Stand-in for the vendor's updater program DSUpdate.exe: logs each run's arguments to
 // DSUpdate.log beside it and exits 0. /OPZ writes its options (from DSUpdate.ini beside it) to
-// HKLM\SOFTWARE\SyteDex\DSUpdate; /MYGCLI records the MD5 of the software update file beside it
-// in HKLM\SOFTWARE\SyteDex\MyGeniusClient\SW (AggMYGClient); /GENIUS_FORZ configures a device left
-// INITIALIZED (status word in the device stand-in's state.ini) to ACKNOWLEDGE.
+// HKLM\SOFTWARE\SyteDex\DSUpdate; /MYGCLI downloads the software update file that the FTP server
+// offers now (UPDATE/MYGClientUpdate.txt, with the Server, Utente and Password of DSUpdate.ini) and
+// records its MD5 in HKLM\SOFTWARE\SyteDex\MyGeniusClient\SW (AggMYGClient); /GENIUS_FORZ installs
+// the GOS of DSUpdate.ini (GosVersion, GosBuild) on a device with an older one and configures a
+// device left INITIALIZED (status word in the device stand-in's state.ini) to ACKNOWLEDGE.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 
@@ -12,7 +16,7 @@ namespace DSUpdate
 {
     static class Program
     {
-        const string UpdateFileName = "MYGClientUpdate.txt";
+        const string UpdateFile = "UPDATE/MYGClientUpdate.txt";
 
         static int Main(string[] args)
         {
@@ -22,25 +26,30 @@ namespace DSUpdate
             if (Array.IndexOf(args, "/OPZ") >= 0)
                 WriteOptions(cDir);
             if (Array.IndexOf(args, "/MYGCLI") >= 0)
-                WriteUpdateMD5(cDir);
+                WriteUpdateMD5(ReadIni(cDir));
             if (Array.IndexOf(args, "/GENIUS_FORZ") >= 0)
-                ConfigureDevice(cDir);
+                ConfigureDevice(cDir, ReadIni(cDir));
             return 0;
+        }
+
+        // The key=value lines of DSUpdate.ini, sections aside.
+        static Dictionary<string, string> ReadIni(string cDir)
+        {
+            Dictionary<string, string> ini = new Dictionary<string, string>();
+            foreach (string cLine in File.ReadAllLines(Path.Combine(cDir, "DSUpdate.ini")))
+            {
+                int i = cLine.IndexOf('=');
+                if (cLine.StartsWith(";") || i < 0) continue;
+                ini[cLine.Substring(0, i).Trim()] = cLine.Substring(i + 1).Trim();
+            }
+            return ini;
         }
 
         // Same shape as the client's GestioneDsUpdate.WriteOptions / DecriptPwd.
         static void WriteOptions(string cDir)
         {
-            string cServer = "", cUtente = "", cPassword = "";
-            foreach (string cLine in File.ReadAllLines(Path.Combine(cDir, "DSUpdate.ini")))
-            {
-                int i = cLine.IndexOf('=');
-                if (cLine.StartsWith(";") || i < 0) continue;
-                string cKey = cLine.Substring(0, i).Trim(), cValue = cLine.Substring(i + 1).Trim();
-                if (cKey == "Server") cServer = cValue;
-                else if (cKey == "Utente") cUtente = cValue;
-                else if (cKey == "Password") cPassword = cValue;
-            }
+            Dictionary<string, string> ini = ReadIni(cDir);
+            string cServer = ini["Server"], cUtente = ini["Utente"], cPassword = ini["Password"];
 
             RenroTo.Crypto crypt = new RenroTo.CryptoClass();
             RenroTo.CryptoKey fKey = crypt.DeriveKey("<KEY_PASSPHRASE>", RenroTo.pcaAlgorithms.pcaAES, RenroTo.pclKeyLength.pcl256bit);
@@ -59,25 +68,42 @@ namespace DSUpdate
         }
 
         // The device folder as the device stand-in finds it: MYGENIUS_DEVICE, else "device" beside it.
-        static void ConfigureDevice(string cDir)
+        static void ConfigureDevice(string cDir, Dictionary<string, string> ini)
         {
             string cState = Path.Combine(Environment.GetEnvironmentVariable("MYGENIUS_DEVICE") ?? Path.Combine(cDir, "device"), "state.ini");
             if (!File.Exists(cState)) return;
             string[] lines = File.ReadAllLines(cState);
+            bool bOlderGos = Array.Exists(lines, l => l.StartsWith("gosversion=") && GosNumber(l.Substring(11)) < GosNumber(ini["GosVersion"]));
             for (int i = 0; i < lines.Length; i++)
+            {
                 if (lines[i].StartsWith("status=") && (Convert.ToUInt32(lines[i].Substring(7), 16) & 0xFF) == 0x01)
                     lines[i] = "status=0x0002";
+                else if (bOlderGos && lines[i].StartsWith("gosversion="))
+                    lines[i] = "gosversion=" + ini["GosVersion"];
+                else if (bOlderGos && lines[i].StartsWith("gosbuild="))
+                    lines[i] = "gosbuild=" + ini["GosBuild"];
+            }
             File.WriteAllLines(cState, lines);
         }
 
-        static void WriteUpdateMD5(string cDir)
+        // "5.1.02" -> 5102, as the client compares GOS versions.
+        static int GosNumber(string cVersion)
         {
-            string cFile = Path.Combine(cDir, UpdateFileName);
-            if (!File.Exists(cFile)) return;
+            return int.Parse(cVersion.Replace(",", "").Replace(".", ""));
+        }
+
+        static void WriteUpdateMD5(Dictionary<string, string> ini)
+        {
+            byte[] data;
+            using (WebClient ftp = new WebClient())
+            {
+                ftp.Proxy = null;
+                ftp.Credentials = new NetworkCredential(ini["Utente"], ini["Password"]);
+                data = ftp.DownloadData("ftp://" + ini["Server"] + "/" + UpdateFile);
+            }
             using (MD5 md5 = MD5.Create())
-            using (FileStream fs = File.OpenRead(cFile))
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\SyteDex\MyGeniusClient\SW"))
-                key.SetValue("AggMYGClient", BitConverter.ToString(md5.ComputeHash(fs)).Replace("-", "").ToLowerInvariant());
+                key.SetValue("AggMYGClient", BitConverter.ToString(md5.ComputeHash(data)).Replace("-", "").ToLowerInvariant());
         }
     }
 }

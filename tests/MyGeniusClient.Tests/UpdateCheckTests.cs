@@ -19,7 +19,7 @@ namespace MyGeniusClient.Tests
             Assert.True(agg.IsToUpdateSWBySingleFile());
             Assert.False(agg.IsToUpdateSWBySingleFile());
 
-            // DSUpdate /MYGCLI installs the update file: its MD5 is recorded as AggMYGClient.
+            // DSUpdate /MYGCLI fetches the update file from the FTP server: its MD5 is recorded as AggMYGClient.
             string dsDir = AppDomain.CurrentDomain.BaseDirectory;
             using (Process p = Process.Start(Path.Combine(dsDir, "DSUpdate.exe"), GestioneDsUpdate.MYGCLIENT))
                 p.WaitForExit();

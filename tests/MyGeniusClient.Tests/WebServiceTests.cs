@@ -88,7 +88,7 @@ namespace MyGeniusClient.Tests
         public void LocalUpdateMD5IsThatOfTheServersFileOrE01()
         {
             CWebServicesDS ws = new CWebServicesDS();
-            Assert.Equal(Md5Of("stubs/FileService/data/update/MYGClientUpdate.txt"), ws.GetLocalUpdateMD5("MYGClientUpdate.txt"));
+            Assert.Equal(Md5Of("stubs/ftp/UPDATE/MYGClientUpdate.txt"), ws.GetLocalUpdateMD5("MYGClientUpdate.txt"));
             Assert.Equal("E01", ws.GetLocalUpdateMD5("Missing.txt"));
         }
 
