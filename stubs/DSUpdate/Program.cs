@@ -23,12 +23,13 @@ namespace DSUpdate
             string cDir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
             File.AppendAllText(Path.Combine(cDir, "DSUpdate.log"), DateTime.Now.ToString("s") + " " + string.Join(" ", args) + Environment.NewLine);
 
+            Dictionary<string, string> ini = ReadIni(cDir);
             if (Array.IndexOf(args, "/OPZ") >= 0)
-                WriteOptions(cDir);
+                WriteOptions(cDir, ini);
             if (Array.IndexOf(args, "/MYGCLI") >= 0)
-                WriteUpdateMD5(ReadIni(cDir));
+                WriteUpdateMD5(ini);
             if (Array.IndexOf(args, "/GENIUS_FORZ") >= 0)
-                ConfigureDevice(cDir, ReadIni(cDir));
+                ConfigureDevice(cDir, ini);
             return 0;
         }
 
@@ -46,9 +47,8 @@ namespace DSUpdate
         }
 
         // Same shape as the client's GestioneDsUpdate.WriteOptions / DecriptPwd.
-        static void WriteOptions(string cDir)
+        static void WriteOptions(string cDir, Dictionary<string, string> ini)
         {
-            Dictionary<string, string> ini = ReadIni(cDir);
             string cServer = ini["Server"], cUtente = ini["Utente"], cPassword = ini["Password"];
 
             RenroTo.Crypto crypt = new RenroTo.CryptoClass();

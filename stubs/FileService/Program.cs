@@ -1,8 +1,8 @@
 // Stand-in for the vendor's FileService web service and its news feed (utils/feed.php).
 // It serves IFileWebservice (SOAP 1.1) at /FileService.svc and the RSS feed at /utils/feed.php,
 // working from its data folder (families, devices, documents, news), the FTP folder (MD5s of the
-// documents and of the software update file UPDATE/MYGClientUpdate.txt) and a state folder it writes (device records, activations,
-// manager keys).
+// documents and of the software update file UPDATE/MYGClientUpdate.txt) and a state folder it
+// writes (device records, activations, manager keys).
 using System.Globalization;
 using System.Security.Cryptography;
 using System.Text.Json;
