@@ -31,15 +31,21 @@ namespace MyGeniusClient
         public void Hide()
         {
             // If the form exists, it is asked to close itself through its flag. Otherwise the
-            // thread is aborted before the form appears.
+            // thread is aborted before the form appears. Either way this returns only once the
+            // splash thread has ended, so that its message loop no longer runs when the caller
+            // shows a dialog.
             if (this.frmSplash != null && splashIniziale.IsAlive == true)
             {
                 this.frmSplash.bChiudi = true;
+                splashIniziale.Join();
             }
             else
             {
                 if (splashIniziale.IsAlive == true)
+                {
                     splashIniziale.Abort();
+                    splashIniziale.Join();
+                }
             }
         }
 

@@ -400,6 +400,7 @@ namespace MyGeniusClient
                         return;
                     }
                     m_Blocked = true;
+                    hideSplash();
                     if (STU_Procedure())
                     {
                         GeniusUnPlugged();
@@ -419,6 +420,7 @@ namespace MyGeniusClient
                 }
                 else if (bConfigVirgin && !bRidisegno)
                 {
+                    hideSplash();
                     System.Windows.Forms.MessageBox.Show(MultiLang.ml.ml_string(606, "Device locked waiting for the manager brand change permission."),
                         this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -451,6 +453,7 @@ namespace MyGeniusClient
 
                 if (!m_ProcEStato.SetMyGeniusStatus(StatiScambioFile.NOINFO))
                 {
+                    hideSplash();
                     Error err;
                     err = m_ProcEStato.getLastError();
                     tmrEventi.Enabled = false;
