@@ -37,16 +37,15 @@ namespace MyGeniusClient
             if (this.frmSplash != null && splashIniziale.IsAlive == true)
             {
                 this.frmSplash.bChiudi = true;
-                splashIniziale.Join();
             }
             else
             {
                 if (splashIniziale.IsAlive == true)
-                {
                     splashIniziale.Abort();
-                    splashIniziale.Join();
-                }
             }
+
+            if (splashIniziale.IsAlive == true)
+                splashIniziale.Join();
         }
 
         public void waiting()
