@@ -90,10 +90,8 @@ namespace MyGeniusClient
                 {
                     return ConnectionError(e);
                 }
-                StructFile done = new StructFile();
-                done.LinkFtpFile = sf.LinkFtpFile;
-                done.PathFile = cLocalFile;
-                m_ListFiles.Add(done);
+                sf.PathFile = cLocalFile;
+                m_ListFiles.Add(sf);
             }
             Progress("", 100);
             return true;
@@ -102,7 +100,7 @@ namespace MyGeniusClient
         private void Progress(string cFile, int nPercent)
         {
             frmFTP dlg = m_WDlg;
-            if (dlg != null && !dlg.IsDisposed)
+            if (dlg != null)
             {
                 dlg.SetProgress(cFile, nPercent);
             }

@@ -11,7 +11,7 @@ namespace MyGeniusClient
     public partial class LogFiles : Form
     {
         private wcProcedure ProcEStato;
-        private List<MyGeniusLog> m_Logs = new List<MyGeniusLog>();
+        private List<MyGeniusLog> m_Logs;
 
         public LogFiles(ref wcProcedure proc)
         {

@@ -8,12 +8,6 @@ namespace MyGeniusClient
     /// </summary>
     public class NavBarLabel : FlowLayoutPanel
     {
-        public NavBarLabel()
-        {
-            FlowDirection = FlowDirection.TopDown;
-            WrapContents = false;
-        }
-
         /// <summary>
         /// Aggiunge la label di un passo
         /// </summary>

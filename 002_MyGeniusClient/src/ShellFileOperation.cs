@@ -4,17 +4,14 @@ using System.Runtime.InteropServices;
 namespace MyGeniusClient
 {
     /// <summary>
-    /// Copies, moves or deletes files through the shell's SHFileOperation, which shows its own
-    /// progress and can elevate.
+    /// Copies files through the shell's SHFileOperation, which shows its own progress and can
+    /// elevate.
     /// </summary>
     class ShellFileOperation
     {
         public enum FileOperations : uint
         {
-            FO_MOVE = 0x0001,
-            FO_COPY = 0x0002,
-            FO_DELETE = 0x0003,
-            FO_RENAME = 0x0004
+            FO_COPY = 0x0002
         }
 
         // FOF_MULTIDESTFILES | FOF_NOCONFIRMMKDIR
@@ -37,7 +34,7 @@ namespace MyGeniusClient
         private static extern int SHFileOperation(ref SHFILEOPSTRUCT lpFileOp);
 
         public IntPtr OwnerWindow = IntPtr.Zero;
-        public FileOperations Operation = FileOperations.FO_COPY;
+        public FileOperations Operation;
         public string[] SourceFiles;
         public string[] DestFiles;
 
@@ -61,8 +58,6 @@ namespace MyGeniusClient
         // The shell takes lists of names separated by NUL and ended by a double NUL.
         private static string ToMultiString(string[] aFiles)
         {
-            if (aFiles == null)
-                return "\0";
             return string.Join("\0", aFiles) + "\0\0";
         }
     }

@@ -57,13 +57,10 @@ namespace MyGeniusClient
 
         public virtual void PreviousStep()
         {
-            if (m_iActualStep > 1)
-                m_iActualStep--;
         }
 
         public virtual void NextStep()
         {
-            m_iActualStep++;
         }
 
         /// <summary>
