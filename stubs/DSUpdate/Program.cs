@@ -3,13 +3,14 @@
 // HKLM\SOFTWARE\SyteDex\DSUpdate; /MYGCLI downloads the software update file that the FTP server
 // offers now (UPDATE/MYGClientUpdate.txt, with the Server, Utente and Password of DSUpdate.ini) and
 // records its MD5 in HKLM\SOFTWARE\SyteDex\MyGeniusClient\SW (AggMYGClient); /GENIUS_FORZ installs
-// the GOS of DSUpdate.ini (GosVersion, GosBuild) on a device with an older one and configures a
-// device left INITIALIZED (status word in the device stand-in's state.ini) to ACKNOWLEDGE.
+// the GOS of DSUpdate.ini (GosVersion, GosBuild) on a plugged device with an older one and
+// configures a device left INITIALIZED to ACKNOWLEDGE, through the device stand-in.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Security.Cryptography;
+using DWGeniusCommLib;
 using Microsoft.Win32;
 
 namespace DSUpdate
@@ -29,7 +30,7 @@ namespace DSUpdate
             if (Array.IndexOf(args, "/MYGCLI") >= 0)
                 WriteUpdateMD5(ini);
             if (Array.IndexOf(args, "/GENIUS_FORZ") >= 0)
-                ConfigureDevice(cDir, ini);
+                ConfigureDevice(ini);
             return 0;
         }
 
@@ -67,23 +68,18 @@ namespace DSUpdate
             }
         }
 
-        // The device folder as the device stand-in finds it: MYGENIUS_DEVICE, else "device" beside it.
-        static void ConfigureDevice(string cDir, Dictionary<string, string> ini)
+        static void ConfigureDevice(Dictionary<string, string> ini)
         {
-            string cState = Path.Combine(Environment.GetEnvironmentVariable("MYGENIUS_DEVICE") ?? Path.Combine(cDir, "device"), "state.ini");
-            if (!File.Exists(cState)) return;
-            string[] lines = File.ReadAllLines(cState);
-            bool bOlderGos = Array.Exists(lines, l => l.StartsWith("gosversion=") && GosNumber(l.Substring(11)) < GosNumber(ini["GosVersion"]));
-            for (int i = 0; i < lines.Length; i++)
-            {
-                if (lines[i].StartsWith("status=") && (Convert.ToUInt32(lines[i].Substring(7), 16) & 0xFF) == 0x01)
-                    lines[i] = "status=0x0002";
-                else if (bOlderGos && lines[i].StartsWith("gosversion="))
-                    lines[i] = "gosversion=" + ini["GosVersion"];
-                else if (bOlderGos && lines[i].StartsWith("gosbuild="))
-                    lines[i] = "gosbuild=" + ini["GosBuild"];
-            }
-            File.WriteAllLines(cState, lines);
+            GeniusDeviceClass dev = new GeniusDeviceClass();
+            uint wStatus;
+            string cGos;
+            if (!dev.Connect() || !dev.GetStatus(out wStatus) || !dev.GetGOSVersion(out cGos))
+                return;
+            if ((wStatus & 0xFF) == 0x01)
+                dev.SetStatus((int)((wStatus & ~0xFFu) | 0x02));
+            if (GosNumber(cGos) < GosNumber(ini["GosVersion"]))
+                GeniusDeviceClass.Set("gosversion", ini["GosVersion"], "gosbuild", ini["GosBuild"]);
+            dev.Disconnect();
         }
 
         // "5.1.02" -> 5102, as the client compares GOS versions.

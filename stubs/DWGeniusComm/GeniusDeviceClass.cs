@@ -13,6 +13,8 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("DSUpdate")]
+
 namespace DWGeniusCommLib
 {
     public class GeniusDeviceClass
@@ -61,11 +63,7 @@ namespace DWGeniusCommLib
 
         public string get_MD5Mod(short nSlot) { return Get("md5" + nSlot); }
 
-        public string get_InfoFile(int nField)
-        {
-            string value;
-            return m_Header.TryGetValue(nField, out value) ? value : "";
-        }
+        public string get_InfoFile(int nField) { return Field(m_Header, nField); }
         #endregion
 
         #region CONNECTION
@@ -175,10 +173,7 @@ namespace DWGeniusCommLib
                 return false;
             File.Delete(OriPath());
             for (int i = 0; i < MAXMOD; i++)
-            {
-                File.Delete(ModPath(i));
-                Set("nup" + i, NULLNUP, "md5" + i, "");
-            }
+                ClearSlot(i);
             Set("status", "0x" + ACKNOWLEDGE.ToString("X4"), "lastwrite", "0xFFFF", "event", "Device reset");
             return true;
         }
@@ -278,7 +273,7 @@ namespace DWGeniusCommLib
             File.Delete(file);
             for (int i = 0; i < MAXMOD; i++)
                 if (Path.GetFullPath(file) == Path.GetFullPath(ModPath(i)))
-                    Set("nup" + i, NULLNUP, "md5" + i, "");
+                    ClearSlot(i);
             return true;
         }
 
@@ -503,8 +498,7 @@ namespace DWGeniusCommLib
             {
                 if (cNup != NULLNUP && string.Equals(get_NupEntry((short)i), cNup, StringComparison.OrdinalIgnoreCase))
                 {
-                    File.Delete(ModPath(i));
-                    Set("nup" + i, NULLNUP, "md5" + i, "");
+                    ClearSlot(i);
                     return true;
                 }
             }
@@ -583,7 +577,8 @@ namespace DWGeniusCommLib
             return ulong.TryParse(value, out n) ? n : 0;
         }
 
-        private static void Set(params string[] keyValues)
+        // Also the updater stand-in's way to install a GOS.
+        internal static void Set(params string[] keyValues)
         {
             Dictionary<string, string> state = Load();
             for (int i = 0; i + 1 < keyValues.Length; i += 2)
@@ -618,6 +613,13 @@ namespace DWGeniusCommLib
 
         private static string ModPath(int nSlot) { return HostFile("\\File\\Write", "MYGFile" + nSlot + ".MOD"); }
 
+        // The MOD file of a slot and its NUP registration go.
+        private static void ClearSlot(int nSlot)
+        {
+            File.Delete(ModPath(nSlot));
+            Set("nup" + nSlot, NULLNUP, "md5" + nSlot, "");
+        }
+
         private static string Field(Dictionary<int, string> header, int nField)
         {
             string value;
@@ -625,26 +627,14 @@ namespace DWGeniusCommLib
         }
 
         /// <summary>
-        /// Header of a device file: a first line "MYGH", then "id=value" lines (ids of
-        /// MYGFileHeader) up to an empty line; the data follow. Null when the file has none.
+        /// MYGH header of a device file (../MygHeader.cs); null when the file has none.
         /// </summary>
         private static Dictionary<int, string> ReadHeader(string file)
         {
             if (!File.Exists(file))
                 return null;
-            Dictionary<int, string> header = new Dictionary<int, string>();
             using (StreamReader sr = new StreamReader(file, Encoding.UTF8))
-            {
-                if (sr.ReadLine() != "MYGH")
-                    return null;
-                for (string line = sr.ReadLine(); !string.IsNullOrEmpty(line); line = sr.ReadLine())
-                {
-                    int i = line.IndexOf('='), id;
-                    if (i > 0 && int.TryParse(line.Substring(0, i), out id))
-                        header[id] = line.Substring(i + 1);
-                }
-            }
-            return header;
+                return MygHeader.Parse(sr);
         }
 
         private int Stage(byte[] data)

@@ -10,15 +10,6 @@ namespace FileService
     public interface IFileWebservice
     {
         [OperationContract]
-        string SetMyGeniusStatus(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam);
-
-        [OperationContract]
-        string SetMyGeniusStatus2(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam, string sProtoIdent, string sProto);
-
-        [OperationContract]
-        string SetMyGeniusStatus3(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam, string sProtoIdent, string sProto, byte nNumMod);
-
-        [OperationContract]
         string SetMyGeniusStatus4(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam, string sProtoIdent, string sProto, byte nNumMod, string sVersion);
 
         [OperationContract]

@@ -17,7 +17,7 @@ namespace FileService
         {
             var builder = WebApplication.CreateBuilder(args);
             builder.Logging.SetMinimumLevel(LogLevel.Warning);
-            builder.WebHost.UseUrls(Environment.GetEnvironmentVariable("FILESERVICE_URL") ?? "http://127.0.0.1:5080");
+            builder.WebHost.UseUrls("http://127.0.0.1:5080");
             builder.Services.AddSoapCore();
             builder.Services.AddSingleton<Store>();
             builder.Services.AddSingleton<IFileWebservice, FileWebservice>();
@@ -90,9 +90,9 @@ namespace FileService
 
         public Store()
         {
-            m_data = Path.GetFullPath(Environment.GetEnvironmentVariable("FILESERVICE_DATA") ?? "data");
-            m_ftp = Path.GetFullPath(Environment.GetEnvironmentVariable("FILESERVICE_FTP") ?? Path.Combine(m_data, "..", "..", "ftp"));
-            m_state = Path.GetFullPath(Environment.GetEnvironmentVariable("FILESERVICE_STATE") ?? Path.Combine(m_data, "..", "state"));
+            m_data = Path.GetFullPath("data");
+            m_ftp = Path.GetFullPath(Path.Combine("..", "ftp"));
+            m_state = Path.GetFullPath(Environment.GetEnvironmentVariable("FILESERVICE_STATE") ?? "state");
             Directory.CreateDirectory(Path.Combine(m_state, "keys"));
             Settings = ReadData<Settings>("settings.json");
         }
@@ -189,35 +189,23 @@ namespace FileService
             return serial != null && devices.TryGetValue(serial, out var d) && d.Manager == manager ? d : null;
         }
 
-        string SetStatus(string serial, string manager, int status, string fam, string protoIdent, string proto, byte? numMod, string version)
+        public string SetMyGeniusStatus4(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam, string sProtoIdent, string sProto, byte nNumMod, string sVersion)
         {
-            if (string.IsNullOrEmpty(serial) || string.IsNullOrEmpty(manager)) return "E14";
-            if (status < 0) return "E27";
+            if (string.IsNullOrEmpty(sSerialNumber) || string.IsNullOrEmpty(sCodMan)) return "E14";
+            if (nStatus < 0) return "E27";
             return m_store.WithDevices(devices =>
             {
-                var d = Find(devices, serial, manager);
+                var d = Find(devices, sSerialNumber, sCodMan);
                 if (d == null) return "E21";
-                d.Status = status;
-                if (!string.IsNullOrEmpty(fam)) d.Family = fam;
-                if (protoIdent != null) d.ProtoIdent = protoIdent;
-                if (proto != null) d.Proto = proto;
-                if (numMod != null) d.NumMod = numMod.Value;
-                if (version != null) d.Version = version;
+                d.Status = nStatus;
+                if (!string.IsNullOrEmpty(sCodFam)) d.Family = sCodFam;
+                if (sProtoIdent != null) d.ProtoIdent = sProtoIdent;
+                if (sProto != null) d.Proto = sProto;
+                d.NumMod = nNumMod;
+                if (sVersion != null) d.Version = sVersion;
                 return OK;
             });
         }
-
-        public string SetMyGeniusStatus(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam)
-            => SetStatus(sSerialNumber, sCodMan, nStatus, sCodFam, null, null, null, null);
-
-        public string SetMyGeniusStatus2(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam, string sProtoIdent, string sProto)
-            => SetStatus(sSerialNumber, sCodMan, nStatus, sCodFam, sProtoIdent, sProto, null, null);
-
-        public string SetMyGeniusStatus3(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam, string sProtoIdent, string sProto, byte nNumMod)
-            => SetStatus(sSerialNumber, sCodMan, nStatus, sCodFam, sProtoIdent, sProto, nNumMod, null);
-
-        public string SetMyGeniusStatus4(string sSerialNumber, string sCodMan, string SerialNumber2, string SerialNumber3, string cSecurityCode, int nStatus, string sCodFam, string sProtoIdent, string sProto, byte nNumMod, string sVersion)
-            => SetStatus(sSerialNumber, sCodMan, nStatus, sCodFam, sProtoIdent, sProto, nNumMod, sVersion);
 
         /// <summary>A pending change is granted by the manager ChangeApprovalSeconds after the request;
         /// the device then needs a new ABL (IsMyGeniusABLnec) until its next activation.</summary>

@@ -1,7 +1,7 @@
 #!/bin/bash
 # Builds (if needed) and starts the FileService stand-in (web service + news feed) in the
 # background on http://127.0.0.1:5080, waits until it answers, prints its PID.
-# Env: FILESERVICE_STATE (state folder, default state/ here), FILESERVICE_DATA, FILESERVICE_FTP.
+# Env: FILESERVICE_STATE (state folder, default state/ here).
 # Stop: kill <PID>.
 set -e
 cd "$(dirname "$0")"
@@ -9,8 +9,6 @@ dll=bin/Release/net10.0/FileService.dll
 if [ ! -f "$dll" ] || [ -n "$(find Program.cs Contract.cs FileService.csproj -newer "$dll")" ]; then
     dotnet build -c Release -nologo -v q >/dev/null
 fi
-export FILESERVICE_DATA="${FILESERVICE_DATA:-$PWD/data}"
-export FILESERVICE_FTP="${FILESERVICE_FTP:-$PWD/../ftp}"
 export FILESERVICE_STATE="${FILESERVICE_STATE:-$PWD/state}"
 mkdir -p "$FILESERVICE_STATE"
 nohup dotnet "$dll" >"$FILESERVICE_STATE/server.log" 2>&1 </dev/null &

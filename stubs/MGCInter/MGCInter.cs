@@ -2,8 +2,7 @@
 // A client file here is plain text, no cipher: first line "MYGFPF", then key=value lines (type,
 // codmanager, codcliente, pubkmanager, pubkclient, status, file1 = the ORI, file2 = the MOD, both
 // Base64). Type 0x01 holds an ORI, 0x06 an ORI and a MOD. The header fields come from the MYGH
-// header at the top of the ORI/MOD data (first line "MYGH", then "id=value" lines with the
-// MYGFileHeader ids, then an empty line). Every call returns 0 on failure and keeps an error code
+// header at the top of the ORI/MOD data (../MygHeader.cs). Every call returns 0 on failure and keeps an error code
 // for MYGGetLastError (the codes of Error.TranslateErrorDLL).
 using System;
 using System.Collections.Generic;
@@ -18,7 +17,6 @@ namespace MyGeniusClient
     {
         #region CONSTANTS
         private const string m_cFPFMARK = "MYGFPF";
-        private const string m_cHEADMARK = "MYGH";
         private const int m_nFPF_TYPE_ORI = 0x01;
 
         private const int ERR_CODE = 1, ERR_HEADER = 3, ERR_NOHEADER = 10, ERR_NOTFOUND = 11,
@@ -181,19 +179,7 @@ namespace MyGeniusClient
         // MYGH header of an ORI/MOD: null when the data has none.
         private static Dictionary<int, string> ReadHeader(byte[] aData)
         {
-            StringReader sr = new StringReader(Encoding.ASCII.GetString(aData));
-            if (sr.ReadLine() != m_cHEADMARK)
-                return null;
-            Dictionary<int, string> header = new Dictionary<int, string>();
-            string cLine;
-            while ((cLine = sr.ReadLine()) != null && cLine != "")
-            {
-                int nEq = cLine.IndexOf('=');
-                int nId;
-                if (nEq > 0 && int.TryParse(cLine.Substring(0, nEq), out nId))
-                    header[nId] = cLine.Substring(nEq + 1);
-            }
-            return header;
+            return MygHeader.Parse(new StringReader(Encoding.ASCII.GetString(aData)));
         }
 
         private static string Md5(byte[] aData)

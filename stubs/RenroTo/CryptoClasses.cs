@@ -14,15 +14,13 @@ namespace RenroTo
 
         public CryptoKey DeriveKey(string Password, pcaAlgorithms Algorithm, pclKeyLength KeyLength)
         {
-            int bits = KeyLength == pclKeyLength.pclDefault ? 256 : (int)KeyLength;
             using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(Password ?? "", Salt, 1000))
-                return new CryptoKeyClass(kdf.GetBytes(bits / 8), kdf.GetBytes(16));
+                return new CryptoKeyClass(kdf.GetBytes((int)KeyLength / 8), kdf.GetBytes(16));
         }
 
         public CryptoKey GenerateKey(pcaAlgorithms Algorithm, pclKeyLength KeyLength)
         {
-            int bits = KeyLength == pclKeyLength.pclDefault ? 1024 : (int)KeyLength;
-            return new CryptoKeyClass(new RSACryptoServiceProvider(bits));
+            return new CryptoKeyClass(new RSACryptoServiceProvider((int)KeyLength));
         }
     }
 
@@ -31,8 +29,6 @@ namespace RenroTo
         private byte[] m_key;
         private byte[] m_iv;
         private RSACryptoServiceProvider m_rsa;
-
-        public CryptoKeyClass() { }
 
         internal CryptoKeyClass(byte[] key, byte[] iv)
         {
@@ -123,7 +119,6 @@ namespace RenroTo
         {
             switch (Format)
             {
-                case pcfEncodingFormat.pcfHex: return BitConverter.ToString(Bytes).Replace("-", "");
                 case pcfEncodingFormat.pcfBase64: return Convert.ToBase64String(Bytes);
                 default: return Encoding.GetEncoding(28591).GetString(Bytes);
             }
@@ -135,10 +130,6 @@ namespace RenroTo
             {
                 switch (Format)
                 {
-                    case pcfEncodingFormat.pcfHex:
-                        Bytes = new byte[Data.Length / 2];
-                        for (int i = 0; i < Bytes.Length; i++) Bytes[i] = Convert.ToByte(Data.Substring(i * 2, 2), 16);
-                        break;
                     case pcfEncodingFormat.pcfBase64: Bytes = Convert.FromBase64String(Data); break;
                     default: Bytes = Encoding.GetEncoding(28591).GetBytes(Data); break;
                 }
@@ -153,11 +144,6 @@ namespace RenroTo
         public bool ReadFromFile(string Filename, pcfEncodingFormat Format)
         {
             if (!File.Exists(Filename)) return false;
-            if (Format == pcfEncodingFormat.pcfBinary)
-            {
-                Bytes = File.ReadAllBytes(Filename);
-                return true;
-            }
             return FromString(File.ReadAllText(Filename).Trim(), Format);
         }
     }

@@ -1,16 +1,16 @@
 #!/bin/bash
 # Stands in for the vendor's FTP server (documents and ABL files): Debian's python3-pyftpdlib
 # serving this folder read-only on 127.0.0.1 with the user and password of the DSUpdate
-# stand-in's options. Starts it in the background, waits until it answers, prints its PID.
-# Env: FTP_PORT (default 21, the port of the bare host that the updater options name), FTP_USER, FTP_PASSWORD (default mygenius). Stop: kill <PID>.
+# stand-in's options (mygenius), on port 21 since those options name a bare host. Starts it in the
+# background, waits until it answers, prints its PID. Stop: kill <PID>.
 set -e
 cd "$(dirname "$0")"
-log="${TMPDIR:-/tmp}/ftp-stub-${FTP_PORT:-21}.log"
-nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "${FTP_PORT:-21}" -d "$PWD" \
-    -u "${FTP_USER:-mygenius}" -P "${FTP_PASSWORD:-mygenius}" >"$log" 2>&1 </dev/null &
+log="${TMPDIR:-/tmp}/ftp-stub-21.log"
+nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 21 -d "$PWD" \
+    -u mygenius -P mygenius >"$log" 2>&1 </dev/null &
 pid=$!
 for i in $(seq 1 40); do
-    if (exec 3<>/dev/tcp/127.0.0.1/${FTP_PORT:-21}) 2>/dev/null; then
+    if (exec 3<>/dev/tcp/127.0.0.1/21) 2>/dev/null; then
         echo "$pid"
         exit 0
     fi

@@ -29,28 +29,23 @@ typedef struct
     const wchar16 *lpszProgressTitle;
 } SHFILEOPSTRUCTW;
 
-/* System folder: $MYGENIUS_SYSTEM_DIR, else the folder of this library (the program's folder,
- * where DWGeniusComm.dll lies). The path is written as UTF-8 (Mono marshals the StringBuilder as
+/* System folder: the folder of this library (the program's folder, where DWGeniusComm.dll
+ * lies). The path is written as UTF-8 (Mono marshals the StringBuilder as
  * char*). */
 int SHGetSpecialFolderPath(void *hwnd, char *path, int csidl, int fCreate)
 {
     Dl_info info;
-    const char *dir = getenv("MYGENIUS_SYSTEM_DIR");
-    char self[4096];
+    char dir[4096];
 
     if (csidl != CSIDL_SYSTEM)
         return 0;
-    if (dir == NULL || *dir == 0)
-    {
-        if (!dladdr((void *)SHGetSpecialFolderPath, &info) || info.dli_fname == NULL)
-            return 0;
-        snprintf(self, sizeof(self), "%s", info.dli_fname);
-        char *slash = strrchr(self, '/');
-        if (slash == NULL)
-            return 0;
-        *slash = 0;
-        dir = self;
-    }
+    if (!dladdr((void *)SHGetSpecialFolderPath, &info) || info.dli_fname == NULL)
+        return 0;
+    snprintf(dir, sizeof(dir), "%s", info.dli_fname);
+    char *slash = strrchr(dir, '/');
+    if (slash == NULL)
+        return 0;
+    *slash = 0;
     if (strlen(dir) >= MAXPATH)
         return 0;
     strcpy(path, dir);
