@@ -16,14 +16,6 @@ namespace MyGeniusClient.Tests
         private const string SERIAL = "3100042871";
         private const string MANAGER = "C00417";
         private readonly DeviceCopy m_Dev = new DeviceCopy();
-        private readonly string m_cDevice;
-        private readonly string m_cWork;
-
-        public DeviceTests()
-        {
-            m_cDevice = m_Dev.Dir;
-            m_cWork = m_Dev.OutDir;
-        }
 
         public void Dispose()
         {
@@ -35,34 +27,34 @@ namespace MyGeniusClient.Tests
         {
             // needs the web service stand-in (GetMyGeniusManagerKey) started by .ci/run
             wcProcedure proc = new wcProcedure();
-            string cFpf = Path.Combine(m_cWork, "read.fpf");
+            string cFpf = Path.Combine(m_Dev.OutDir, "read.fpf");
 
             Assert.True(proc.readFromGenius(cFpf, "MYGFile.ORI"), proc.getLastError().Message);
-            string cLic = File.ReadAllText(Path.Combine(m_cDevice, "System", "MyGenius.lic"));
+            string cLic = File.ReadAllText(Path.Combine(m_Dev.Dir, "System", "MyGenius.lic"));
             Assert.Contains("<CodManager>" + MANAGER + "</CodManager>", cLic);
             Assert.Contains("<CodCliente>M00417</CodCliente>", cLic);
 
             wcProcedure proc2 = new wcProcedure();
-            Assert.True(proc2.readFromGenius(Path.Combine(m_cWork, "read2.fpf"), "MYGFile.ORI"));
-            Assert.Equal(cLic, File.ReadAllText(Path.Combine(m_cDevice, "System", "MyGenius.lic")));
+            Assert.True(proc2.readFromGenius(Path.Combine(m_Dev.OutDir, "read2.fpf"), "MYGFile.ORI"));
+            Assert.Equal(cLic, File.ReadAllText(Path.Combine(m_Dev.Dir, "System", "MyGenius.lic")));
         }
 
         [Fact]
         public void ReadingTheOriNeedsADeviceInADownloadState()
         {
-            wcProcedure proc = LicensedProc();
-            SetState("status", "0x0007");   // agreed upload
+            wcProcedure proc = m_Dev.Procedure();
+            m_Dev.Set("status=0x0007");   // agreed upload
 
-            Assert.False(proc.readFromGenius(Path.Combine(m_cWork, "read.fpf"), "MYGFile.ORI"));
+            Assert.False(proc.readFromGenius(Path.Combine(m_Dev.OutDir, "read.fpf"), "MYGFile.ORI"));
             Assert.Equal((int)STATES_ERROR.ER_AZNNDISPONIBILE, proc.getLastError().errCode);
-            Assert.False(File.Exists(Path.Combine(m_cWork, "read.fpf")));
+            Assert.False(File.Exists(Path.Combine(m_Dev.OutDir, "read.fpf")));
         }
 
         [Fact]
         public void ModFromAClientFileGoesToAFreeSlotIsListedThenDeleted()
         {
-            wcProcedure proc = LicensedProc();
-            string cFpf = Path.Combine(m_cWork, "car.fpf");
+            wcProcedure proc = m_Dev.Procedure();
+            string cFpf = Path.Combine(m_Dev.OutDir, "car.fpf");
             Assert.True(proc.readFromGenius(cFpf, "MYGFile.ORI"), proc.getLastError().Message);
 
             MyGeniusMod info = new MyGeniusMod();
@@ -73,7 +65,7 @@ namespace MyGeniusClient.Tests
             Assert.Equal("ZZZ31200000A12345", info.Chassis);
             Assert.Equal(0x0Bu, nStatus);
 
-            SetState("status", "0x0008");
+            m_Dev.Set("status=0x0008");
             string cSlot;
             Assert.True(proc.uplToGenius("", cFpf, out cSlot), proc.getLastError().Message);
             Assert.Equal("MYGFile0.MOD", cSlot);
@@ -91,7 +83,7 @@ namespace MyGeniusClient.Tests
 
             mods[0].Action = MYGAction.Delete;
             Assert.True(proc.DeleteFileList(ref mods));
-            Assert.False(File.Exists(Path.Combine(m_cDevice, "File", "Write", "MYGFile0.MOD")));
+            Assert.False(File.Exists(Path.Combine(m_Dev.Dir, "File", "Write", "MYGFile0.MOD")));
             nFiles = 0;
             Assert.True(proc.ModQuantity(ref nFiles, ref mods));
             Assert.Equal(0, nFiles);
@@ -100,16 +92,16 @@ namespace MyGeniusClient.Tests
         [Fact]
         public void ClientFileOfAnotherClientIsRefused()
         {
-            wcProcedure proc = LicensedProc();
-            string cFpf = Path.Combine(m_cWork, "car.fpf");
+            wcProcedure proc = m_Dev.Procedure();
+            string cFpf = Path.Combine(m_Dev.OutDir, "car.fpf");
             Assert.True(proc.readFromGenius(cFpf, "MYGFile.ORI"));
             File.WriteAllText(cFpf, File.ReadAllText(cFpf).Replace("codcliente=M00417", "codcliente=M00999"));
 
-            SetState("status", "0x0008");
+            m_Dev.Set("status=0x0008");
             string cSlot;
             Assert.False(proc.uplToGenius("", cFpf, out cSlot));
             Assert.Equal(701, proc.getLastError().MessageNumber);
-            Assert.False(File.Exists(Path.Combine(m_cDevice, "File", "Write", "MYGFile0.MOD")));
+            Assert.False(File.Exists(Path.Combine(m_Dev.Dir, "File", "Write", "MYGFile0.MOD")));
         }
 
         [Fact]
@@ -122,27 +114,27 @@ namespace MyGeniusClient.Tests
 
             MyGeniusLog log = logs.Find(l => l.Name == "MYG_20261203_171544.log");
             Assert.NotNull(log);
-            Assert.True(proc.DownloadLog(m_cWork, log.Name, log.FileSize, true));
-            Assert.Equal(File.ReadAllBytes(Path.Combine(m_cDevice, "Log", log.Name)), File.ReadAllBytes(Path.Combine(m_cWork, log.Name)));
+            Assert.True(proc.DownloadLog(m_Dev.OutDir, log.Name, log.FileSize, true));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(m_Dev.Dir, "Log", log.Name)), File.ReadAllBytes(Path.Combine(m_Dev.OutDir, log.Name)));
         }
 
         [Fact]
         public void ImportedProtocolFileLandsInSystemProtocol()
         {
             wcProcedure proc = new wcProcedure();
-            string cFile = Path.Combine(m_cWork, "PRT21.prt");
+            string cFile = Path.Combine(m_Dev.OutDir, "PRT21.prt");
             File.WriteAllText(cFile, "protocol 21");
 
             Assert.True(proc.ImportFile("\\System\\Protocol", cFile));
-            Assert.Equal("protocol 21", File.ReadAllText(Path.Combine(m_cDevice, "System", "Protocol", "PRT21.prt")));
+            Assert.Equal("protocol 21", File.ReadAllText(Path.Combine(m_Dev.Dir, "System", "Protocol", "PRT21.prt")));
         }
 
         [Fact]
         public void UnpluggedDeviceAsksToConnectAgainAndCancelGivesUp()
         {
             wcProcedure proc = new wcProcedure();
-            SetState("plugged", "0");
-            string cFile = Path.Combine(m_cWork, "PRT21.prt");
+            m_Dev.Set("plugged=0");
+            string cFile = Path.Combine(m_Dev.OutDir, "PRT21.prt");
             File.WriteAllText(cFile, "protocol 21");
 
             int nAsked = 0;
@@ -166,22 +158,22 @@ namespace MyGeniusClient.Tests
 
             Assert.False(bRet);
             Assert.Equal(1, nAsked);
-            Assert.False(File.Exists(Path.Combine(m_cDevice, "System", "Protocol", "PRT21.prt")));
+            Assert.False(File.Exists(Path.Combine(m_Dev.Dir, "System", "Protocol", "PRT21.prt")));
         }
 
         [Fact]
         public void AblForThisDeviceIsUploadedAndOneForAnotherIsRefused()
         {
             wcProcedure proc = new wcProcedure();
-            string cOther = Path.Combine(m_cWork, "other.abl");
+            string cOther = Path.Combine(m_Dev.OutDir, "other.abl");
             File.WriteAllText(cOther, "serial=3100099999\nnumber=7\n");
             Assert.False(proc.ABLUpload(cOther));
-            Assert.False(File.Exists(Path.Combine(m_cDevice, "System", "MyGenius.abl")));
+            Assert.False(File.Exists(Path.Combine(m_Dev.Dir, "System", "MyGenius.abl")));
 
-            string cAbl = Path.Combine(m_cWork, "mine.abl");
+            string cAbl = Path.Combine(m_Dev.OutDir, "mine.abl");
             File.WriteAllText(cAbl, "serial=" + SERIAL + "\nnumber=7\n");
             Assert.True(proc.ABLUpload(cAbl), proc.getLastError().Message);
-            Assert.Equal(File.ReadAllText(cAbl), File.ReadAllText(Path.Combine(m_cDevice, "System", "MyGenius.abl")));
+            Assert.Equal(File.ReadAllText(cAbl), File.ReadAllText(Path.Combine(m_Dev.Dir, "System", "MyGenius.abl")));
         }
 
         [Fact]
@@ -191,8 +183,8 @@ namespace MyGeniusClient.Tests
             RemoteActivation rem = Activation(proc, SERIAL);
 
             Assert.True(proc.RemoteConfiguration(rem), proc.getLastError().Message);
-            Assert.Contains("<CodManager>" + MANAGER + "</CodManager>", File.ReadAllText(Path.Combine(m_cDevice, "System", "MyGenius.lic")));
-            Assert.Equal("serial=" + SERIAL + "\nnumber=9\n", File.ReadAllText(Path.Combine(m_cDevice, "System", "MyGenius.abl")));
+            Assert.Contains("<CodManager>" + MANAGER + "</CodManager>", File.ReadAllText(Path.Combine(m_Dev.Dir, "System", "MyGenius.lic")));
+            Assert.Equal("serial=" + SERIAL + "\nnumber=9\n", File.ReadAllText(Path.Combine(m_Dev.Dir, "System", "MyGenius.abl")));
         }
 
         [Fact]
@@ -203,8 +195,8 @@ namespace MyGeniusClient.Tests
 
             Assert.False(proc.RemoteConfiguration(rem));
             Assert.Equal(0x4010, proc.getLastError().errCode);
-            Assert.False(File.Exists(Path.Combine(m_cDevice, "System", "MyGenius.lic")));
-            Assert.False(File.Exists(Path.Combine(m_cDevice, "System", "MyGenius.abl")));
+            Assert.False(File.Exists(Path.Combine(m_Dev.Dir, "System", "MyGenius.lic")));
+            Assert.False(File.Exists(Path.Combine(m_Dev.Dir, "System", "MyGenius.abl")));
         }
 
         [Theory]
@@ -240,16 +232,6 @@ namespace MyGeniusClient.Tests
         }
 
         #region helpers
-        // wcProcedure with a licence on the device, built and uploaded by the program itself.
-        private wcProcedure LicensedProc()
-        {
-            wcProcedure proc = new wcProcedure();
-            Assert.True(proc.Connect());
-            Assert.True(proc.UploadNewLicense(MANAGER, "MANAGER-KEY"));
-            proc.Disconnect();
-            return proc;
-        }
-
         // activation file for serial: the ABL and a licence made by the program
         private RemoteActivation Activation(wcProcedure proc, string cSerial)
         {
@@ -262,16 +244,11 @@ namespace MyGeniusClient.Tests
             row.Stream2 = Encoding.UTF8.GetBytes(lic.GetXml());
             rem.Activation.AddActivationRow(row);
 
-            string cFile = Path.Combine(m_cWork, "activation.xml");
+            string cFile = Path.Combine(m_Dev.OutDir, "activation.xml");
             rem.WriteXml(cFile);
             RemoteActivation read = new RemoteActivation();
             read.ReadXml(cFile);
             return read;
-        }
-
-        private void SetState(string cKey, string cValue)
-        {
-            m_Dev.Set(cKey + "=" + cValue);
         }
         #endregion
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -26,7 +25,7 @@ namespace MyGeniusClient.Tests
 
         public DocumentsTests()
         {
-            UpdaterTests.RunDsUpdateOptions();
+            UpdaterTests.RunDsUpdate("/OPZ");
             log = RecordingOpener(out bReaderAdded);
         }
 
@@ -248,20 +247,12 @@ namespace MyGeniusClient.Tests
 
         static string ServerFile(string type, string name)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "MyGeniusClient.sln")))
-            {
-                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            }
-            return Path.Combine(dir, "stubs", "ftp", "DOCS", type, name);
+            return DeviceCopy.StubFile(Path.Combine("ftp", "DOCS", type, name));
         }
 
         static string Md5(string file)
         {
-            using (MD5 md5 = MD5.Create())
-            {
-                return BitConverter.ToString(md5.ComputeHash(File.ReadAllBytes(file)));
-            }
+            return DeviceCopy.Md5(File.ReadAllBytes(file));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,9 +9,15 @@ namespace MyGeniusClient.Tests
     [Collection("Device")]
     public class InfoLogExchangeTests
     {
-        private static T Find<T>(Form frm, string name) where T : Control
+        // The Info window on a device holding two MODs, reading their files from disk.
+        private static MyGStatus ShowInfo(DeviceCopy dev)
         {
-            return (T)frm.Controls.Find(name, true).Single();
+            dev.AddMod(0, DeviceCopy.Mod("SW-A"));
+            dev.AddMod(1, DeviceCopy.Mod("SW-B"));
+            MyGStatus frm = new MyGStatus(dev.Procedure());
+            frm.m_diskFileMode = true;
+            frm.Show();
+            return frm;
         }
 
         [Fact]
@@ -18,20 +25,15 @@ namespace MyGeniusClient.Tests
         {
             using (DeviceCopy dev = new DeviceCopy())
             {
-                dev.AddMod(0, DeviceCopy.Mod("SW-A"));
-                dev.AddMod(1, DeviceCopy.Mod("SW-B"));
-                wcProcedure proc = dev.Procedure();
-                using (MyGStatus frm = new MyGStatus(proc))
+                using (MyGStatus frm = ShowInfo(dev))
                 {
-                    frm.m_diskFileMode = true;
-                    frm.Show();
-                    ComboBox cmb = Find<ComboBox>(frm, "cmbListaFile");
+                    ComboBox cmb = DeviceCopy.Find<ComboBox>(frm, "cmbListaFile");
                     Assert.Equal(new[] { "MYGFile0.MOD", "MYGFile1.MOD" }, cmb.Items.Cast<object>().Select(o => o.ToString()));
-                    Assert.Equal("SW-A", Find<Label>(frm, "lblSoftwareMOD").Text);
-                    Assert.Equal("ZZZ31200000A12345", Find<Label>(frm, "lblChassisMOD").Text);
+                    Assert.Equal("SW-A", DeviceCopy.Find<Label>(frm, "lblSoftwareMOD").Text);
+                    Assert.Equal("ZZZ31200000A12345", DeviceCopy.Find<Label>(frm, "lblChassisMOD").Text);
 
                     DeviceCopy.Answer("Yes");
-                    Find<Button>(frm, "btnDeleteMod").PerformClick();
+                    DeviceCopy.Find<Button>(frm, "btnDeleteMod").PerformClick();
                     Assert.Equal(new[] { "MYGFile1.MOD" }, cmb.Items.Cast<object>().Select(o => o.ToString()));
                 }
                 Assert.False(File.Exists(dev.HostPath("File\\Write\\MYGFile0.MOD")));
@@ -44,32 +46,14 @@ namespace MyGeniusClient.Tests
         {
             using (DeviceCopy dev = new DeviceCopy("lastwrite=0x0001"))
             {
-                dev.AddMod(0, DeviceCopy.Mod("SW-A"));
-                dev.AddMod(1, DeviceCopy.Mod("SW-B"));
-                wcProcedure proc = dev.Procedure();
-                using (MyGStatus frm = new MyGStatus(proc))
+                using (MyGStatus frm = ShowInfo(dev))
                 {
-                    frm.m_diskFileMode = true;
-                    frm.Show();
-                    ComboBox cmb = Find<ComboBox>(frm, "cmbListaFile");
+                    ComboBox cmb = DeviceCopy.Find<ComboBox>(frm, "cmbListaFile");
                     cmb.SelectedIndex = 1;
                     // The refusal box has OK alone; were the confirmation asked instead, Cancel ends it.
-                    string sPremuto = null;
-                    Timer t = new Timer { Interval = 100 };
-                    t.Tick += (o, e) =>
-                    {
-                        Button btn = Application.OpenForms.Cast<Form>().Where(f => f.Modal).SelectMany(f => f.Controls.OfType<Button>())
-                            .FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Cancel");
-                        if (btn != null)
-                        {
-                            t.Stop();
-                            sPremuto = btn.Text.Replace("&", "");
-                            btn.PerformClick();
-                        }
-                    };
-                    t.Start();
-                    Find<Button>(frm, "btnDeleteMod").PerformClick();
-                    Assert.Equal("OK", sPremuto);
+                    Func<string> premuto = DeviceCopy.Answer("OK", "Cancel");
+                    DeviceCopy.Find<Button>(frm, "btnDeleteMod").PerformClick();
+                    Assert.Equal("OK", premuto());
                     Assert.Equal(2, cmb.Items.Count);
                 }
                 Assert.True(File.Exists(dev.HostPath("File\\Write\\MYGFile1.MOD")));
@@ -86,7 +70,7 @@ namespace MyGeniusClient.Tests
                 using (LogFiles frm = new LogFiles(ref proc))
                 {
                     frm.Show();
-                    ListView lv = Find<ListView>(frm, "lvLog");
+                    ListView lv = DeviceCopy.Find<ListView>(frm, "lvLog");
                     Assert.Equal(3, lv.Items.Count);
                     lv.Items[0].Checked = true;
                     lv.Items[2].Checked = true;
@@ -108,7 +92,7 @@ namespace MyGeniusClient.Tests
                 using (frmEcuEwb frm = new frmEcuEwb(proc))
                 {
                     Assert.Equal(DialogResult.OK, frm.ShowDialog());
-                    Assert.Equal("Server exchange completed", Find<Label>(frm, "lblEvento").Text);
+                    Assert.Equal("Server exchange completed", DeviceCopy.Find<Label>(frm, "lblEvento").Text);
                 }
                 Assert.Equal("2", dev.Get("server"));
                 Assert.Equal("ID", dev.Get("usb"));

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -41,7 +40,7 @@ namespace MyGeniusClient.Tests
         public void AnInitializedDeviceIsToUpdateRatherThanInAnUnknownState()
         {
             // the tick's virgin path (mandatory update) needs isInitialized to accept INITIALIZED
-            SetState("status", "0x0001");
+            m_Dev.Set("status=0x0001");
             bool bToUpd;
             Assert.True(new wcProcedure().isInitialized(out bToUpd));
             Assert.True(bToUpd);
@@ -50,7 +49,7 @@ namespace MyGeniusClient.Tests
         [Fact]
         public void OneTickOnAnUnpluggedDeviceLeavesTheDeviceButtonsDisabled()
         {
-            SetState("plugged", "0");
+            m_Dev.Set("plugged=0");
             RunSta(frm =>
             {
                 Call(frm, "tmrEventi_Tick", frm, EventArgs.Empty);
@@ -93,9 +92,9 @@ namespace MyGeniusClient.Tests
         {
             // needs the web service stand-in: a first request (device needing no reset) makes it pending;
             // the stand-in's second device, so that the seed serial is not left waiting for a grant
-            SetState("serial", "3100042872");
-            SetState("groupcode", "C00418");
-            SetState("status", "0x0002");
+            m_Dev.Set("serial=3100042872");
+            m_Dev.Set("groupcode=C00418");
+            m_Dev.Set("status=0x0002");
             new wcProcedure().ReqMyGeniusChangeFam();
             RunSta(frm =>
             {
@@ -113,7 +112,7 @@ namespace MyGeniusClient.Tests
             s.CambioFamiglia = "0308_2";
             s.CambioSerial = "3100042871";
             s.CambioOkFlag = true;
-            SetState("brand", "3");
+            m_Dev.Set("brand=3");
             try
             {
                 RunSta(frm => Call(frm, "tmrEventi_Tick", frm, EventArgs.Empty));
@@ -147,11 +146,6 @@ namespace MyGeniusClient.Tests
         private static RssArticle Articolo(string title, bool isNew)
         {
             return new RssArticle { id = "t" + Guid.NewGuid().ToString("N"), isNew = isNew, title = title, description = title, pubDate = DateTime.Now };
-        }
-
-        private void SetState(string key, string value)
-        {
-            m_Dev.Set(key + "=" + value);
         }
 
         private static T Get<T>(object o, string name)

@@ -4,8 +4,7 @@ using Xunit;
 namespace MyGeniusClient.Tests
 {
     /// <summary>
-    /// Against the FileService stand-in (started by .ci/run). Out of the build (test csproj) until
-    /// STUGest.cs compiles (it needs GestioneDsUpdate).
+    /// Against the FileService stand-in (started by .ci/run).
     /// </summary>
     public class STUGestTests
     {

@@ -1,14 +1,11 @@
-using System;
-using System.Diagnostics;
-using System.IO;
 using Microsoft.Win32;
 using MyGeniusClient;
 using Xunit;
 
 namespace MyGeniusClient.Tests
 {
-    // Needs the FileService stand-in running at the address of the FileService setting, and
-    // CWebServicesDS in the build (until then this file is left out by the test project).
+    // Needs the FileService stand-in running at the address of the FileService setting and the FTP
+    // stand-in.
     public class UpdateCheckTests
     {
         [Fact]
@@ -20,9 +17,7 @@ namespace MyGeniusClient.Tests
             Assert.False(agg.IsToUpdateSWBySingleFile());
 
             // DSUpdate /MYGCLI fetches the update file from the FTP server: its MD5 is recorded as AggMYGClient.
-            string dsDir = AppDomain.CurrentDomain.BaseDirectory;
-            using (Process p = Process.Start(Path.Combine(dsDir, "DSUpdate.exe"), GestioneDsUpdate.MYGCLIENT))
-                p.WaitForExit();
+            UpdaterTests.RunDsUpdate(GestioneDsUpdate.MYGCLIENT);
             Assert.False(new CAggiornamenti().IsToUpdateSWBySingleFile());
         }
     }

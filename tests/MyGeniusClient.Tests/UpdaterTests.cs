@@ -15,9 +15,9 @@ namespace MyGeniusClient.Tests
         static readonly string DsDir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
         static readonly string DsLog = Path.Combine(DsDir, "DSUpdate.log");
 
-        internal static void RunDsUpdateOptions()
+        internal static void RunDsUpdate(string cArgs)
         {
-            using (Process p = Process.Start(Path.Combine(DsDir, "DSUpdate.exe"), "/OPZ"))
+            using (Process p = Process.Start(Path.Combine(DsDir, "DSUpdate.exe"), cArgs))
             {
                 p.WaitForExit();
                 Assert.Equal(0, p.ExitCode);
@@ -29,7 +29,7 @@ namespace MyGeniusClient.Tests
             return File.Exists(DsLog) ? File.ReadAllLines(DsLog).Length : 0;
         }
 
-        // Runs RunDsUpdate on its own UI thread; a timer there answers the terms dialog once it is open.
+        // Runs ds.RunDsUpdate on its own UI thread; a timer there answers the terms dialog once it is open.
         static int RunDsUpdateAnswering(GestioneDsUpdate ds, Action<Licenza> answer)
         {
             int res = 0;
@@ -63,20 +63,15 @@ namespace MyGeniusClient.Tests
             return res;
         }
 
-        static T Find<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
         static void GoToBottom(Licenza f)
         {
-            Find<CheckBox>(f, "cbGoToBottom").Checked = true;
+            DeviceCopy.Find<CheckBox>(f, "cbGoToBottom").Checked = true;
         }
 
         [Fact]
         public void ReadOptionsDecryptsThePasswordWrittenByDsUpdate()
         {
-            RunDsUpdateOptions();
+            RunDsUpdate("/OPZ");
             GestioneDsUpdate ds = new GestioneDsUpdate();
             Assert.Equal(0, ds.ReadOptions());
             Assert.Equal("mygenius", ds.Password);
@@ -97,7 +92,7 @@ namespace MyGeniusClient.Tests
             }
             finally
             {
-                RunDsUpdateOptions();
+                RunDsUpdate("/OPZ");
             }
         }
 
@@ -107,7 +102,7 @@ namespace MyGeniusClient.Tests
         [InlineData(null)]
         public void RunDsUpdateWithoutAcceptOnceStartsNothing(string button)
         {
-            RunDsUpdateOptions();
+            RunDsUpdate("/OPZ");
             int lines = LogLines();
             GestioneDsUpdate ds = new GestioneDsUpdate();
 
@@ -117,7 +112,7 @@ namespace MyGeniusClient.Tests
                 if (button == null)
                     f.Close();
                 else
-                    Find<Button>(f, button).PerformClick();
+                    DeviceCopy.Find<Button>(f, button).PerformClick();
             });
 
             Assert.Equal(-1, res);
@@ -128,14 +123,14 @@ namespace MyGeniusClient.Tests
         [Fact]
         public void RunDsUpdateAfterAcceptStartsDsUpdateWithItsArguments()
         {
-            RunDsUpdateOptions();
+            RunDsUpdate("/OPZ");
             GestioneDsUpdate ds = new GestioneDsUpdate();
             ds.dsArgument = GestioneDsUpdate.MYGDEVICEEPROGRAM;
             bool enabledBeforeEnd = true;
 
             int res = RunDsUpdateAnswering(ds, f =>
             {
-                Button btnAccetto = Find<Button>(f, "btnAccetto");
+                Button btnAccetto = DeviceCopy.Find<Button>(f, "btnAccetto");
                 enabledBeforeEnd = btnAccetto.Enabled;
                 GoToBottom(f);
                 btnAccetto.PerformClick();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Security.Cryptography;
 using MyGeniusClient;
 using Xunit;
 
@@ -18,11 +17,7 @@ namespace MyGeniusClient.Tests
 
         static string Md5Of(string relPath)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "stubs")))
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            using (MD5 md5 = MD5.Create())
-                return BitConverter.ToString(md5.ComputeHash(File.ReadAllBytes(Path.Combine(dir, relPath)))).Replace("-", "").ToLower();
+            return DeviceCopy.Md5(File.ReadAllBytes(DeviceCopy.StubFile(relPath)));
         }
 
         [Fact]
@@ -73,7 +68,7 @@ namespace MyGeniusClient.Tests
             List<CWebStructures.DSAggInfo> manuali = new CWebServicesDS().GetManual("1040", true);
             CWebStructures.DSAggInfo info = Assert.Single(manuali);
             Assert.Equal("mygenius_client_1040.PDF", info.ftpNameField);
-            Assert.Equal(Md5Of("stubs/ftp/DOCS/SOFTWARE/mygenius_client_1040.PDF"), info.fileMD5Field);
+            Assert.Equal(Md5Of("ftp/DOCS/SOFTWARE/mygenius_client_1040.PDF"), info.fileMD5Field);
             Assert.True(info.dateFieldSpecified);
         }
 
@@ -88,7 +83,7 @@ namespace MyGeniusClient.Tests
         public void LocalUpdateMD5IsThatOfTheServersFileOrE01()
         {
             CWebServicesDS ws = new CWebServicesDS();
-            Assert.Equal(Md5Of("stubs/ftp/UPDATE/MYGClientUpdate.txt"), ws.GetLocalUpdateMD5("MYGClientUpdate.txt"));
+            Assert.Equal(Md5Of("ftp/UPDATE/MYGClientUpdate.txt"), ws.GetLocalUpdateMD5("MYGClientUpdate.txt"));
             Assert.Equal("E01", ws.GetLocalUpdateMD5("Missing.txt"));
         }
 
@@ -96,8 +91,17 @@ namespace MyGeniusClient.Tests
         public void RssFeedThroughTheProxyGivesTheProductsItemsNewestFirst()
         {
             // As http_proxy/no_proxy would: the feed's host through the stand-in, 127.0.0.1 direct.
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:5080", false, new[] { @"127\.0\.0\.1" });
-            List<RssArticle> feed = new CRSS().getRSS(0, new List<string> { "RACE - MyGenius" }, "C00417");
+            List<RssArticle> feed;
+            try
+            {
+                feed = new CRSS().getRSS(0, new List<string> { "RACE - MyGenius" }, "C00417");
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
             Assert.Equal(new[] { "2002", "2001" }, feed.ConvertAll(a => a.id).ToArray());
             Assert.True(feed[0].pubDate > feed[1].pubDate);
         }
