@@ -390,7 +390,8 @@ namespace MyGeniusClient
             DisposeWDlg();
 
 
-            if (!(bool)e.Result)
+            // A failed download work has no Result: it is reported as a download that failed.
+            if (e.Error != null || !(bool)e.Result)
             {
                 DisposeProcess();
                 if (m_objFtp != null)

@@ -24,8 +24,9 @@ namespace MyGeniusClient
 
             try
             {
-                Subkey = Registry.LocalMachine.OpenSubKey("Software").OpenSubKey("Microsoft").OpenSubKey("Windows").OpenSubKey("CurrentVersion").OpenSubKey("App Paths").OpenSubKey("AcroRd32.exe");
+                Subkey = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\App Paths\\AcroRd32.exe");
                 cProg = Subkey.GetValue("").ToString();
+                Subkey.Close();
             }
             catch
             { }
@@ -37,8 +38,9 @@ namespace MyGeniusClient
             {
                  try
                 {
-                    RegistryKey S1 = Registry.LocalMachine.OpenSubKey("Software").OpenSubKey("Classes").OpenSubKey("acrobat").OpenSubKey("shell").OpenSubKey("open").OpenSubKey("command");
+                    RegistryKey S1 = Registry.LocalMachine.OpenSubKey("Software\\Classes\\acrobat\\shell\\open\\command");
                     cProg2= S1.GetValue("").ToString();
+                    S1.Close();
                 }
                 catch { }
                 cProg = cProg2;

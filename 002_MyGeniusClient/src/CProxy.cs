@@ -1,6 +1,9 @@
+using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Net;
+using System.Security.Cryptography;
+using System.Text;
 
 
 namespace MyGeniusClient
@@ -23,30 +26,32 @@ namespace MyGeniusClient
             frmProxyCredentials f = new frmProxyCredentials();
 
             f._cUser = Properties.Settings.Default.ProxyUser;
-            f._cPwd = Properties.Settings.Default.ProxyPwd;
+            f._cPwd = LeggiPwd(Properties.Settings.Default.ProxyPwd);
             f._chkSaveValue = Properties.Settings.Default.ProxySaveParm;
 
             f.ShowDialog();
 
             if (f.DialogResult != DialogResult.OK)
             {
+                f.Dispose();
                 return false;
             }
 
             WebRequest.DefaultWebProxy.Credentials = new NetworkCredential(f._cUser, f._cPwd);
 
-            // User and password are stored only when the flag is set. Clearing the flag does not
-            // erase values saved earlier, but SetDefoultProxy ignores them while the flag is
-            // false.
+            // User and password are stored only when the flag is set, the password encrypted for the
+            // current Windows user. Clearing the flag does not erase values saved earlier, but
+            // SetDefoultProxy ignores them while the flag is false.
             if (f._chkSaveValue)
             {
                 Properties.Settings.Default.ProxyUser = f._cUser;
-                Properties.Settings.Default.ProxyPwd = f._cPwd;
+                Properties.Settings.Default.ProxyPwd = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(f._cPwd), null, DataProtectionScope.CurrentUser));
             }
 
             Properties.Settings.Default.ProxySaveParm = f._chkSaveValue;
 
             Properties.Settings.Default.Save();
+            f.Dispose();
 
             return true;
         }
@@ -58,7 +63,23 @@ namespace MyGeniusClient
         {
             if (Properties.Settings.Default.ProxySaveParm)
             {
-                WebRequest.DefaultWebProxy.Credentials = new NetworkCredential(Properties.Settings.Default.ProxyUser, Properties.Settings.Default.ProxyPwd);
+                WebRequest.DefaultWebProxy.Credentials = new NetworkCredential(Properties.Settings.Default.ProxyUser, LeggiPwd(Properties.Settings.Default.ProxyPwd));
+            }
+        }
+
+        /// <summary>
+        /// The saved password, decrypted for the current Windows user. A value saved in clear by
+        /// an earlier version is returned as it is, until the next save encrypts it.
+        /// </summary>
+        private static string LeggiPwd(string cPwdSalvata)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(cPwdSalvata), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return cPwdSalvata;
             }
         }
     

@@ -142,20 +142,19 @@ namespace MyGeniusClient
                     //-- Verifico se ho finito di esaminare un item
                     if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Trim() == "item")
                     {
-                        // id, title, description and pubDate are not reset between items. An item
-                        // lacking one of these tags inherits the previous item's value.
+                        // id, title, description and pubDate are reset at the end of each item
+                        // below, so an item lacking one of these tags inherits no earlier value.
                         RssArticle article = new RssArticle();
                         //-- In caso (title e desc) siano diversi da 0 allora creo l'elemento RSSArticle
                         if (title != null && description != null && id != null && title != "" && description != "" && id != "")
                         {
                             //-- Evitare elementi uguali
                             Boolean uguale = false;
-                            // Treats two items as duplicates when the titles match and the
-                            // descriptions have the same length. The content of the descriptions
-                            // is not compared.
+                            // Treats two items as duplicates when the titles and the descriptions
+                            // match.
                             foreach (RssArticle art in rssRet)
                             {
-                                if (art.title == title && art.description.Length == description.Length)
+                                if (art.title == title && art.description == description)
                                 {
                                     uguale = true;
                                     break;
@@ -228,10 +227,11 @@ namespace MyGeniusClient
                                 }
                             }
                         }
-                        // Photos and products are per item, so they are cleared at every item end,
-                        // whether the item was accepted or not.
+                        // Photos, products and the other fields are per item, so they are cleared
+                        // at every item end, whether the item was accepted or not.
                         photos.Clear();
                         products.Clear();
+                        id = title = description = pubDate = "";
                     }
 
                     // numFeed of zero or less means no limit. Otherwise reading stops as soon as
@@ -244,6 +244,8 @@ namespace MyGeniusClient
 
                 // ---> Ordine le feed in ordine di data in modo decrescente
                 rssRet.Sort(delegate(RssArticle x, RssArticle y) { return y.pubDate.CompareTo(x.pubDate); });
+                // Closing the reader releases the connection to the feed.
+                reader.Close();
             }
 
             return rssRet;

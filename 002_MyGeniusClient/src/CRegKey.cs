@@ -102,17 +102,19 @@ namespace MyGeniusClient
                 RegistryKey Key = Registry.CurrentUser.OpenSubKey(cKey, true);
                 if (Key == null)
                 {
-                    Registry.CurrentUser.CreateSubKey(cKey);
+                    Registry.CurrentUser.CreateSubKey(cKey).Close();
                     Key = Registry.CurrentUser.OpenSubKey(cKey, true);
                     if (Key != null)
                     {
                         Key.SetValue(id, 1, RegistryValueKind.DWord);
+                        Key.Close();
                         return true;
                     }
                 }
                 else
                 {
                     Key.SetValue(id, 1, RegistryValueKind.DWord);
+                    Key.Close();
                     return true;
                 }
             }
@@ -134,6 +136,7 @@ namespace MyGeniusClient
                     // The cast throws if the value exists with a type other than DWORD. The catch
                     // turns that into "not read".
                     int res = (int)Key.GetValue(id, 0);
+                    Key.Close();
                     if (res == 1)
                         return true;
                     else
@@ -203,9 +206,8 @@ namespace MyGeniusClient
         }
 
         /// <summary>
-        /// Builds "FLASH_xxxx_MYG" from the four characters after the last underscore of each value
-        /// name. Names with fewer than four characters there make Substring throw, and the inner
-        /// catch skips them.
+        /// Builds "FLASH_&lt;protocol&gt;_MYG", the document name, from the protocol part after the
+        /// last underscore of each "PROT_&lt;serial&gt;_&lt;protocol&gt;" value name, whatever its length.
         /// </summary>
         public static List<string> GetSerialProtList()
         {
@@ -219,8 +221,8 @@ namespace MyGeniusClient
                     string[] names = Key.GetValueNames();
                     foreach(string res in names) { 
                         try {
-                            string _serial = res.Substring((res.LastIndexOf("_") + 1), 4);
-                            if (_serial.Length == 4)
+                            string _serial = res.Substring(res.LastIndexOf("_") + 1);
+                            if (_serial.Length > 0)
                                 ret.Add("FLASH_" + _serial + "_MYG");
                         }
                         catch { }

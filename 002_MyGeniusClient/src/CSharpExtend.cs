@@ -310,6 +310,7 @@ namespace MyGeniusClient
         /// </summary>
         public static bool CopyFiles(string[] cSource, string[] cDest)
         {
+            bool bCopiati = true;
             int i;
             int nCount = cDest.Length;
             for (i = 0; i < nCount; i++)
@@ -334,6 +335,7 @@ namespace MyGeniusClient
                 fo.DestFiles = cDest;
                 iret = 0;
                 iret = fo.DoOperation();
+                frm.Dispose();
                 // 1223 is the Win32 code for an operation cancelled by the user.
                 if (iret == 1223 || iret == 9991)   //-- Cancellato
                 {
@@ -348,8 +350,8 @@ namespace MyGeniusClient
             }
             else
             {
-                // In the elevated branch, errors are shown for each file and the method still
-                // returns true.
+                // In the elevated branch, errors are shown for each file, the other files are
+                // still copied, and the method returns false.
                 int j = cSource.Length;
                 for (i = 0; i < j; i++)
                 {
@@ -363,10 +365,11 @@ namespace MyGeniusClient
                     catch (Exception e)
                     {
                         MessageBox.Show(e.Message);
+                        bCopiati = false;
                     }
                 }
             }
-            return true;
+            return bCopiati;
         }
 
     }

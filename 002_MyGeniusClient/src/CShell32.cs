@@ -43,7 +43,8 @@ namespace MyGeniusClient
         public static string GetSystemDirectory()
         {
             StringBuilder path = new StringBuilder(260);
-            // CSIDL 0x0029 is the System folder. 260 characters matches MAX_PATH.
+            // CSIDL 0x0029 is the x86 System folder (SysWOW64 on 64-bit Windows), where the 32-bit
+            // device library and its registration live. 260 characters matches MAX_PATH.
             SHGetSpecialFolderPath(IntPtr.Zero, path, 0x0029, false);
             return path.ToString();
         }

@@ -24,7 +24,7 @@ namespace MyGeniusClient
         /// </summary>
         public void Show()
         {
-            if (splashIniziale.IsAlive == false)
+            if (splashIniziale.ThreadState == ThreadState.Unstarted)
                 splashIniziale.Start();
         }
 

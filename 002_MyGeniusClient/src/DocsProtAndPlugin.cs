@@ -68,6 +68,12 @@ namespace MyGeniusClient
 		}
 		public void OpenDoc(string ParzNomeFile, string tipologia)
 		{
+			// While a download runs, its end opens the document; each call starts from empty lists.
+			if (bwDownloadFile.IsBusy)
+				return;
+			m_ListFiles.Clear();
+			m_ListDownloadFiles.Clear();
+			m_ListPresentFiles.Clear();
 			m_bChkOnline = false;
 			Cursor.Current = Cursors.WaitCursor;
 			m_ParzNomeFile = ParzNomeFile;
@@ -132,6 +138,12 @@ namespace MyGeniusClient
 		}
 		public bool VerifyDocs(List<string> ParzNomeFile, string tipologia)
 		{
+			// As in OpenDoc: a running download is not started again.
+			if (bwDownloadFile.IsBusy)
+				return false;
+			m_ListFiles.Clear();
+			m_ListDownloadFiles.Clear();
+			m_ListPresentFiles.Clear();
 			bool bRes = true;
 			m_bChkOnline = false;
 			Cursor.Current = Cursors.WaitCursor;
@@ -331,7 +343,7 @@ namespace MyGeniusClient
 				return;
 			}
 			DisposeWDlg();
-			if (!(bool)e.Result)
+			if (e.Error != null || !(bool)e.Result)
 			{
 				DisposeProcess();
 				if (m_objFtp != null)
@@ -544,6 +556,7 @@ namespace MyGeniusClient
 							MessageBox.Show(MultiLang.ml.ml_string(1896, "File not found!\t\t"), MultiLang.ml.ml_string(1900, "Serial Protocols"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						}
 					}
+					openFileDialog.Dispose();
 				}
 			}
 			return true;

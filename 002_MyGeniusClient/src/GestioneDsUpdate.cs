@@ -116,9 +116,9 @@ namespace MyGeniusClient
 			RenroTo.CryptoKey fKey = null;
 
 			_lastError = 0;
+			Microsoft.Win32.RegistryKey key = null;
 			try
 			{
-				Microsoft.Win32.RegistryKey key;
 
                    
 				// CreateSubKey needs write access to HKLM; without it the exception is reported as
@@ -151,8 +151,9 @@ namespace MyGeniusClient
 			finally
 			{
 				// Destroy runs even when writing fails, so the derived key is released on every
-				// path.
+				// path, and so is the registry key.
 				if (fKey != null) fKey.Destroy();
+				if (key != null) key.Close();
 			}
 			return _lastError;
 		}
@@ -258,6 +259,8 @@ namespace MyGeniusClient
 					bRes = lastError;
 				}			
 			}
+			else
+				bRes = _lastError;
 
 			// Properties are overwritten only on full success; on any failure they keep their
 			// previous values.
@@ -352,6 +355,7 @@ namespace MyGeniusClient
 				if (key != null)
 				{
 					cMirroSel = (string) key.GetValue("MirrorSel", null);
+					key.Close();
 					// An empty MirrorSel counts as not set, so ReadOptions falls back to the
 					// registry.
 					if (cMirroSel!=null && cMirroSel!="")
@@ -375,7 +379,7 @@ namespace MyGeniusClient
 			return false;
 		}
 
-		public int RunDsUpdateOpt(Process dsProcess)
+		public int RunDsUpdateOpt(ref Process dsProcess)
 		{						
 			_lastError = 0;
 
@@ -387,8 +391,7 @@ namespace MyGeniusClient
 			}
 
 
-			// The argument is replaced by a new local instance, so the caller's Process is never
-			// the one started and cannot be waited on.
+			// The caller gets the Process that is started, to wait on it.
 			dsProcess  = new Process();
 
 			dsProcess.StartInfo.FileName = Path.Combine(DSUPath, DSUFileName);
@@ -449,6 +452,7 @@ namespace MyGeniusClient
 					cPassword = (string) key.GetValue(pwdKey);
 					cUtente = (string) key.GetValue(utenteKey);
 					cftpAddress = (string) key.GetValue(serverKey);
+					key.Close();
 
 					// se non riesce a trovare la chiave di rgistro che contiene la configurazione ritorna errore.
 					if (cPassword == null || cPassword.Trim().Length==0 || cPassword.Trim()=="")

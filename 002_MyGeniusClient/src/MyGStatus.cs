@@ -28,8 +28,8 @@ namespace MyGeniusClient
         internal bool m_diskFileMode = false;
         private MyGeniusMod[] ListaFile;
         /// <summary>
-        /// Denominator of the "(n/tot)" counter. It takes the device count in disk file mode and is
-        /// recounted from the combo after a delete.
+        /// Denominator of the "(n/tot)" counter. It takes the device count in disk file mode, else
+        /// the count of the combo, and is recounted from the combo after a delete.
         /// </summary>
         private int totMod = 0;
         private int nMod = 0;
@@ -241,9 +241,15 @@ namespace MyGeniusClient
             if(GStatus.IdCode == "0308")
             {
                 string GOSNumber = "";
-                ProcEStato.getGOSVersion(ref GOSNumber);
-                // Separators are stripped before parsing, so "5.003" becomes 5003. An empty or
-                // non-numeric version string makes float.Parse throw.
+                if (!ProcEStato.getGOSVersion(ref GOSNumber))
+                {
+                    err = ProcEStato.getLastError();
+                    Visualizza(err);
+                    Close();
+                    return;
+                }
+                // Separators are stripped before parsing, so "5.003" becomes 5003. A non-numeric
+                // version string makes float.Parse throw.
                 float numGOS = float.Parse(GOSNumber.Replace(",", "").Replace(".", ""));
                 if (numGOS > 5002)
                 {
@@ -371,6 +377,9 @@ namespace MyGeniusClient
                     }
                 }          
             }
+            // A list given by the caller is counted from the combo, as after a delete.
+            if (!m_diskFileMode)
+                totMod = cmbListaFile.Items.Count;
 
             // lastWrite values below 16 index ListaFile. 0x0100 and 0x1000 each select a fixed
             // message, and other values add no text.

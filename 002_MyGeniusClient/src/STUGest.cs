@@ -126,6 +126,7 @@ namespace MyGeniusClient
             string ablAddress = "";
             FileStream fs = null;
             Stream respStream = null;
+            FtpWebResponse ftpResp = null;
             GestioneDsUpdate dsUpd = new GestioneDsUpdate();
 
             try
@@ -153,10 +154,10 @@ namespace MyGeniusClient
                 ftpReq.Credentials = new NetworkCredential(dsUpd.Utente, dsUpd.Password);
 
 
-                FtpWebResponse ftpResp = (FtpWebResponse)ftpReq.GetResponse();
+                ftpResp = (FtpWebResponse)ftpReq.GetResponse();
 
-                // Creates an empty, uniquely named file that this method does not delete; the
-                // caller receives it through AblFile, which is null on any failure.
+                // Creates an empty, uniquely named file; the caller receives it through AblFile.
+                // On any failure it is deleted here and AblFile is null.
                 string AblFilePath = Path.GetTempFileName();
 
                 AblFile = new FileInfo(AblFilePath);
@@ -177,6 +178,10 @@ namespace MyGeniusClient
             catch (Exception e)
             {
                 res = false;
+                if (fs != null)
+                    fs.Close();
+                if (AblFile != null)
+                    AblFile.Delete();
                 AblFile = null;
                 LastError = new Error(2, ErrorSource.STUGEST);
                 LastError.Message = e.Message + "\n" + LastError.Message;
@@ -188,6 +193,9 @@ namespace MyGeniusClient
 
                 if (respStream != null)
                     respStream.Close();
+
+                if (ftpResp != null)
+                    ftpResp.Close();
             }
 
             return res;

@@ -252,6 +252,7 @@ namespace MyGeniusClient
                     // full re-read on the next tick.
                     frmEcuEwb frm_Ecu_Ewb = new frmEcuEwb(m_ProcEStato);
                     frm_Ecu_Ewb.ShowDialog();
+                    frm_Ecu_Ewb.Dispose();
                     GeniusUnPlugged();
                 }
                 else
@@ -456,11 +457,13 @@ namespace MyGeniusClient
                     hideSplash();
                     Error err;
                     err = m_ProcEStato.getLastError();
+                    // Within a tick the timer is already stopped, and the tick restarts it.
+                    bool bTimerAttivo = tmrEventi.Enabled;
                     tmrEventi.Enabled = false;
 
                     System.Windows.Forms.MessageBox.Show(err.Message, err.Caption, System.Windows.Forms.MessageBoxButtons.OK, err.Icon);
 
-                    tmrEventi.Enabled = true;
+                    tmrEventi.Enabled = bTimerAttivo;
                 }
 
                 // Failing to read the manager code or the status closes the main form.
@@ -596,7 +599,14 @@ namespace MyGeniusClient
             if (GStatus.IdCode == "0308")
             {
                 string strVersGos = "";
-                m_ProcEStato.getGOSVersion(ref strVersGos);
+                if (!m_ProcEStato.getGOSVersion(ref strVersGos))
+                {
+                    Error err;
+                    err = m_ProcEStato.getLastError();
+                    Visualizza(err);
+                    Close();
+                    return false;
+                }
                 float fGOS = float.Parse(strVersGos.Replace(",", "").Replace(".", ""));
 
                 if (fGOS > 5002f)
@@ -690,7 +700,7 @@ namespace MyGeniusClient
                         Properties.Settings.Default.Save();
                     }
 
-                    bResiMan = !m_ProcEStato.UpdateDevice(ref tmrEventi, true);
+                    bResiMan = m_ProcEStato.UpdateDevice(ref tmrEventi, true);
 
                 }
 
@@ -1169,7 +1179,7 @@ namespace MyGeniusClient
             ProcessStartInfo startInfo = new ProcessStartInfo();
             GestioneDsUpdate gestioneDsUpdate = new GestioneDsUpdate();
 
-            gestioneDsUpdate.RunDsUpdateOpt(m_dsProcess);
+            gestioneDsUpdate.RunDsUpdateOpt(ref m_dsProcess);
             if (gestioneDsUpdate.lastError != 0)
             {
                 MessageBox.Show("An error occurred while opening DSUpdate\n" + "[" + ((DsError)gestioneDsUpdate.lastError).ToString() + "]", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -1731,12 +1741,6 @@ namespace MyGeniusClient
                     listaFeed = new List<RssArticle>();
                 }
             }
-            // Reached only for non-default branding, since the default path returns above.
-            if (listaFeed.Count > 0)
-            {
-                disableRSSPreviewToolStripMenuItem.Visible = true;
-                toolStripSeparator4.Visible = true;
-            }
 
         }
 
@@ -1763,6 +1767,9 @@ namespace MyGeniusClient
             {
                 btnRss.Visible = true;
                 rSSToolStripMenuItem.Visible = true;
+                // Shown again here, on the UI thread, for a non-default branding that hid it in Load.
+                disableRSSPreviewToolStripMenuItem.Visible = true;
+                toolStripSeparator4.Visible = true;
             }
             GestioneAnteprimaNewsRSS(feedLetti);
         }

@@ -38,7 +38,14 @@ namespace MyGeniusClient
 
 
             String cGosVersion = "";
-            getGOSVersion(ref cGosVersion);
+            if (!getGOSVersion(ref cGosVersion))
+            {
+                if (bNeedDisconnect)
+                    MyGenius.Disconnect();
+
+                wLast = 65533; // Non significativo
+                return false;
+            }
 
 
             // Same version rule as elsewhere. Only a GOS newer than 4031 supports reading the last
@@ -62,6 +69,8 @@ namespace MyGeniusClient
                     ret = false;
                     LastError = new Error(MyGenius.LastError, ErrorSource.COM);
                     LastError.Message += "\n" + MultiLang.ml.ml_string(594, "Unable to read the last written file.") + " [0x" + wLast.ToString("X4") + "]";
+                    if (bNeedDisconnect)
+                        MyGenius.Disconnect();
                     return ret;
                 }
                 

@@ -188,6 +188,16 @@ namespace MyGeniusClient
                 return ret;
             }
 
+            // The licence is needed for its keys and codes. LeggiLicenza changes the current path,
+            // may connect and disconnect on its own and downloads the licence text, so it runs
+            // before the reading is looked up and staged below.
+            if (License == null && !LeggiLicenza())
+            {
+                ret = false;
+
+                return ret;
+            }
+
             if ( !IsConnect() )
             {
                 if (!Connect())
@@ -334,23 +344,11 @@ namespace MyGeniusClient
                 return ret;
             }
 
-            // The licence is needed for its keys and codes. LeggiLicenza may connect and
-            // disconnect on its own, which is why it is called only after the download has been
-            // staged.
-            if (License == null && !LeggiLicenza())
+            if (!MyGenius.GetStatus(out wState))
             {
                 if (bNeedDisconnect)
                     MyGenius.Disconnect();
 
-                ret = false;
-
-                return ret;
-            }
-
-
-            if (!MyGenius.GetStatus(out wState))
-            {
-                // This failure path returns without releasing a link that was opened here.
                 ret = false;
                 LastError = new Error(MyGenius.LastError, ErrorSource.COM);
 
@@ -1924,7 +1922,11 @@ namespace MyGeniusClient
                 bNeedDisconnect = false;
 
             
-            MyGenius.GetGOSVersion(out cGosVersion);
+            if (!MyGenius.GetGOSVersion(out cGosVersion))
+            {
+                ret = false;
+                LastError = new Error(MyGenius.LastError, ErrorSource.COM);
+            }
 
 
             if (bNeedDisconnect)
@@ -1975,12 +1977,17 @@ namespace MyGeniusClient
             }
 
             string cGosVersion = "";
-            getGOSVersion(ref cGosVersion);
+            if (!getGOSVersion(ref cGosVersion))
+            {
+                ret = false;
+                MYGInfoDLL = null;
+                return ret;
+            }
 
             
 
             // Same digit-joining rule as isInitialized: "5.0.24" gives 5024. Here a parse failure
-            // is not caught and throws to the caller.
+            // of a version that was read is not caught and throws to the caller.
             float d1 = float.Parse(cGosVersion.Replace(",", "").Replace(".", ""));
             // Device versions above 5024 are checked for duplicate MOD files by MD5, and older
             // ones by CRC32. A match fills crc32Uguale with the existing file's name and returns
@@ -3323,13 +3330,18 @@ namespace MyGeniusClient
 
             if (!MyGenius.GetStatus(out uState))
             {
+                if (bNeedDisconnect)
+                    MyGenius.Disconnect();
+
                 LastError = new Error(MyGenius.LastError, ErrorSource.COM);
                 return false;
             }
 
-            // A false result returns without disconnecting.
             if (GetStatoXNotificaScrittura(uState) == false)
             {
+                if (bNeedDisconnect)
+                    MyGenius.Disconnect();
+
                 // Indica che il dispositivo POTREBBE presentare una mancata scrittura
                 return false;
             }
@@ -3886,15 +3898,21 @@ namespace MyGeniusClient
 
             if (!bFileFind)
             {
+                if (bNeedDisconnect)
+                    MyGenius.Disconnect();
+
                 return false;
             }
 
 
 
-            // The size comes from the FileExist lookup just made. DownloadLog opens its own link,
-            // and the one opened here is left open when that call fails.
+            // The size comes from the FileExist lookup just made. DownloadLog uses the link
+            // opened here, which is released when that call fails too.
             if (!DownloadLog(cFilePath, cFileName,(Int32)MyGenius.FileGetSize(), bImpostaPath))
             {
+                if (bNeedDisconnect)
+                    MyGenius.Disconnect();
+
                 return false;
             }
 

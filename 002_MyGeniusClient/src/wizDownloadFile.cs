@@ -261,21 +261,23 @@ namespace MyGeniusClient
                     // The timer stays off on success, so no plug or unplug handling runs after the
                     // base confirm.
                     base.Confirm();
+                    //Scrivo lo stato nel file di stato
+                    // Only a completed download marks the status as downloaded.
+                    if (ProcEStato.SetMyGeniusStatus(StatiScambioFile.ORISCARICATO) == false)
+                    {
+                        Error err = ProcEStato.getLastError();
+                        MessageBox.Show(err.Message, err.Caption, MessageBoxButtons.OK, err.Icon);
+                    }                
                 }
             }
             catch (Exception error_info)
             {
                 MessageBox.Show(MultiLang.ml.ml_string(321, "Unable to complete operation:\n") + error_info.Message, MultiLang.ml.ml_string(202, "Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // As on a failed read, the wizard stays on step 3 and polling resumes.
+                timerEventi.Enabled = true;
             }
             finally
-            {   //Scrivo lo stato nel file di stato
-                // This runs in finally, so the downloaded status is written on failure or
-                // exception too, not only on success.
-                if (ProcEStato.SetMyGeniusStatus(StatiScambioFile.ORISCARICATO) == false)
-                {
-                    Error err = ProcEStato.getLastError();
-                    MessageBox.Show(err.Message, err.Caption, MessageBoxButtons.OK, err.Icon);
-                }                
+            {
                 Cursor.Current = Cursors.Default;
             }         
         }
@@ -323,12 +325,15 @@ namespace MyGeniusClient
                         MessageBox.Show(mystr, MultiLang.ml.ml_string(209, "Info"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     // The device is checked again after the modal box closes. If it was
-                    // reconnected in the meantime, the current step is kept; PlugOnScreen stays
-                    // false, so the next tick's GeniusPlugged call does nothing because the step
-                    // is not 1.
+                    // reconnected in the meantime, the current step is kept and the device counts
+                    // as on screen again, so a later unplug is handled.
                     if (!ProcEStato.isPlugged())
                     {
                         InitStep_1();
+                    }
+                    else
+                    {
+                        PlugOnScreen = true;
                     }
                 }
             }

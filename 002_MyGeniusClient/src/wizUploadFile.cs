@@ -210,6 +210,7 @@ namespace MyGeniusClient
             catch (Exception error_info)
             {
                 MessageBox.Show(MultiLang.ml.ml_string(321, "Unable to complete operation:\n") + error_info.Message, MultiLang.ml.ml_string(202, "Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                timerEventi.Enabled = true;
             }
             finally
             {
@@ -240,6 +241,8 @@ namespace MyGeniusClient
                 MessageBox.Show(NomeProgramma(MultiLang.ml.ml_string(323, "MyGenius device unplugged.\nPlease plug your MyGenius device.")), MultiLang.ml.ml_string(209, "Info"), MessageBoxButtons.OK, MessageBoxIcon.Information);
             if (!ProcEStato.isPlugged())
                 InitStep_1();
+            else
+                PlugOnScreen = true;
         }
 
         private void GeniusPlugged()

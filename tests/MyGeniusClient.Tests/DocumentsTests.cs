@@ -83,6 +83,53 @@ namespace MyGeniusClient.Tests
             Assert.Equal("DOCS/SERIAL/FLASH_0012_MYG_1033.PDF", ((CFtp.StructFile)prot.m_objFtp.m_ListFiles[0]).LinkFtpFile);
             Assert.Equal(Md5(ServerFile("SERIAL", "FLASH_0012_MYG_1033.PDF")), Md5(outdated));
             Assert.Equal(2001, File.GetLastWriteTimeUtc(current).Year);
+
+            // a second check on the same instance sees only the documents it is given
+            asked = RunAnswering(() => bUpToDate = prot.VerifyDocs(new List<string> { "FLASH_0021_MYG" }, "SERIAL"), () => true);
+            Assert.True(bUpToDate);
+            Assert.Empty(asked);
+        }
+
+        [Fact]
+        public void ProtocolManualListNamesTheProtocolOfEachSavedMark()
+        {
+            const string cKey = @"SOFTWARE\WelteVo\MyGeniusClient\ProtManuals";
+            CRegKey.SetSerialProtForManDownload("3100042899", "12");
+            try
+            {
+                Assert.Contains("FLASH_12_MYG", CRegKey.GetSerialProtList());
+            }
+            finally
+            {
+                using (RegistryKey k = Registry.CurrentUser.OpenSubKey(cKey, true))
+                    k.DeleteValue("PROT_3100042899_12");
+            }
+        }
+
+        [Fact]
+        public void SoftwareManualDownloadThatFailsIsReported()
+        {
+            string local = Path.Combine(Path.Combine(CommonDir, "Welnovan\\SoftwareDocs"), "mygenius_client_1033.PDF");
+            if (File.Exists(local))
+            {
+                File.Delete(local);
+            }
+            GestioneDsUpdate ds = new GestioneDsUpdate();
+            Assert.Equal(0, ds.ReadOptions());
+            ds.ftpAddress = "no such host";   // the download work fails on the address
+            Assert.Equal(0, ds.WriteOptions());
+            try
+            {
+                CDocsManuals docs = new CDocsManuals();
+                List<string> asked = RunAnswering(() => docs.OpenDoc("mygenius_client"), () => docs.m_WDlg != null && docs.m_WDlg.IsDisposed);
+
+                Assert.Equal(new List<string> { "Software manual", "FTP Download File" }, asked);
+                Assert.False(File.Exists(local));
+            }
+            finally
+            {
+                UpdaterTests.RunDsUpdate("/OPZ");
+            }
         }
 
         [Fact]

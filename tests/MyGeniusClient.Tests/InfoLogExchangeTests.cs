@@ -42,6 +42,25 @@ namespace MyGeniusClient.Tests
         }
 
         [Fact]
+        public void InfoOnAGivenListCountsItsMods()
+        {
+            using (DeviceCopy dev = new DeviceCopy())
+            {
+                dev.AddMod(0, DeviceCopy.Mod("SW-A"));
+                dev.AddMod(1, DeviceCopy.Mod("SW-B"));
+                wcProcedure proc = dev.Procedure();
+                int nMod = 0;
+                MyGeniusMod[] lista = new MyGeniusMod[0];
+                Assert.True(proc.ModQuantity(ref nMod, ref lista));
+                using (MyGStatus frm = new MyGStatus(proc, lista))
+                {
+                    frm.Show();
+                    Assert.Equal("(1/2)", DeviceCopy.Find<Label>(frm, "lblNumMod").Text);
+                }
+            }
+        }
+
+        [Fact]
         public void InfoRefusesToDeleteTheLastWrittenMod()
         {
             using (DeviceCopy dev = new DeviceCopy("lastwrite=0x0001"))

@@ -47,6 +47,19 @@ namespace MyGeniusClient.Tests
         }
 
         [Fact]
+        public void DecliningTheMandatoryUpdateEndsWithTheRetryMessage()
+        {
+            // needs the web service stand-in (activation); the terms dialog is answered Cancel
+            m_Dev.Set("status=0x0001", "gosversion=3.9.00");
+            RunSta(frm =>
+            {
+                Call(frm, "tmrEventi_Tick", frm, EventArgs.Empty);
+
+                Assert.Contains("Update procedure completed with error. Retry.", m_Dialoghi);
+            });
+        }
+
+        [Fact]
         public void OneTickOnAnUnpluggedDeviceLeavesTheDeviceButtonsDisabled()
         {
             m_Dev.Set("plugged=0");

@@ -86,7 +86,7 @@ namespace MyGeniusClient.Tests
             try
             {
                 GestioneDsUpdate ds = new GestioneDsUpdate();
-                Assert.Equal(1, ds.ReadOptions());
+                Assert.Equal(15, ds.ReadOptions());
                 Assert.Equal(15, ds.lastError);
                 Assert.Equal("", ds.Password);
             }

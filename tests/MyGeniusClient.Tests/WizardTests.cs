@@ -32,6 +32,32 @@ namespace MyGeniusClient.Tests
         }
 
         [Fact]
+        public void DownloadConfirmWithNoReadingLeavesTheExchangeStatus()
+        {
+            // needs the web service stand-in: its device record keeps the exchange status sent
+            using (DeviceCopy dev = new DeviceCopy())
+            {
+                File.Delete(dev.HostPath("File\\Read\\MYGFile.ORI"));
+                wcProcedure proc = dev.Procedure();
+                Assert.True(proc.SetMyGeniusStatus(StatiScambioFile.NOINFO));
+                Settings.Default.DownloadDestinationFile = Path.Combine(dev.OutDir, "old.fpf");
+                using (wizDownloadFile wiz = new wizDownloadFile(ref proc))
+                {
+                    wiz.Show();
+                    wiz.NextStep();
+                    wiz.NextStep();
+                    DeviceCopy.Answer("OK");
+                    wiz.Confirm();
+                }
+                Assert.False(Settings.Default.bDownloadFileResult);
+                string stato = Environment.GetEnvironmentVariable("FILESERVICE_STATE") ?? DeviceCopy.StubFile("FileService/state");
+                string device = File.ReadAllText(Path.Combine(stato, "devices.json"));
+                device = device.Substring(device.IndexOf("\"3100042871\""));
+                Assert.Matches("^[^}]*\"NumMod\": 255,", device);
+            }
+        }
+
+        [Fact]
         public void UploadConfirmPutsTheModInTheFirstFreeSlotAndRefusesADuplicate()
         {
             using (DeviceCopy dev = new DeviceCopy("status=0x0007"))

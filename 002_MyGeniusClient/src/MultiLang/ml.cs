@@ -74,8 +74,8 @@ namespace MultiLang
 		// after a language change
 		public static string ml_string(int StringID, string Text)
 		{
-			 // Get resouce string
-			string Res = ml_resource(StringID);
+			 // Get resouce string; the caller's text stands in for an ID with no entry
+			string Res = ml_resource(StringID) ?? Text;
 
 			// Programm name is defined then spell this name not 'MyGenius'
 			if ( MyGeniusClient.Properties.Settings.Default.NameProgram != "MyGenius" &&
