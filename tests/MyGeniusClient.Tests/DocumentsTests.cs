@@ -40,11 +40,7 @@ namespace MyGeniusClient.Tests
         [Fact]
         public void SoftwareManualIsDownloadedOnceThenOpenedFromTheLocalCopy()
         {
-            string local = Path.Combine(Path.Combine(CommonDir, "Welnovan\\SoftwareDocs"), "mygenius_client_1033.PDF");
-            if (File.Exists(local))
-            {
-                File.Delete(local);
-            }
+            string local = SoftwareManualRemoved();
 
             CDocsManuals docs = new CDocsManuals();
             List<string> asked = RunAnswering(() => docs.OpenDoc("mygenius_client"), () => Opened(log).Count > 0);
@@ -109,11 +105,7 @@ namespace MyGeniusClient.Tests
         [Fact]
         public void SoftwareManualDownloadThatFailsIsReported()
         {
-            string local = Path.Combine(Path.Combine(CommonDir, "Welnovan\\SoftwareDocs"), "mygenius_client_1033.PDF");
-            if (File.Exists(local))
-            {
-                File.Delete(local);
-            }
+            string local = SoftwareManualRemoved();
             GestioneDsUpdate ds = new GestioneDsUpdate();
             Assert.Equal(0, ds.ReadOptions());
             ds.ftpAddress = "no such host";   // the download work fails on the address
@@ -283,6 +275,17 @@ namespace MyGeniusClient.Tests
                 }
             }
             return log;
+        }
+
+        // The local copy of the software manual, removed so that the manual is downloaded.
+        static string SoftwareManualRemoved()
+        {
+            string local = Path.Combine(Path.Combine(CommonDir, "Welnovan\\SoftwareDocs"), "mygenius_client_1033.PDF");
+            if (File.Exists(local))
+            {
+                File.Delete(local);
+            }
+            return local;
         }
 
         static List<string> Opened(string log)
