@@ -11,7 +11,7 @@ namespace RenroTo
     public interface INKey
     {
         /// <summary>
-        /// DispIds here follow the typelib's numbering; gaps (…274, …275, …277) are left by the
+        /// DispIds here follow the typelib's numbering; gaps (…276, …278) are left by the
         /// setter slots, so keep them when adding members.
         /// </summary>
         [DispId(1610678272)]
