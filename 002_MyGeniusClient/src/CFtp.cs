@@ -22,7 +22,7 @@ namespace MyGeniusClient
 
         public bool         m_bStop         = false;
         public bool         m_bPause        = false;
-        public Error        m_LastError     = new Error(0, ErrorSource.FTP);
+        public Error        m_LastError     = new Error((int)FTP_ERROR.ER_NONE, ErrorSource.FTP);
         public ArrayList    m_ListFiles     = new ArrayList();      // file scaricati
 
         private ArrayList       m_ListToDownload    = new ArrayList();
@@ -49,11 +49,11 @@ namespace MyGeniusClient
         public bool DownloadFile(string cLocalDir, frmFTP dlg)
         {
             m_WDlg = dlg;
-            m_LastError = new Error(0, ErrorSource.FTP);
+            m_LastError = new Error((int)FTP_ERROR.ER_NONE, ErrorSource.FTP);
             m_ListFiles.Clear();
 
             GestioneDsUpdate dsUpd = new GestioneDsUpdate();
-            if (dsUpd.ReadOptions() != 0)
+            if (dsUpd.ReadOptions() != (int)DsError.NO_ERROR)
             {
                 m_LastError = new Error(dsUpd.lastError, ErrorSource.DSERROR);
                 return false;

@@ -81,7 +81,7 @@ namespace MyGeniusClient
 
 		public GestioneDsUpdate()
 		{
-			_lastError = 0;
+			_lastError = (int)DsError.NO_ERROR;
 
 
 			try
@@ -94,7 +94,7 @@ namespace MyGeniusClient
 			}
 			catch(Exception)	
 			{
-				_lastError = 8;
+				_lastError = (int)DsError.REG_READ_ERROR;
 			}
 
 			// Normalised to empty so later checks can compare against "" only.
@@ -103,7 +103,7 @@ namespace MyGeniusClient
 			//se DsUpdate ha una directory di installazione errata
 			if (!Directory.Exists(DSUPath))
 			{
-				_lastError = 5;
+				_lastError = (int)DsError.DSNOT_INSTALD;
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace MyGeniusClient
 			RenroTo.Crypto crypt = new RenroTo.CryptoClass(); 
 			RenroTo.CryptoKey fKey = null;
 
-			_lastError = 0;
+			_lastError = (int)DsError.NO_ERROR;
 			Microsoft.Win32.RegistryKey key = null;
 			try
 			{
@@ -146,7 +146,7 @@ namespace MyGeniusClient
 			}
 			catch(Exception)	
 			{
-				_lastError = 9;
+				_lastError = (int)DsError.REG_WRITE_ERROR;
 			}
 			finally
 			{
@@ -232,7 +232,7 @@ namespace MyGeniusClient
 			string cPassword = null;
 			string cftpAddress = null;
 			string cMirrorSel = null;
-			int bRes = 1;
+			int nRes = 1;
 
 			// A configured MirrorSel takes priority: when it is set, the encrypted mirror file is
 			// the only source and the registry credentials are never consulted, even if reading
@@ -241,37 +241,37 @@ namespace MyGeniusClient
 			{
 				if (GetParamByMirroDat( cMirrorSel, ref cPassword, ref cUtente, ref cftpAddress) == true)
 				{
-					bRes = 0;
+					nRes = 0;
 				}
 			}
 			else if (GetParamByReg(ref cPassword, ref cUtente, ref cftpAddress) == true)
 			{
-				bRes = 0;
+				nRes = 0;
 			}
 
-			if (bRes == 0)
+			if (nRes == 0)
 			{
 				// Both sources can return blank values; a whitespace-only field is rejected here
 				// with code 16 so callers never receive partial credentials.
 				if (cftpAddress == null || cUtente == null || cPassword == null || cftpAddress.Trim() == "" || cUtente.Trim() == "" || cPassword.Trim() == "" )
 				{
-					_lastError = 16;
-					bRes = lastError;
+					_lastError = (int)DsError.CONN_PARAM;
+					nRes = lastError;
 				}			
 			}
 			else
-				bRes = _lastError;
+				nRes = _lastError;
 
 			// Properties are overwritten only on full success; on any failure they keep their
 			// previous values.
-			if (bRes == 0)
+			if (nRes == 0)
 			{
 				_Password = cPassword;
 				_Utente = cUtente;
 				_ftpAddress = cftpAddress;				
 			}
 
-			return bRes;
+			return nRes;
 		}
 
 		private bool GetParamByMirroDat( string cMirrorSel, ref string cPassword, ref string cUtente, ref string cftpAddress)
@@ -284,14 +284,14 @@ namespace MyGeniusClient
 			if (CRegKey.GetInstallDirDSUpdate(out cDSPath) == false)
 			{
 				//non posso accedere alla chiave di registro di dsUpdate
-				_lastError = 8;
+				_lastError = (int)DsError.REG_READ_ERROR;
 				return false;
 			}
 
 			//se non  configurato DsUpdate... torna errore
 			if (cDSPath == null)
 			{
-				_lastError = 5;
+				_lastError = (int)DsError.DSNOT_INSTALD;
 				return false;
 			}
 
@@ -300,7 +300,7 @@ namespace MyGeniusClient
 			//se non esiste il file crypto file Mirror.dat  torna errore..
 			if (File.Exists(cFileDat) == false)
 			{
-				_lastError = 12;
+				_lastError = (int)DsError.MIRRORDAT_FOUND;
 				return false;
 			}
 
@@ -309,16 +309,16 @@ namespace MyGeniusClient
 			//il file  vuoto..
 			if (CSharpExtend.IsEmptyFile(cFileDat))
 			{
-				_lastError = 17;
+				_lastError = (int)DsError.FILE_EMPTY;
 				return false;
 			}						
 
-			AWCrypto _crypto = new AWCrypto();
+			AWCrypto crypto = new AWCrypto();
 			string cFileDecrip = null;
 
-			if (_crypto.DecripFile( cFileDat , ref cFileDecrip, "<RSA_PRIVATE_KEY>" )  == false)
+			if (crypto.DecripFile( cFileDat , ref cFileDecrip, "<RSA_PRIVATE_KEY>" )  == false)
 			{
-				_lastError = 13;
+				_lastError = (int)DsError.DECRIP_MIRRORDAT;
 				return false;
 			}
 			
@@ -332,7 +332,7 @@ namespace MyGeniusClient
 			// ReadOptions.
 			if (cftpAddress == null || cUtente == null || cPassword == null)
 			{		
-                _lastError = 14;
+                _lastError = (int)DsError.CONN_PARAM_MIRRORDAT;
 				return false;
 			}
 
@@ -366,14 +366,14 @@ namespace MyGeniusClient
 				{
 					// Only the missing key sets an error; a key without MirrorSel returns false
 					// with no error code.
-					_lastError = 15;
+					_lastError = (int)DsError.REG_NOT_SET;
 				}
 
 			}
 			catch(Exception)	
 			{	
 				//errore durante l'apertura della chaive di rgistro prefixKey
-				_lastError = 8;
+				_lastError = (int)DsError.REG_READ_ERROR;
 			}
 			
 			return false;
@@ -381,12 +381,12 @@ namespace MyGeniusClient
 
 		public int RunDsUpdateOpt(ref Process dsProcess)
 		{						
-			_lastError = 0;
+			_lastError = (int)DsError.NO_ERROR;
 
 			//se DsUpdate non ha directory di installazione
 			if (DSUPath == "")
 			{
-				_lastError = 5;
+				_lastError = (int)DsError.DSNOT_INSTALD;
 				return _lastError;
 			}
 
@@ -401,15 +401,15 @@ namespace MyGeniusClient
 			try 
 			{
 				if (!dsProcess.Start()) 
-					_lastError = 6;
+					_lastError = (int)DsError.DSSTART_ERROR;
 			}
 			catch (Win32Exception)
 			{
-				_lastError = 7;
+				_lastError = (int)DsError.DSSTART_USERCANC;
 			}
 			catch (Exception)
 			{
-				_lastError = 6;
+				_lastError = (int)DsError.DSSTART_ERROR;
 			}
 		
 			return _lastError;
@@ -457,7 +457,7 @@ namespace MyGeniusClient
 					// se non riesce a trovare la chiave di rgistro che contiene la configurazione ritorna errore.
 					if (cPassword == null || cPassword.Trim().Length==0 || cPassword.Trim()=="")
 					{
-						_lastError = 1;
+						_lastError = (int)DsError.PWD_NULL;
 						return false;
 					}
 
@@ -466,30 +466,30 @@ namespace MyGeniusClient
 					cPassword = DecriptPwd(cPassword);          
 					if (cPassword == null)
 					{
-						_lastError = 1;
+						_lastError = (int)DsError.PWD_NULL;
 						bRet=false;
 					}
 					else if (cUtente == null || cUtente.Trim().Length==0 || cUtente.Trim()=="")
 					{
-						_lastError = 2;
+						_lastError = (int)DsError.USER_NULL;
 						bRet=false;
 					}
 					else if (cftpAddress == null || cftpAddress.Trim().Length==0 || cftpAddress.Trim()=="")
 					{
-						_lastError = 3;
+						_lastError = (int)DsError.FTP_NULL;
 						bRet=false;
 					}
 				}
 				else
 				{
-					_lastError = 15;
+					_lastError = (int)DsError.REG_NOT_SET;
 					bRet = false;
 				}
 
 			}
 			catch (Exception)
 			{
-				_lastError = 8;
+				_lastError = (int)DsError.REG_READ_ERROR;
 				bRet = false;
 			}
 			finally
@@ -526,7 +526,7 @@ namespace MyGeniusClient
 			
 			catch (Exception)
 			{
-				_lastError = 10;
+				_lastError = (int)DsError.REG_DECIFPWD_ERROR;
 				return null;
 			}
 		}

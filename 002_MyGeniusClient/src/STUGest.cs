@@ -12,7 +12,7 @@ namespace MyGeniusClient
     /// </summary>
     public static class STUGest
     {
-        public static Error LastError = new Error(0, ErrorSource.STUGEST);
+        public static Error LastError = new Error((int)STUGEST_ERROR.STU_OK, ErrorSource.STUGEST);
         private static com.welnovan.services.FileService WebSrv = new com.welnovan.services.FileService();
         private static FtpWebRequest ftpReq;
 
@@ -21,7 +21,7 @@ namespace MyGeniusClient
             bool resp = true;
             bool isnew = true;
 
-            LastError = new Error(0, ErrorSource.STUGEST);
+            LastError = new Error((int)STUGEST_ERROR.STU_OK, ErrorSource.STUGEST);
 
             try
             {
@@ -30,7 +30,7 @@ namespace MyGeniusClient
             }
             catch (Exception e)
             {
-                LastError = new Error(1, ErrorSource.STUGEST);
+                LastError = new Error((int)STUGEST_ERROR.STU_REGFAILED, ErrorSource.STUGEST);
                 LastError.Message += "\n" + e.Message;
                 resp = false;
             }
@@ -42,14 +42,14 @@ namespace MyGeniusClient
         private static bool GetAblAddress(string AblProto, string CodMan, UriBuilder FtpAdr, out string AblFtpAddress)
         {
             bool res = true;
-            LastError = new Error(0, ErrorSource.STUGEST);
+            LastError = new Error((int)STUGEST_ERROR.STU_OK, ErrorSource.STUGEST);
             StreamReader ftpRead = null;
             GestioneDsUpdate dsUpd = new GestioneDsUpdate();
             AblFtpAddress = "";
 
             // ReadOptions supplies the FTP host and credentials; a nonzero result is reported
             // under the DS error source.
-            if (dsUpd.ReadOptions() != 0)
+            if (dsUpd.ReadOptions() != (int)DsError.NO_ERROR)
             {
                 LastError = new Error(dsUpd.lastError, ErrorSource.DSERROR);
                 return false;
@@ -93,7 +93,7 @@ namespace MyGeniusClient
             }
             catch (Exception e)
             {
-                LastError = new Error(3, ErrorSource.STUGEST);
+                LastError = new Error((int)STUGEST_ERROR.STU_ABL_NOT_FOUD, ErrorSource.STUGEST);
                 LastError.Message += "\n(" + e.Message + ")\n";
                 return false;
             }
@@ -111,7 +111,7 @@ namespace MyGeniusClient
             // listing.
             if (AblFtpAddress == "")
             {
-                LastError = new Error(3, ErrorSource.STUGEST);
+                LastError = new Error((int)STUGEST_ERROR.STU_ABL_NOT_FOUD, ErrorSource.STUGEST);
                 res = false;
             }
 
@@ -120,7 +120,7 @@ namespace MyGeniusClient
 
         public static bool GetAbl(string AblName, string CodManager, out FileInfo AblFile)
         {
-            LastError = new Error(0, ErrorSource.STUGEST);
+            LastError = new Error((int)STUGEST_ERROR.STU_OK, ErrorSource.STUGEST);
             AblFile = null;
             bool res = true;
             string ablAddress = "";
@@ -131,7 +131,7 @@ namespace MyGeniusClient
 
             try
             {
-                if (dsUpd.ReadOptions() != 0)
+                if (dsUpd.ReadOptions() != (int)DsError.NO_ERROR)
                 {
                     LastError = new Error(dsUpd.lastError, ErrorSource.DSERROR);
                     return false;
@@ -158,21 +158,19 @@ namespace MyGeniusClient
 
                 // Creates an empty, uniquely named file; the caller receives it through AblFile.
                 // On any failure it is deleted here and AblFile is null.
-                string AblFilePath = Path.GetTempFileName();
-
-                AblFile = new FileInfo(AblFilePath);
+                AblFile = new FileInfo(Path.GetTempFileName());
 
                 fs = AblFile.OpenWrite();
 
                 respStream = ftpResp.GetResponseStream();
-                byte[] read = new byte[1024];
-                int ByteRead = respStream.Read(read, 0, 1024);
+                byte[] buffer = new byte[1024];
+                int ByteRead = respStream.Read(buffer, 0, 1024);
                 // Read returns 0 only at end of stream; each pass writes just the ByteRead bytes
                 // actually filled.
                 while (ByteRead != 0)
                 {
-                    fs.Write(read, 0, ByteRead);
-                    ByteRead = respStream.Read(read, 0, 1024);
+                    fs.Write(buffer, 0, ByteRead);
+                    ByteRead = respStream.Read(buffer, 0, 1024);
                 }
             }
             catch (Exception e)
@@ -183,7 +181,7 @@ namespace MyGeniusClient
                 if (AblFile != null)
                     AblFile.Delete();
                 AblFile = null;
-                LastError = new Error(2, ErrorSource.STUGEST);
+                LastError = new Error((int)STUGEST_ERROR.STU_FTPDWNLFAIL, ErrorSource.STUGEST);
                 LastError.Message = e.Message + "\n" + LastError.Message;
             }
             finally
