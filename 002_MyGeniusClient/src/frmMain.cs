@@ -20,7 +20,7 @@ namespace MyGeniusClient
         private CDocsManuals m_DocManual;
         private DocsProtAndPlugin m_DocProt;
 
-        private CWait g_wAttesa;
+        private CWait m_wAttesa;
 
         private Process m_dsProcess = null;
 
@@ -130,21 +130,21 @@ namespace MyGeniusClient
 
             tmrEventi.Stop();
 
-            MyGStatus MyGeniusStatus = new MyGStatus(m_ProcEStato);
+            MyGStatus frmMyGStatus = new MyGStatus(m_ProcEStato);
 
             // Disk-file mode is on for any device that is not virgin.
             if (m_bVirgin)
             {
-                MyGeniusStatus.m_diskFileMode = false;
+                frmMyGStatus.m_diskFileMode = false;
             }
             else
             {
-                MyGeniusStatus.m_diskFileMode = true;
+                frmMyGStatus.m_diskFileMode = true;
             }
 
             try
             {
-                MyGeniusStatus.ShowDialog();
+                frmMyGStatus.ShowDialog();
             }
             catch (Exception ex)
             {
@@ -273,17 +273,17 @@ namespace MyGeniusClient
 
         private void showSplash()
         {
-            if (g_wAttesa != null)
+            if (m_wAttesa != null)
             {
-                g_wAttesa.Show();
+                m_wAttesa.Show();
             }
         }
 
         private void hideSplash()
         {
-            if (g_wAttesa != null)
+            if (m_wAttesa != null)
             {
-                g_wAttesa.Hide();
+                m_wAttesa.Hide();
             }
 
             this.Focus();
@@ -308,7 +308,7 @@ namespace MyGeniusClient
             // on the next tick.
             if (!m_plugged)
             {
-                g_wAttesa = new CWait();
+                m_wAttesa = new CWait();
                 showSplash();
 
                 m_bVirgin = true;
@@ -481,9 +481,9 @@ namespace MyGeniusClient
                 // start to choose the news feed.
                 CRegKey.SetMYGLastCodCli(strCod);
 
-                string strCodeBranch = "";
+                string strGosInfo = "";
                 MYGeniusStatus GStatus = new MYGeniusStatus();
-                if (!m_ProcEStato.getMyGStatus(ref GStatus, ref strCodeBranch))
+                if (!m_ProcEStato.getMyGStatus(ref GStatus, ref strGosInfo))
                 {
                     hideSplash();
                     Error err;
@@ -569,14 +569,14 @@ namespace MyGeniusClient
             }
         }
 
-        private bool  DownloadSerialMan(DocsProtAndPlugin m_DocProt, string prtCode)
+        private bool  DownloadSerialMan(DocsProtAndPlugin docProt, string prtCode)
         {
-            m_DocProt.m_SizeWidth = this.Size.Width;
-            m_DocProt.m_SizHeight = this.Size.Height;
-            m_DocProt.m_Location = this.Location;
-            m_DocProt.b_openSerialDocsDir = false;
+            docProt.m_SizeWidth = this.Size.Width;
+            docProt.m_SizHeight = this.Size.Height;
+            docProt.m_Location = this.Location;
+            docProt.b_openSerialDocsDir = false;
             if (prtCode != null && prtCode != "")
-                m_DocProt.OpenDoc("FLASH_" + prtCode + "_MYG", "SERIAL");
+                docProt.OpenDoc("FLASH_" + prtCode + "_MYG", "SERIAL");
                             
             return true;
         }
@@ -589,7 +589,7 @@ namespace MyGeniusClient
         /// </summary>
         private bool MyGBrandCode(MYGeniusStatus GStatus, ref string codeBrand)
         {
-            string strVGos = "";
+            string strBrand = "";
             int nVIDCode = 0;
 
 
@@ -611,7 +611,7 @@ namespace MyGeniusClient
 
                 if (fGOS > 5002f)
                 {
-                    if (!m_ProcEStato.getMyGBrand(ref strVGos, ref nVIDCode))
+                    if (!m_ProcEStato.getMyGBrand(ref strBrand, ref nVIDCode))
                     {
                         Error err;
                         err = m_ProcEStato.getLastError();
@@ -790,11 +790,9 @@ namespace MyGeniusClient
             // whether or not the updater was launched.
             if (!m_ProcEStato.isCorrectVersion())
             {
-                DialogResult risultato = 
-                    MessageBox.Show(MultiLang.ml.ml_string(370, "Unable to find the correct version of the DWGeniusCom dll.\n Do you want to start a software upgrade? "),
+                if (MessageBox.Show(MultiLang.ml.ml_string(370, "Unable to find the correct version of the DWGeniusCom dll.\n Do you want to start a software upgrade? "),
                     MultiLang.ml.ml_string(371, "Software upgrade"),
-                       MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
-                if (risultato == DialogResult.Yes)
+                       MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     UpdateSoftware();
                 }
@@ -873,8 +871,7 @@ namespace MyGeniusClient
             this.Cursor = Cursors.WaitCursor;
             UpdateScelta wUpdateScelta = new UpdateScelta(m_plugged);
             wUpdateScelta.ShowDialog();
-            DialogResult drUpdate = wUpdateScelta.DialogResult;
-            if (drUpdate == DialogResult.Cancel)
+            if (wUpdateScelta.DialogResult == DialogResult.Cancel)
             {
                 this.Cursor = Cursors.Default;
                 return;
@@ -944,15 +941,15 @@ namespace MyGeniusClient
         {
             GestioneDsUpdate gestioneDsUpdate = new GestioneDsUpdate();
             // These switches are passed to the updater unchanged.
-            gestioneDsUpdate.dsArgument = "/RACE /MYGCLI /NONEWS /NODOCS";
+            gestioneDsUpdate.dsArgument = GestioneDsUpdate.MYGCLIENT;
             gestioneDsUpdate.RunDsUpdate();
-            if (gestioneDsUpdate.lastError == 0)
+            if (gestioneDsUpdate.lastError == (int)DsError.NO_ERROR)
             {
                 Close();
             }
             else if (gestioneDsUpdate.lastError != -1)
             {
-                if (gestioneDsUpdate.lastError != 7)
+                if (gestioneDsUpdate.lastError != (int)DsError.DSSTART_USERCANC)
                 {
                     MessageBox.Show(MultiLang.ml.ml_string(267, "An error occurred while opening DSUpdate\n[") + ((DsError)gestioneDsUpdate.lastError).ToString() + "]", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -1115,8 +1112,7 @@ namespace MyGeniusClient
         {
             UpdateScelta wUpdateScelta = new UpdateScelta(m_plugged);
             wUpdateScelta.ShowDialog();
-            DialogResult drUpdate = wUpdateScelta.DialogResult;
-            if (drUpdate == DialogResult.Cancel)
+            if (wUpdateScelta.DialogResult == DialogResult.Cancel)
             {
                 return;
             }
@@ -1180,7 +1176,7 @@ namespace MyGeniusClient
             GestioneDsUpdate gestioneDsUpdate = new GestioneDsUpdate();
 
             gestioneDsUpdate.RunDsUpdateOpt(ref m_dsProcess);
-            if (gestioneDsUpdate.lastError != 0)
+            if (gestioneDsUpdate.lastError != (int)DsError.NO_ERROR)
             {
                 MessageBox.Show("An error occurred while opening DSUpdate\n" + "[" + ((DsError)gestioneDsUpdate.lastError).ToString() + "]", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -1716,25 +1712,25 @@ namespace MyGeniusClient
             CRSS cRss = new CRSS();
             if (Properties.Settings.Default.NameProgram == "MyGenius" || Properties.Settings.Default.NameProgram == "")
             {
-                string codiceTruck;
-                if (!CRegKey.GetMYGLastCodCli(out codiceTruck))
+                string codCli;
+                if (!CRegKey.GetMYGLastCodCli(out codCli))
                 {
-                    codiceTruck = "";
+                    codCli = "";
                 }
-                listaFeed = cRss.getRSS(50, serviziAttivi, codiceTruck);
+                listaFeed = cRss.getRSS(50, serviziAttivi, codCli);
                 return;
             }
             else
             {
                 //mygenius cli
-                string codiceTruck;
-                if (!CRegKey.GetMYGLastCodCli(out codiceTruck))
+                string codCli;
+                if (!CRegKey.GetMYGLastCodCli(out codCli))
                 {
-                    codiceTruck = "";
+                    codCli = "";
                 }
-                if (codiceTruck != null && codiceTruck.StartsWith("C"))
+                if (codCli != null && codCli.StartsWith("C"))
                 {
-                    listaFeed = cRss.getRSS(50, serviziAttivi, codiceTruck);
+                    listaFeed = cRss.getRSS(50, serviziAttivi, codCli);
                 }
                 else
                 {
@@ -1884,18 +1880,18 @@ namespace MyGeniusClient
             //se esiste apro pdf da li
             if (System.IO.Directory.Exists(nomeDIrCommonDoc))
             {
-                OpenFileDialog openFileDialog1 = new OpenFileDialog();
+                OpenFileDialog ofdPdf = new OpenFileDialog();
                 // Mono matches the pattern case-sensitively; the documents are named .PDF.
-                openFileDialog1.Filter = "Pdf files (*.Pdf)|*.Pdf;*.PDF";
-                openFileDialog1.InitialDirectory = nomeDIrCommonDoc;
+                ofdPdf.Filter = "Pdf files (*.Pdf)|*.Pdf;*.PDF";
+                ofdPdf.InitialDirectory = nomeDIrCommonDoc;
                 
-                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                if (ofdPdf.ShowDialog() == DialogResult.OK)
                 {
-                    if (System.IO.File.Exists(openFileDialog1.FileName))
+                    if (System.IO.File.Exists(ofdPdf.FileName))
                     {
-                        if (!CPDF.callPdf(openFileDialog1.FileName))
+                        if (!CPDF.callPdf(ofdPdf.FileName))
                         {
-                            Process.Start(openFileDialog1.FileName);
+                            Process.Start(ofdPdf.FileName);
                         }
                     }
                     else

@@ -50,8 +50,8 @@ namespace MyGeniusClient
 
             // Same version rule as elsewhere. Only a GOS newer than 4031 supports reading the last
             // write, so older devices get the placeholder value 65533.
-            float d1 = float.Parse(cGosVersion.Replace(",", "").Replace(".", ""));
-            if (d1 > 4031)
+            float fGosVersion = float.Parse(cGosVersion.Replace(",", "").Replace(".", ""));
+            if (fGosVersion > 4031)
             {
                 try
                 {

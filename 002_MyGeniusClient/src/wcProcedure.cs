@@ -704,7 +704,7 @@ namespace MyGeniusClient
             bool fileExists = false;
             bool areAllFilesUsed = false;
 
-            string strHomeWork = m_cBASENAME;
+            string strBaseName = m_cBASENAME;
 
 
             if (!MyGenius.IsPlugged)
@@ -752,7 +752,7 @@ namespace MyGeniusClient
             // found".
             do
             {
-                uplFileName = strHomeWork + nIndex.ToString() + ".MOD";
+                uplFileName = strBaseName + nIndex.ToString() + ".MOD";
 
                 if (!MyGenius.FileExist(uplFileName, out fileExists))
                 {
@@ -791,7 +791,7 @@ namespace MyGeniusClient
             // nIndex now points past the last name probed. If slot 3 was the first free one, the
             // loop leaves nIndex at 4, and this check looks at MYGFile4.MOD rather than the free
             // name held in uplFileName.
-            cadminFolder = strHomeWork + nIndex.ToString() + ".MOD";
+            cadminFolder = strBaseName + nIndex.ToString() + ".MOD";
             if (!MyGenius.FileExist(cadminFolder, out fileExists))
             {
                 ret = false;
@@ -808,7 +808,7 @@ namespace MyGeniusClient
             if ( areAllFilesUsed == false )
                 delFileName = "";
             else
-                delFileName = strHomeWork + nIndex.ToString() + ".MOD";
+                delFileName = strBaseName + nIndex.ToString() + ".MOD";
 
 
             return true;
@@ -1109,7 +1109,7 @@ namespace MyGeniusClient
             LastError = new Error(0, ErrorSource.DLL);
 
             bool ret = true;
-            bool bConnetInit = true;
+            bool bNeedDisconnect = true;
 
             try
             {
@@ -1132,10 +1132,10 @@ namespace MyGeniusClient
                         return ret;
                     }
 
-                    bConnetInit = true;
+                    bNeedDisconnect = true;
                 }
                 else
-                    bConnetInit = false;
+                    bNeedDisconnect = false;
 
 
                 if (!MyGenius.SetDateTime(DateTime.Now))
@@ -1199,7 +1199,7 @@ namespace MyGeniusClient
             }
             finally
             {
-                if (bConnetInit)
+                if (bNeedDisconnect)
                     MyGenius.Disconnect();
             }
 
@@ -1229,7 +1229,7 @@ namespace MyGeniusClient
 
                     // State error code 2 is used when updates are not allowed. The check is
                     // hardcoded to true.
-                    LastError = new Error((int)2, ErrorSource.STATO);
+                    LastError = new Error(2, ErrorSource.STATO);
                     return ret;
                 }
 
@@ -1609,9 +1609,9 @@ namespace MyGeniusClient
                 // The GOS version is compared as a plain number once commas and dots are stripped.
                 // For example, "5.0.24" becomes 5024. A version string that does not parse is
                 // ignored, and the state switch below decides instead.
-                float d1 = float.Parse(vers.Replace(",", "").Replace(".", ""));
+                float fGosVersion = float.Parse(vers.Replace(",", "").Replace(".", ""));
 
-                if (d1 <= MyGeniusClient.Properties.Settings.Default.GosVersonToUpdate)
+                if (fGosVersion <= MyGeniusClient.Properties.Settings.Default.GosVersonToUpdate)
                 {
                     isToUpd = true;
 
@@ -1731,12 +1731,12 @@ namespace MyGeniusClient
                 return retStato;
             }
 
-            if (retval == 0x4944) //ID
+            if (retval == (int)USBStatus.USBSTATUS_IDLE) //ID
             {
                 retStato = USBStatus.USBSTATUS_IDLE;
                 return retStato;
             }
-            else if (retval == 0x5350 || retval == 0x5345 || retval == 0x534E)//SP o SE o SN
+            else if (retval == (int)USBStatus.USBSTATUS_SERVERPRESENT || retval == (int)USBStatus.USBSTATUS_SERVEREXCHANGE || retval == (int)USBStatus.USBSTATUS_SERVERNEED)//SP o SE o SN
             {
                 if (!IsConnect())
                 {
@@ -1753,7 +1753,7 @@ namespace MyGeniusClient
                 retStato = (USBStatus)retval;
                 return retStato;
             }
-            else if (retval == 0x5054)//PT
+            else if (retval == (int)USBStatus.USBSTATUS_PROTOCOL)//PT
             {
                 retStato = USBStatus.USBSTATUS_PROTOCOL;
                 return retStato;
@@ -1988,11 +1988,11 @@ namespace MyGeniusClient
 
             // Same digit-joining rule as isInitialized: "5.0.24" gives 5024. Here a parse failure
             // of a version that was read is not caught and throws to the caller.
-            float d1 = float.Parse(cGosVersion.Replace(",", "").Replace(".", ""));
+            float fGosVersion = float.Parse(cGosVersion.Replace(",", "").Replace(".", ""));
             // Device versions above 5024 are checked for duplicate MOD files by MD5, and older
             // ones by CRC32. A match fills crc32Uguale with the existing file's name and returns
             // false. LastError is then taken from the DLL.
-            if (d1 > 5024)
+            if (fGosVersion > 5024)
             {
                 foreach (var m in md5Interni)
                 {
@@ -2586,8 +2586,7 @@ namespace MyGeniusClient
             {
                 // The file cursor is shared inside the COM object, so GetFileInfo calls must wait
                 // until enumeration ends. Protocols are filled in a second pass for that reason.
-                bool bFindGoodFile = MyGenius.FileFindFirst("*.log");
-                if (bFindGoodFile)
+                if (MyGenius.FileFindFirst("*.log"))
                 {
                     do
                     {
@@ -4180,8 +4179,7 @@ namespace MyGeniusClient
             bool bReturn = false;
             do
             {
-                bool bConnect = MyGenius.Connect();
-                if (!bConnect)
+                if (!MyGenius.Connect())
                 {
                     bReturn = false;
                     frmConnDisp Cncd = new frmConnDisp();
@@ -4289,8 +4287,7 @@ namespace MyGeniusClient
 
             try
             {
-                bool bFindGoodFile = MyGenius.FileFindFirst("*.rec");
-                if (bFindGoodFile)
+                if (MyGenius.FileFindFirst("*.rec"))
                 {
                     do
                     {
@@ -4443,7 +4440,7 @@ namespace MyGeniusClient
             ds.RunDsUpdate();
 
 
-            if (ds.lastError != 0)
+            if (ds.lastError != (int)DsError.NO_ERROR)
             {
 
                 // The value -1 gets no message, and user cancel gets an informational message.
@@ -4508,7 +4505,7 @@ namespace MyGeniusClient
 
             ds.RunDsUpdate();
             
-            if (ds.lastError == 0)
+            if (ds.lastError == (int)DsError.NO_ERROR)
             {
                 if (updAncheProgram)
                 {
