@@ -24,21 +24,21 @@ namespace MyGeniusClient
 
             CWebServicesDS objWS3DS = new CWebServicesDS();
 
-            string cVersioneSW = objWS3DS.GetLocalUpdateMD5("MYGClientUpdate.txt");
+            string cOnlineMd5 = objWS3DS.GetLocalUpdateMD5("MYGClientUpdate.txt");
 
-            if (cVersioneSW == null || cVersioneSW.Trim() == "" || cVersioneSW.ToUpper() == "E01")
+            if (cOnlineMd5 == null || cOnlineMd5.Trim() == "" || cOnlineMd5.ToUpper() == "E01")
             {
                 return false;
             }
 
 
-            if (cVersioneSW == this.cLastOnlineMd5)
+            if (cOnlineMd5 == this.cLastOnlineMd5)
                 return false;
             else
-                this.cLastOnlineMd5 = cVersioneSW;
+                this.cLastOnlineMd5 = cOnlineMd5;
 
 
-            if (cVersioneSW.ToUpper() != zipMd5.ToUpper())
+            if (cOnlineMd5.ToUpper() != zipMd5.ToUpper())
             {
                 return true; // true solo se sono diversi ovviamente ...
             }
@@ -50,7 +50,7 @@ namespace MyGeniusClient
         public static bool IsCorrectMD5(string PathFile, string CorrectMD5)
         {
             string cLocMd5 = CSharpExtend.CalcMD5(PathFile);
-            if (cLocMd5.ToString().ToLower() == CorrectMD5.ToLower())
+            if (cLocMd5.ToLower() == CorrectMD5.ToLower())
             {
                 return true;
             }

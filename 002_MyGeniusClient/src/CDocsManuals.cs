@@ -102,8 +102,7 @@ namespace MyGeniusClient
 
             if (m_ListDownloadFiles.Count > 0)
             {
-                DialogResult result = new DialogResult();
-                    result = MessageBox.Show(MultiLang.ml.ml_string(1898,"Documentation obsolete or not found.\n\rDownload the documentation from Welnovan website?"), MultiLang.ml.ml_string(657,"Software manual"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                DialogResult result = MessageBox.Show(MultiLang.ml.ml_string(1898,"Documentation obsolete or not found.\n\rDownload the documentation from Welnovan website?"), MultiLang.ml.ml_string(657,"Software manual"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
                     {
                         InitializesWaitDlg(); 
@@ -124,12 +123,12 @@ namespace MyGeniusClient
 
         public void Visualizza(Error err)
         {
-            string nMsg = "";
+            string cNumErr = "";
             if (err.MessageNumber != 0)
             {
-                nMsg = "[" + err.MessageNumber.ToString()+"]";
+                cNumErr = "[" + err.MessageNumber.ToString()+"]";
             }
-            MessageBox.Show(err.SimpleMessage+"\n("+err.errCode+") "+err.Message+"\n"+nMsg, err.Caption, MessageBoxButtons.OK, err.Icon);
+            MessageBox.Show(err.SimpleMessage+"\n("+err.errCode+") "+err.Message+"\n"+cNumErr, err.Caption, MessageBoxButtons.OK, err.Icon);
         }
 
 
@@ -218,10 +217,9 @@ namespace MyGeniusClient
 
         private bool GetDirOfThisDoc(string cFtpName, string cFile, out string cPath)
         {
-            bool isOk   = false;
             cPath       = "";
 
-            string cParameter = "";
+            string cSubDir = "";
             //Cerco sottodirectory
             int IfilePos        = cFtpName.IndexOf(cFile);
             if (IfilePos ==-1)
@@ -232,48 +230,47 @@ namespace MyGeniusClient
             cPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles);
             cPath = Path.Combine(cPath, m_cPathManuals);
 
-            int lnParam = 3;
+            int nNumFolders = 3;
             if (IfilePos > 0)
             {
                 string cCutFilename = cFtpName.Substring(0,IfilePos-1);
-                string[] cParameters = cCutFilename.Split('\\');
-                lnParam = cParameters.Length;
+                string[] cFolders = cCutFilename.Split('\\');
+                nNumFolders = cFolders.Length;
 
-                if (lnParam > 3)	// che sono Software, DOCS e SOFTWARE di servizio
+                if (nNumFolders > 3)	// che sono Software, DOCS e SOFTWARE di servizio
                 {		//Ci sono sottodirectory
-                    lnParam = 3;
-                    for (int i = lnParam; i < cParameters.Length; i++)
+                    nNumFolders = 3;
+                    for (int i = nNumFolders; i < cFolders.Length; i++)
                     {
-                        if (cParameter != "")
+                        if (cSubDir != "")
                         {
-                            cParameter += "_";
+                            cSubDir += "_";
                         }
-                        cParameter += cParameters[i];
+                        cSubDir += cFolders[i];
                     }
                 }
-                for (int i = 0; i < lnParam; i++)
+                for (int i = 0; i < nNumFolders; i++)
                 {
-                    if (cParameters[i].ToUpper() == "FILECOMUNI")
+                    if (cFolders[i].ToUpper() == "FILECOMUNI")
                     {
                         cPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles);
                     }
                     else
                     {
-                        cPath = Path.Combine(cPath,cParameters[i]);
+                        cPath = Path.Combine(cPath,cFolders[i]);
                     }
                 }
             }
-            if (cParameter != "")
+            if (cSubDir != "")
             {
-                cPath = Path.Combine(cPath,cParameter);
+                cPath = Path.Combine(cPath,cSubDir);
             }
             if (!IsInsideFolder(cPath, Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles)))
             {
                 cPath = "";
                 return false;
             }
-            isOk = true;
-            return isOk;
+            return true;
         }
 
         private static bool IsInsideFolder(string cPath, string cBaseDir)
@@ -468,10 +465,8 @@ namespace MyGeniusClient
                                 continue;
                             }
                         }
-                        string cFileOnly;
-                        cFileOnly = DescPathFile[i].ToString();
                         sourceFiles[i] = Path.Combine(m_cPathDestDecompression, DescPathFile[i].ToString());
-                        destFiles[i] = Path.Combine(dirForCopy, Path.GetFileName(cFileOnly));
+                        destFiles[i] = Path.Combine(dirForCopy, Path.GetFileName(DescPathFile[i].ToString()));
                     }
                 }
                 else

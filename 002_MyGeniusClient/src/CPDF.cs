@@ -38,9 +38,9 @@ namespace MyGeniusClient
             {
                  try
                 {
-                    RegistryKey S1 = Registry.LocalMachine.OpenSubKey("Software\\Classes\\acrobat\\shell\\open\\command");
-                    cProg2= S1.GetValue("").ToString();
-                    S1.Close();
+                    RegistryKey SubkeyAcrobat = Registry.LocalMachine.OpenSubKey("Software\\Classes\\acrobat\\shell\\open\\command");
+                    cProg2= SubkeyAcrobat.GetValue("").ToString();
+                    SubkeyAcrobat.Close();
                 }
                 catch { }
                 cProg = cProg2;

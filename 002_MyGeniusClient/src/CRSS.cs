@@ -211,9 +211,9 @@ namespace MyGeniusClient
                                     if (photos != null && photos.Count > 0)
                                     {
                                         article.images = new List<string>();
-                                        foreach (string photo1 in photos)
+                                        foreach (string photoUrl in photos)
                                         {
-                                            article.images.Add(photo1);
+                                            article.images.Add(photoUrl);
                                         }
                                     }
 

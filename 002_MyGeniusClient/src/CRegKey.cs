@@ -219,11 +219,11 @@ namespace MyGeniusClient
                 if (Key != null)
                 {
                     string[] names = Key.GetValueNames();
-                    foreach(string res in names) { 
+                    foreach(string valueName in names) { 
                         try {
-                            string _serial = res.Substring(res.LastIndexOf("_") + 1);
-                            if (_serial.Length > 0)
-                                ret.Add("FLASH_" + _serial + "_MYG");
+                            string protocol = valueName.Substring(valueName.LastIndexOf("_") + 1);
+                            if (protocol.Length > 0)
+                                ret.Add("FLASH_" + protocol + "_MYG");
                         }
                         catch { }
                     }

@@ -283,8 +283,7 @@ namespace MyGeniusClient
             }
 
             FileInfo fi = new FileInfo(cFile);
-            bool read = fi.IsReadOnly;
-            return read;
+            return fi.IsReadOnly;
         }
 
         /// <summary>
@@ -292,16 +291,14 @@ namespace MyGeniusClient
         /// </summary>
         public static bool IsEmptyFile(string fileName)
         {
-            bool ret = false;
-
             if (!File.Exists(fileName))
                 return true;
 
-            FileInfo f = new FileInfo(fileName);
-            if (f.Length == 0)
+            FileInfo fi = new FileInfo(fileName);
+            if (fi.Length == 0)
                 return true;
 
-            return ret;
+            return false;
         }
 
 
@@ -352,14 +349,14 @@ namespace MyGeniusClient
             {
                 // In the elevated branch, errors are shown for each file, the other files are
                 // still copied, and the method returns false.
-                int j = cSource.Length;
-                for (i = 0; i < j; i++)
+                int nSourceCount = cSource.Length;
+                for (i = 0; i < nSourceCount; i++)
                 {
                     try
                     {
-                        string cTmp = Path.GetDirectoryName(cDest[i]);
-                        if (!Directory.Exists(cTmp))
-                            Directory.CreateDirectory(cTmp);
+                        string cDestDir = Path.GetDirectoryName(cDest[i]);
+                        if (!Directory.Exists(cDestDir))
+                            Directory.CreateDirectory(cDestDir);
                         File.Copy(cSource[i], cDest[i], true);
                     }
                     catch (Exception e)

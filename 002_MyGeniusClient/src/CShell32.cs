@@ -27,15 +27,15 @@ namespace MyGeniusClient
                 return;
 
             IntPtr pidlFolder = ILCreateFromPath(folder);
-            IntPtr[] ptr = new IntPtr[filesToSelect.Count];
+            IntPtr[] pidlFiles = new IntPtr[filesToSelect.Count];
 
             for (int i = 0; i < filesToSelect.Count; ++i)
-                ptr[i] = ILCreateFromPath(filesToSelect[i]);
+                pidlFiles[i] = ILCreateFromPath(filesToSelect[i]);
 
             // The PIDLs from ILCreateFromPath are not COM objects, so ReleaseComObject skips them.
-            SHOpenFolderAndSelectItems(pidlFolder, (uint)filesToSelect.Count, ptr, 0);
+            SHOpenFolderAndSelectItems(pidlFolder, (uint)filesToSelect.Count, pidlFiles, 0);
             ReleaseComObject(pidlFolder);
-            ReleaseComObject(ptr);
+            ReleaseComObject(pidlFiles);
         }
 
 

@@ -35,8 +35,7 @@ namespace MyGeniusClient
 
             while (true)
             {
-                bool New = Aggiornamenti.IsToUpdateSWBySingleFile();
-                if (New)
+                if (Aggiornamenti.IsToUpdateSWBySingleFile())
                 {
                     Program.m_NewVersion = true;
                 }

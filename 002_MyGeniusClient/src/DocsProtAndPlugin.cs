@@ -429,9 +429,8 @@ namespace MyGeniusClient
                                 continue;
                             }
                         }
-                        string sOnlySecondLevelPath = listSrce[j].ToString();
                         listSrceCopy[j] = Path.Combine(m_cPathDestDecompression, listSrce[j].ToString());
-                        listDest[j] = Path.Combine(cPathToSave, Path.GetFileName(sOnlySecondLevelPath));
+                        listDest[j] = Path.Combine(cPathToSave, Path.GetFileName(listSrce[j].ToString()));
                     }
 				} 
 				else
@@ -467,7 +466,6 @@ namespace MyGeniusClient
 
 		private bool GetDirOfThisDoc(string cFtpName, string cFile, out string cPath)
 		{
-			bool bResult = false;
 			cPath = "";
 			string cSubDir = "";
 
@@ -518,8 +516,7 @@ namespace MyGeniusClient
 			{
 				cPath = Path.Combine(cPath, cSubDir);
 			}
-			bResult = true;
-			return bResult;
+			return true;
 		}
 
 

@@ -144,14 +144,14 @@ namespace MyGeniusClient
         /// Inizializza la finestra di stato del dispositivo
         /// </summary>
         /// <param name="pes">Classe di procedura per la finestra</param>
-        /// <param name="File">Lista di file da passare</param>
-        public MyGStatus(wcProcedure pes, MyGeniusMod[]File)
+        /// <param name="listaFile">Lista di file da passare</param>
+        public MyGStatus(wcProcedure pes, MyGeniusMod[]listaFile)
         {
             InitializeComponent();
             this.ProcEStato = pes;
             // This list is used as given unless m_diskFileMode makes ReadFileMod replace it with
             // the list read from the device.
-            ListaFile = File;
+            ListaFile = listaFile;
 
             lblManCode.Text = "";
             LLabel.Add(lblManCode);
@@ -271,8 +271,7 @@ namespace MyGeniusClient
             lblGosVer.Text = sData;
             // Only the low byte selects the StatiMyGenius name, while the full value is shown in
             // hex. For example, 0x0203 gives the name for 3 followed by " (0x0203)".
-            string stmgenius = ((StatiMyGenius)((int)(GStatus.State & 0xFF))).ToString() + " (0x" + GStatus.State.ToString("X4") + ")";
-            lblStatus.Text = stmgenius;
+            lblStatus.Text = ((StatiMyGenius)(GStatus.State & wcProcedure.MASK_STATES)).ToString() + " (0x" + GStatus.State.ToString("X4") + ")";
             lblProtocolCode.Text = GStatus.PrtCode;
 
             string Cod = "";
@@ -363,16 +362,16 @@ namespace MyGeniusClient
             // Null entries are skipped, so the combo can hold fewer items than ListaFile.
             if (ListaFile != null && ListaFile.GetLength(0) != 0)
             {
-                foreach (MyGeniusMod f in ListaFile)
+                foreach (MyGeniusMod mod in ListaFile)
                 {
-                    if (f != null)
+                    if (mod != null)
                     {
-                        cmbListaFile.Items.Add(f);
+                        cmbListaFile.Items.Add(mod);
                         ret = true;
 
-                        if (f.GName == MyGeniusClient.Properties.Settings.Default.LastFileWr)
+                        if (mod.GName == MyGeniusClient.Properties.Settings.Default.LastFileWr)
                         {
-                            lblLastFileUpl.Text = MultiLang.ml.ml_string(365, "Last file uploaded to MyGenius: ") + f.GName;
+                            lblLastFileUpl.Text = MultiLang.ml.ml_string(365, "Last file uploaded to MyGenius: ") + mod.GName;
                         }
                     }
                 }          
@@ -388,7 +387,7 @@ namespace MyGeniusClient
                 int lastWrite;
                 if (ProcEStato.GetLastWrite(out lastWrite))
                 {
-                    string text = "";
+                    string lastWriteText = "";
 
                     // The " - " separator is added only when a last-uploaded name is already shown
                     // and lastWrite is at most 4096.
@@ -401,26 +400,26 @@ namespace MyGeniusClient
                         {
                             // An index past the end of ListaFile, a null entry or a null list
                             // lands in the catch and shows "No file specified".
-                            text = MultiLang.ml.ml_string(590, "Last written file: ") + ListaFile[lastWrite].ToString();
+                            lastWriteText = MultiLang.ml.ml_string(590, "Last written file: ") + ListaFile[lastWrite].ToString();
                         }
                         catch
                         {
-                            text = MultiLang.ml.ml_string(591, "No file specified");
+                            lastWriteText = MultiLang.ml.ml_string(591, "No file specified");
                         }
 
-                        lblLastFileUpl.Text = lblLastFileUpl.Text + text;
+                        lblLastFileUpl.Text = lblLastFileUpl.Text + lastWriteText;
                     }
 
                     if (lastWrite == 0x0100)
                     {
-                        text = MultiLang.ml.ml_string(592, "Last written file: ORI File");
-                        lblLastFileUpl.Text = lblLastFileUpl.Text + text;
+                        lastWriteText = MultiLang.ml.ml_string(592, "Last written file: ORI File");
+                        lblLastFileUpl.Text = lblLastFileUpl.Text + lastWriteText;
                     }
 
                     if (lastWrite == 0x1000)
                     {
-                        text = MultiLang.ml.ml_string(593, "ECU has been read but not written yet");
-                        lblLastFileUpl.Text = lblLastFileUpl.Text + text;
+                        lastWriteText = MultiLang.ml.ml_string(593, "ECU has been read but not written yet");
+                        lblLastFileUpl.Text = lblLastFileUpl.Text + lastWriteText;
                     }
 
                 }
@@ -445,14 +444,14 @@ namespace MyGeniusClient
             {
                 // The placeholder's GPath "NULL" stops cmbListaFile_SelectedIndexChanged from
                 // reading file info for it.
-                MyGeniusMod g = new MyGeniusMod();
-                g.Action = MYGAction.None;
-                g.GName = MultiLang.ml.ml_string(290, "No MOD file on MyGenius device");
-                g.Note = "";
-                g.GPath = "NULL";
+                MyGeniusMod placeholder = new MyGeniusMod();
+                placeholder.Action = MYGAction.None;
+                placeholder.GName = MultiLang.ml.ml_string(290, "No MOD file on MyGenius device");
+                placeholder.Note = "";
+                placeholder.GPath = "NULL";
                 btnDeleteMod.Enabled = false;
                 cmbListaFile.Font = new Font(cmbListaFile.Font, FontStyle.Italic);
-                cmbListaFile.Items.Add(g);
+                cmbListaFile.Items.Add(placeholder);
                 // With the combo disabled, btnDeleteMod_Click does nothing, so the placeholder can
                 // never be deleted.
                 cmbListaFile.Enabled = false;
@@ -605,8 +604,7 @@ namespace MyGeniusClient
             {
                 if ((cmbListaFile.SelectedItem as MyGeniusMod) != null)
                 {
-                    MyGeniusMod[] myfile = new MyGeniusMod[] { cmbListaFile.SelectedItem as MyGeniusMod };
-                    CancellaFileMOD(myfile);
+                    CancellaFileMOD(new MyGeniusMod[] { cmbListaFile.SelectedItem as MyGeniusMod });
                 }
             }
         }
@@ -641,11 +639,11 @@ namespace MyGeniusClient
                 }
             }
 
-            string file = MultiLang.ml.ml_string(291, "Are you sure to delete file: \n");
+            string question = MultiLang.ml.ml_string(291, "Are you sure to delete file: \n");
             foreach (MyGeniusMod mod in myGeniusFile)
-                file = file + mod.ToString() + " ";
+                question = question + mod.ToString() + " ";
             // Only Yes proceeds. No and Cancel both abort.
-            if (!(MessageBox.Show(file + " ?", 
+            if (!(MessageBox.Show(question + " ?", 
                     "Question", 
                     MessageBoxButtons.YesNoCancel, 
                     MessageBoxIcon.Asterisk) == DialogResult.Yes))
