@@ -63,6 +63,12 @@ for name in sorted(os.listdir(SRC)):
                     results.append((pm.group(2), pm.group(1)))
             methods[op] = results
 
+# Delegates, args classes and backing fields follow the WSDL order of the operations: the order of
+# the <Op>OperationCompleted callback fields in FileService.cs, whatever the pieces are called.
+wsdl = re.findall(r'SendOrPostCallback (\w+)OperationCompleted;',
+                  open(os.path.join(SRC, 'FileService.cs'), encoding='utf-8-sig').read())
+events.sort(key=wsdl.index)
+
 # An operation whose synchronous method is not among the pieces (MyGeniusClientGetFileStream) gets
 # its args class without result properties: nothing tells their types and nothing reads them.
 
@@ -108,10 +114,10 @@ for op in events:
                 '        }']
     out += ['    }', '    ']
 # The delegate fields the pieces name: the backing field of each event with add/remove
-# accessors, and, where an On<Op>OperationCompleted calls a field while the event is field-like,
-# that name as a read of the event's own field.
+# accessors. Where an On<Op>OperationCompleted calls a name other than its event while the event is
+# field-like, that name is written as a read of the event's own field (the pieces have none today).
 out += ['    public partial class FileService {', '        ']
-for f in sorted(fields, key=lambda x: (len(x), x)):
+for f in sorted(fields, key=lambda x: wsdl.index(fields[x])):
     out += ['        private %sCompletedEventHandler %s;' % (fields[f], f), '        ']
 for f in sorted(invoked, key=lambda x: (len(x), x)):
     op = invoked[f]

@@ -28,47 +28,47 @@ namespace MyGeniusClient.com.welnovan.services
             add {
                 // The field is read once before the loop; each retry then starts from the value
                 // CompareExchange returned rather than rereading the field.
-                sGetLogFTDItemp_FSCompletedEventHandler current = this.l;
-                sGetLogFTDItemp_FSCompletedEventHandler sGetLogFTDItemp_FSCompletedEvent;
+                sGetLogFTDItemp_FSCompletedEventHandler current = this.sGetLogFTDItemp_FSCompletedHandlers;
+                sGetLogFTDItemp_FSCompletedEventHandler previous;
                 // The loop condition casts both sides to object so that it tests reference
                 // identity. The delegate == operator compares invocation lists by content, so it
                 // could end the loop after a failed swap when an equal but different list had been
                 // stored, dropping this subscription.
                 do {
-                    sGetLogFTDItemp_FSCompletedEvent = current;
+                    previous = current;
                     // Delegates are immutable, so Combine builds a new list and leaves the old
                     // instance untouched; a list another thread has already read keeps its
                     // contents. With a null current value Combine returns the handler itself, so
                     // the first subscriber needs no special case; adding null leaves the list as
                     // it was.
-                    sGetLogFTDItemp_FSCompletedEventHandler sGetLogFTDItemp_FSCompletedEvent2 = (sGetLogFTDItemp_FSCompletedEventHandler)System.Delegate.Combine(sGetLogFTDItemp_FSCompletedEvent, value);
+                    sGetLogFTDItemp_FSCompletedEventHandler updated = (sGetLogFTDItemp_FSCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // CompareExchange stores the combined delegate only if the field still holds
                     // the exact instance read before Combine. It always returns what the field
                     // held. A different value means another thread added or removed a handler in
                     // between, and the loop retries from that newer value, so neither change is
                     // lost and no lock is taken.
-                    current = System.Threading.Interlocked.CompareExchange<sGetLogFTDItemp_FSCompletedEventHandler>(ref this.l, sGetLogFTDItemp_FSCompletedEvent2, sGetLogFTDItemp_FSCompletedEvent);
-                } while ((object)current != (object)sGetLogFTDItemp_FSCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<sGetLogFTDItemp_FSCompletedEventHandler>(ref this.sGetLogFTDItemp_FSCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Unsubscribing from a list that is null or lacks the handler is not an error; the
             // field keeps its value.
             remove {
                 // As in add, the first read seeds the loop and later passes reuse the exchange
                 // result.
-                sGetLogFTDItemp_FSCompletedEventHandler current = this.l;
-                sGetLogFTDItemp_FSCompletedEventHandler sGetLogFTDItemp_FSCompletedEvent;
+                sGetLogFTDItemp_FSCompletedEventHandler current = this.sGetLogFTDItemp_FSCompletedHandlers;
+                sGetLogFTDItemp_FSCompletedEventHandler previous;
                 do {
-                    sGetLogFTDItemp_FSCompletedEvent = current;
+                    previous = current;
                     // Remove takes out the last occurrence of the handler's invocation list, so a
                     // handler added twice still runs once after one removal. A handler not in the
                     // list gives back the same instance, which the exchange writes back unchanged.
                     // Removing the only handler yields null.
-                    sGetLogFTDItemp_FSCompletedEventHandler sGetLogFTDItemp_FSCompletedEvent2 = (sGetLogFTDItemp_FSCompletedEventHandler)System.Delegate.Remove(sGetLogFTDItemp_FSCompletedEvent, value);
+                    sGetLogFTDItemp_FSCompletedEventHandler updated = (sGetLogFTDItemp_FSCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Same retry rule as in add: if a concurrent add or remove lands between the
                     // read and the swap, the exchange fails and the removal is redone against the
                     // newer list, keeping the other thread's change.
-                    current = System.Threading.Interlocked.CompareExchange<sGetLogFTDItemp_FSCompletedEventHandler>(ref this.l, sGetLogFTDItemp_FSCompletedEvent2, sGetLogFTDItemp_FSCompletedEvent);
-                } while ((object)current != (object)sGetLogFTDItemp_FSCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<sGetLogFTDItemp_FSCompletedEventHandler>(ref this.sGetLogFTDItemp_FSCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -78,26 +78,26 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event sGetLogIPtemp_FSCompletedEventHandler sGetLogIPtemp_FSCompleted {
             add {
-                sGetLogIPtemp_FSCompletedEventHandler current = this.n;
-                sGetLogIPtemp_FSCompletedEventHandler sGetLogIPtemp_FSCompletedEvent;
+                sGetLogIPtemp_FSCompletedEventHandler current = this.sGetLogIPtemp_FSCompletedHandlers;
+                sGetLogIPtemp_FSCompletedEventHandler previous;
                 do {
-                    sGetLogIPtemp_FSCompletedEvent = current;
-                    sGetLogIPtemp_FSCompletedEventHandler sGetLogIPtemp_FSCompletedEvent2 = (sGetLogIPtemp_FSCompletedEventHandler)System.Delegate.Combine(sGetLogIPtemp_FSCompletedEvent, value);
+                    previous = current;
+                    sGetLogIPtemp_FSCompletedEventHandler updated = (sGetLogIPtemp_FSCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retries only while another thread changed this event's list between the read
                     // and the swap.
-                    current = System.Threading.Interlocked.CompareExchange<sGetLogIPtemp_FSCompletedEventHandler>(ref this.n, sGetLogIPtemp_FSCompletedEvent2, sGetLogIPtemp_FSCompletedEvent);
-                } while ((object)current != (object)sGetLogIPtemp_FSCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<sGetLogIPtemp_FSCompletedEventHandler>(ref this.sGetLogIPtemp_FSCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                sGetLogIPtemp_FSCompletedEventHandler current = this.n;
-                sGetLogIPtemp_FSCompletedEventHandler sGetLogIPtemp_FSCompletedEvent;
+                sGetLogIPtemp_FSCompletedEventHandler current = this.sGetLogIPtemp_FSCompletedHandlers;
+                sGetLogIPtemp_FSCompletedEventHandler previous;
                 do {
-                    sGetLogIPtemp_FSCompletedEvent = current;
-                    sGetLogIPtemp_FSCompletedEventHandler sGetLogIPtemp_FSCompletedEvent2 = (sGetLogIPtemp_FSCompletedEventHandler)System.Delegate.Remove(sGetLogIPtemp_FSCompletedEvent, value);
+                    previous = current;
+                    sGetLogIPtemp_FSCompletedEventHandler updated = (sGetLogIPtemp_FSCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A failed swap repeats the removal on the list another thread has just
                     // stored.
-                    current = System.Threading.Interlocked.CompareExchange<sGetLogIPtemp_FSCompletedEventHandler>(ref this.n, sGetLogIPtemp_FSCompletedEvent2, sGetLogIPtemp_FSCompletedEvent);
-                } while ((object)current != (object)sGetLogIPtemp_FSCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<sGetLogIPtemp_FSCompletedEventHandler>(ref this.sGetLogIPtemp_FSCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -107,25 +107,25 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event sGetLogClientTemp_FSCompletedEventHandler sGetLogClientTemp_FSCompleted {
             add {
-                sGetLogClientTemp_FSCompletedEventHandler current = this.o;
-                sGetLogClientTemp_FSCompletedEventHandler sGetLogClientTemp_FSCompletedEvent;
+                sGetLogClientTemp_FSCompletedEventHandler current = this.sGetLogClientTemp_FSCompletedHandlers;
+                sGetLogClientTemp_FSCompletedEventHandler previous;
                 do {
-                    sGetLogClientTemp_FSCompletedEvent = current;
-                    sGetLogClientTemp_FSCompletedEventHandler sGetLogClientTemp_FSCompletedEvent2 = (sGetLogClientTemp_FSCompletedEventHandler)System.Delegate.Combine(sGetLogClientTemp_FSCompletedEvent, value);
+                    previous = current;
+                    sGetLogClientTemp_FSCompletedEventHandler updated = (sGetLogClientTemp_FSCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange succeeds only against the instance this pass combined from.
-                    current = System.Threading.Interlocked.CompareExchange<sGetLogClientTemp_FSCompletedEventHandler>(ref this.o, sGetLogClientTemp_FSCompletedEvent2, sGetLogClientTemp_FSCompletedEvent);
-                } while ((object)current != (object)sGetLogClientTemp_FSCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<sGetLogClientTemp_FSCompletedEventHandler>(ref this.sGetLogClientTemp_FSCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                sGetLogClientTemp_FSCompletedEventHandler current = this.o;
-                sGetLogClientTemp_FSCompletedEventHandler sGetLogClientTemp_FSCompletedEvent;
+                sGetLogClientTemp_FSCompletedEventHandler current = this.sGetLogClientTemp_FSCompletedHandlers;
+                sGetLogClientTemp_FSCompletedEventHandler previous;
                 do {
-                    sGetLogClientTemp_FSCompletedEvent = current;
-                    sGetLogClientTemp_FSCompletedEventHandler sGetLogClientTemp_FSCompletedEvent2 = (sGetLogClientTemp_FSCompletedEventHandler)System.Delegate.Remove(sGetLogClientTemp_FSCompletedEvent, value);
+                    previous = current;
+                    sGetLogClientTemp_FSCompletedEventHandler updated = (sGetLogClientTemp_FSCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing a handler that was never added leaves the field holding the same
                     // instance.
-                    current = System.Threading.Interlocked.CompareExchange<sGetLogClientTemp_FSCompletedEventHandler>(ref this.o, sGetLogClientTemp_FSCompletedEvent2, sGetLogClientTemp_FSCompletedEvent);
-                } while ((object)current != (object)sGetLogClientTemp_FSCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<sGetLogClientTemp_FSCompletedEventHandler>(ref this.sGetLogClientTemp_FSCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -135,25 +135,25 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event GetTrasdataMasterClientFileCompletedEventHandler GetTrasdataMasterClientFileCompleted {
             add {
-                GetTrasdataMasterClientFileCompletedEventHandler current = this.p;
-                GetTrasdataMasterClientFileCompletedEventHandler getTrasdataMasterClientFileCompletedEvent;
+                GetTrasdataMasterClientFileCompletedEventHandler current = this.GetTrasdataMasterClientFileCompletedHandlers;
+                GetTrasdataMasterClientFileCompletedEventHandler previous;
                 do {
-                    getTrasdataMasterClientFileCompletedEvent = current;
-                    GetTrasdataMasterClientFileCompletedEventHandler getTrasdataMasterClientFileCompletedEvent2 = (GetTrasdataMasterClientFileCompletedEventHandler)System.Delegate.Combine(getTrasdataMasterClientFileCompletedEvent, value);
+                    previous = current;
+                    GetTrasdataMasterClientFileCompletedEventHandler updated = (GetTrasdataMasterClientFileCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A lost race costs one more Combine on the newer list; the loop never gives
                     // up.
-                    current = System.Threading.Interlocked.CompareExchange<GetTrasdataMasterClientFileCompletedEventHandler>(ref this.p, getTrasdataMasterClientFileCompletedEvent2, getTrasdataMasterClientFileCompletedEvent);
-                } while ((object)current != (object)getTrasdataMasterClientFileCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<GetTrasdataMasterClientFileCompletedEventHandler>(ref this.GetTrasdataMasterClientFileCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetTrasdataMasterClientFileCompletedEventHandler current = this.p;
-                GetTrasdataMasterClientFileCompletedEventHandler getTrasdataMasterClientFileCompletedEvent;
+                GetTrasdataMasterClientFileCompletedEventHandler current = this.GetTrasdataMasterClientFileCompletedHandlers;
+                GetTrasdataMasterClientFileCompletedEventHandler previous;
                 do {
-                    getTrasdataMasterClientFileCompletedEvent = current;
-                    GetTrasdataMasterClientFileCompletedEventHandler getTrasdataMasterClientFileCompletedEvent2 = (GetTrasdataMasterClientFileCompletedEventHandler)System.Delegate.Remove(getTrasdataMasterClientFileCompletedEvent, value);
+                    previous = current;
+                    GetTrasdataMasterClientFileCompletedEventHandler updated = (GetTrasdataMasterClientFileCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removal of the last remaining handler stores null.
-                    current = System.Threading.Interlocked.CompareExchange<GetTrasdataMasterClientFileCompletedEventHandler>(ref this.p, getTrasdataMasterClientFileCompletedEvent2, getTrasdataMasterClientFileCompletedEvent);
-                } while ((object)current != (object)getTrasdataMasterClientFileCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<GetTrasdataMasterClientFileCompletedEventHandler>(ref this.GetTrasdataMasterClientFileCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -162,26 +162,26 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event GetMyGeniusFamEnabledCompletedEventHandler GetMyGeniusFamEnabledCompleted {
             add {
-                GetMyGeniusFamEnabledCompletedEventHandler current = this.q;
-                GetMyGeniusFamEnabledCompletedEventHandler getMyGeniusFamEnabledCompletedEvent;
+                GetMyGeniusFamEnabledCompletedEventHandler current = this.GetMyGeniusFamEnabledCompletedHandlers;
+                GetMyGeniusFamEnabledCompletedEventHandler previous;
                 do {
-                    getMyGeniusFamEnabledCompletedEvent = current;
-                    GetMyGeniusFamEnabledCompletedEventHandler getMyGeniusFamEnabledCompletedEvent2 = (GetMyGeniusFamEnabledCompletedEventHandler)System.Delegate.Combine(getMyGeniusFamEnabledCompletedEvent, value);
+                    previous = current;
+                    GetMyGeniusFamEnabledCompletedEventHandler updated = (GetMyGeniusFamEnabledCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retries until the field still holds the instance read at the start of the
                     // pass.
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusFamEnabledCompletedEventHandler>(ref this.q, getMyGeniusFamEnabledCompletedEvent2, getMyGeniusFamEnabledCompletedEvent);
-                } while ((object)current != (object)getMyGeniusFamEnabledCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusFamEnabledCompletedEventHandler>(ref this.GetMyGeniusFamEnabledCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetMyGeniusFamEnabledCompletedEventHandler current = this.q;
-                GetMyGeniusFamEnabledCompletedEventHandler getMyGeniusFamEnabledCompletedEvent;
+                GetMyGeniusFamEnabledCompletedEventHandler current = this.GetMyGeniusFamEnabledCompletedHandlers;
+                GetMyGeniusFamEnabledCompletedEventHandler previous;
                 do {
-                    getMyGeniusFamEnabledCompletedEvent = current;
-                    GetMyGeniusFamEnabledCompletedEventHandler getMyGeniusFamEnabledCompletedEvent2 = (GetMyGeniusFamEnabledCompletedEventHandler)System.Delegate.Remove(getMyGeniusFamEnabledCompletedEvent, value);
+                    previous = current;
+                    GetMyGeniusFamEnabledCompletedEventHandler updated = (GetMyGeniusFamEnabledCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Concurrent removals of different handlers both take effect, one after the
                     // other's swap.
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusFamEnabledCompletedEventHandler>(ref this.q, getMyGeniusFamEnabledCompletedEvent2, getMyGeniusFamEnabledCompletedEvent);
-                } while ((object)current != (object)getMyGeniusFamEnabledCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusFamEnabledCompletedEventHandler>(ref this.GetMyGeniusFamEnabledCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -190,26 +190,26 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event GetMyGeniusDeviceListCompletedEventHandler GetMyGeniusDeviceListCompleted {
             add {
-                GetMyGeniusDeviceListCompletedEventHandler current = this.r;
-                GetMyGeniusDeviceListCompletedEventHandler getMyGeniusDeviceListCompletedEvent;
+                GetMyGeniusDeviceListCompletedEventHandler current = this.GetMyGeniusDeviceListCompletedHandlers;
+                GetMyGeniusDeviceListCompletedEventHandler previous;
                 do {
-                    getMyGeniusDeviceListCompletedEvent = current;
-                    GetMyGeniusDeviceListCompletedEventHandler getMyGeniusDeviceListCompletedEvent2 = (GetMyGeniusDeviceListCompletedEventHandler)System.Delegate.Combine(getMyGeniusDeviceListCompletedEvent, value);
+                    previous = current;
+                    GetMyGeniusDeviceListCompletedEventHandler updated = (GetMyGeniusDeviceListCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Combine never changes the list another thread may be invoking, so a running
                     // invocation is not affected.
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusDeviceListCompletedEventHandler>(ref this.r, getMyGeniusDeviceListCompletedEvent2, getMyGeniusDeviceListCompletedEvent);
-                } while ((object)current != (object)getMyGeniusDeviceListCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusDeviceListCompletedEventHandler>(ref this.GetMyGeniusDeviceListCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetMyGeniusDeviceListCompletedEventHandler current = this.r;
-                GetMyGeniusDeviceListCompletedEventHandler getMyGeniusDeviceListCompletedEvent;
+                GetMyGeniusDeviceListCompletedEventHandler current = this.GetMyGeniusDeviceListCompletedHandlers;
+                GetMyGeniusDeviceListCompletedEventHandler previous;
                 do {
-                    getMyGeniusDeviceListCompletedEvent = current;
-                    GetMyGeniusDeviceListCompletedEventHandler getMyGeniusDeviceListCompletedEvent2 = (GetMyGeniusDeviceListCompletedEventHandler)System.Delegate.Remove(getMyGeniusDeviceListCompletedEvent, value);
+                    previous = current;
+                    GetMyGeniusDeviceListCompletedEventHandler updated = (GetMyGeniusDeviceListCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removal matches by the handler's target and method; a separately created
                     // delegate for the same method and target also matches.
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusDeviceListCompletedEventHandler>(ref this.r, getMyGeniusDeviceListCompletedEvent2, getMyGeniusDeviceListCompletedEvent);
-                } while ((object)current != (object)getMyGeniusDeviceListCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusDeviceListCompletedEventHandler>(ref this.GetMyGeniusDeviceListCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -218,25 +218,25 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event GetMyGeniusDeviceInfoCompletedEventHandler GetMyGeniusDeviceInfoCompleted {
             add {
-                GetMyGeniusDeviceInfoCompletedEventHandler current = this.s;
-                GetMyGeniusDeviceInfoCompletedEventHandler getMyGeniusDeviceInfoCompletedEvent;
+                GetMyGeniusDeviceInfoCompletedEventHandler current = this.GetMyGeniusDeviceInfoCompletedHandlers;
+                GetMyGeniusDeviceInfoCompletedEventHandler previous;
                 do {
-                    getMyGeniusDeviceInfoCompletedEvent = current;
-                    GetMyGeniusDeviceInfoCompletedEventHandler getMyGeniusDeviceInfoCompletedEvent2 = (GetMyGeniusDeviceInfoCompletedEventHandler)System.Delegate.Combine(getMyGeniusDeviceInfoCompletedEvent, value);
+                    previous = current;
+                    GetMyGeniusDeviceInfoCompletedEventHandler updated = (GetMyGeniusDeviceInfoCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The swap is retried with the freshly returned list, not a reread of the
                     // field.
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusDeviceInfoCompletedEventHandler>(ref this.s, getMyGeniusDeviceInfoCompletedEvent2, getMyGeniusDeviceInfoCompletedEvent);
-                } while ((object)current != (object)getMyGeniusDeviceInfoCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusDeviceInfoCompletedEventHandler>(ref this.GetMyGeniusDeviceInfoCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetMyGeniusDeviceInfoCompletedEventHandler current = this.s;
-                GetMyGeniusDeviceInfoCompletedEventHandler getMyGeniusDeviceInfoCompletedEvent;
+                GetMyGeniusDeviceInfoCompletedEventHandler current = this.GetMyGeniusDeviceInfoCompletedHandlers;
+                GetMyGeniusDeviceInfoCompletedEventHandler previous;
                 do {
-                    getMyGeniusDeviceInfoCompletedEvent = current;
-                    GetMyGeniusDeviceInfoCompletedEventHandler getMyGeniusDeviceInfoCompletedEvent2 = (GetMyGeniusDeviceInfoCompletedEventHandler)System.Delegate.Remove(getMyGeniusDeviceInfoCompletedEvent, value);
+                    previous = current;
+                    GetMyGeniusDeviceInfoCompletedEventHandler updated = (GetMyGeniusDeviceInfoCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // If the handler appears twice, only the later-added copy goes.
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusDeviceInfoCompletedEventHandler>(ref this.s, getMyGeniusDeviceInfoCompletedEvent2, getMyGeniusDeviceInfoCompletedEvent);
-                } while ((object)current != (object)getMyGeniusDeviceInfoCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusDeviceInfoCompletedEventHandler>(ref this.GetMyGeniusDeviceInfoCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -246,24 +246,24 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusStatusCompletedEventHandler SetMyGeniusStatusCompleted {
             add {
-                SetMyGeniusStatusCompletedEventHandler current = this.t;
-                SetMyGeniusStatusCompletedEventHandler setMyGeniusStatusCompletedEvent;
+                SetMyGeniusStatusCompletedEventHandler current = this.SetMyGeniusStatusCompletedHandlers;
+                SetMyGeniusStatusCompletedEventHandler previous;
                 do {
-                    setMyGeniusStatusCompletedEvent = current;
-                    SetMyGeniusStatusCompletedEventHandler setMyGeniusStatusCompletedEvent2 = (SetMyGeniusStatusCompletedEventHandler)System.Delegate.Combine(setMyGeniusStatusCompletedEvent, value);
+                    previous = current;
+                    SetMyGeniusStatusCompletedEventHandler updated = (SetMyGeniusStatusCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Exchange fails and loops only on a concurrent change to this same list.
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatusCompletedEventHandler>(ref this.t, setMyGeniusStatusCompletedEvent2, setMyGeniusStatusCompletedEvent);
-                } while ((object)current != (object)setMyGeniusStatusCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatusCompletedEventHandler>(ref this.SetMyGeniusStatusCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusStatusCompletedEventHandler current = this.t;
-                SetMyGeniusStatusCompletedEventHandler setMyGeniusStatusCompletedEvent;
+                SetMyGeniusStatusCompletedEventHandler current = this.SetMyGeniusStatusCompletedHandlers;
+                SetMyGeniusStatusCompletedEventHandler previous;
                 do {
-                    setMyGeniusStatusCompletedEvent = current;
-                    SetMyGeniusStatusCompletedEventHandler setMyGeniusStatusCompletedEvent2 = (SetMyGeniusStatusCompletedEventHandler)System.Delegate.Remove(setMyGeniusStatusCompletedEvent, value);
+                    previous = current;
+                    SetMyGeniusStatusCompletedEventHandler updated = (SetMyGeniusStatusCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // An absent handler leaves the list unchanged.
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatusCompletedEventHandler>(ref this.t, setMyGeniusStatusCompletedEvent2, setMyGeniusStatusCompletedEvent);
-                } while ((object)current != (object)setMyGeniusStatusCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatusCompletedEventHandler>(ref this.SetMyGeniusStatusCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -272,22 +272,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusStatus2CompletedEventHandler SetMyGeniusStatus2Completed {
             add {
-                SetMyGeniusStatus2CompletedEventHandler current = this.u;
-                SetMyGeniusStatus2CompletedEventHandler setMyGeniusStatus2CompletedEvent;
+                SetMyGeniusStatus2CompletedEventHandler current = this.SetMyGeniusStatus2CompletedHandlers;
+                SetMyGeniusStatus2CompletedEventHandler previous;
                 do {
-                    setMyGeniusStatus2CompletedEvent = current;
-                    SetMyGeniusStatus2CompletedEventHandler setMyGeniusStatus2CompletedEvent2 = (SetMyGeniusStatus2CompletedEventHandler)System.Delegate.Combine(setMyGeniusStatus2CompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus2CompletedEventHandler>(ref this.u, setMyGeniusStatus2CompletedEvent2, setMyGeniusStatus2CompletedEvent);
-                } while ((object)current != (object)setMyGeniusStatus2CompletedEvent);
+                    previous = current;
+                    SetMyGeniusStatus2CompletedEventHandler updated = (SetMyGeniusStatus2CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus2CompletedEventHandler>(ref this.SetMyGeniusStatus2CompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusStatus2CompletedEventHandler current = this.u;
-                SetMyGeniusStatus2CompletedEventHandler setMyGeniusStatus2CompletedEvent;
+                SetMyGeniusStatus2CompletedEventHandler current = this.SetMyGeniusStatus2CompletedHandlers;
+                SetMyGeniusStatus2CompletedEventHandler previous;
                 do {
-                    setMyGeniusStatus2CompletedEvent = current;
-                    SetMyGeniusStatus2CompletedEventHandler setMyGeniusStatus2CompletedEvent2 = (SetMyGeniusStatus2CompletedEventHandler)System.Delegate.Remove(setMyGeniusStatus2CompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus2CompletedEventHandler>(ref this.u, setMyGeniusStatus2CompletedEvent2, setMyGeniusStatus2CompletedEvent);
-                } while ((object)current != (object)setMyGeniusStatus2CompletedEvent);
+                    previous = current;
+                    SetMyGeniusStatus2CompletedEventHandler updated = (SetMyGeniusStatus2CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus2CompletedEventHandler>(ref this.SetMyGeniusStatus2CompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -296,22 +296,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusStatus3CompletedEventHandler SetMyGeniusStatus3Completed {
             add {
-                SetMyGeniusStatus3CompletedEventHandler current = this.v;
-                SetMyGeniusStatus3CompletedEventHandler setMyGeniusStatus3CompletedEvent;
+                SetMyGeniusStatus3CompletedEventHandler current = this.SetMyGeniusStatus3CompletedHandlers;
+                SetMyGeniusStatus3CompletedEventHandler previous;
                 do {
-                    setMyGeniusStatus3CompletedEvent = current;
-                    SetMyGeniusStatus3CompletedEventHandler setMyGeniusStatus3CompletedEvent2 = (SetMyGeniusStatus3CompletedEventHandler)System.Delegate.Combine(setMyGeniusStatus3CompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus3CompletedEventHandler>(ref this.v, setMyGeniusStatus3CompletedEvent2, setMyGeniusStatus3CompletedEvent);
-                } while ((object)current != (object)setMyGeniusStatus3CompletedEvent);
+                    previous = current;
+                    SetMyGeniusStatus3CompletedEventHandler updated = (SetMyGeniusStatus3CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus3CompletedEventHandler>(ref this.SetMyGeniusStatus3CompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusStatus3CompletedEventHandler current = this.v;
-                SetMyGeniusStatus3CompletedEventHandler setMyGeniusStatus3CompletedEvent;
+                SetMyGeniusStatus3CompletedEventHandler current = this.SetMyGeniusStatus3CompletedHandlers;
+                SetMyGeniusStatus3CompletedEventHandler previous;
                 do {
-                    setMyGeniusStatus3CompletedEvent = current;
-                    SetMyGeniusStatus3CompletedEventHandler setMyGeniusStatus3CompletedEvent2 = (SetMyGeniusStatus3CompletedEventHandler)System.Delegate.Remove(setMyGeniusStatus3CompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus3CompletedEventHandler>(ref this.v, setMyGeniusStatus3CompletedEvent2, setMyGeniusStatus3CompletedEvent);
-                } while ((object)current != (object)setMyGeniusStatus3CompletedEvent);
+                    previous = current;
+                    SetMyGeniusStatus3CompletedEventHandler updated = (SetMyGeniusStatus3CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus3CompletedEventHandler>(ref this.SetMyGeniusStatus3CompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -320,22 +320,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusStatus4CompletedEventHandler SetMyGeniusStatus4Completed {
             add {
-                SetMyGeniusStatus4CompletedEventHandler current = this.w;
-                SetMyGeniusStatus4CompletedEventHandler setMyGeniusStatus4CompletedEvent;
+                SetMyGeniusStatus4CompletedEventHandler current = this.SetMyGeniusStatus4CompletedHandlers;
+                SetMyGeniusStatus4CompletedEventHandler previous;
                 do {
-                    setMyGeniusStatus4CompletedEvent = current;
-                    SetMyGeniusStatus4CompletedEventHandler setMyGeniusStatus4CompletedEvent2 = (SetMyGeniusStatus4CompletedEventHandler)System.Delegate.Combine(setMyGeniusStatus4CompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus4CompletedEventHandler>(ref this.w, setMyGeniusStatus4CompletedEvent2, setMyGeniusStatus4CompletedEvent);
-                } while ((object)current != (object)setMyGeniusStatus4CompletedEvent);
+                    previous = current;
+                    SetMyGeniusStatus4CompletedEventHandler updated = (SetMyGeniusStatus4CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus4CompletedEventHandler>(ref this.SetMyGeniusStatus4CompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusStatus4CompletedEventHandler current = this.w;
-                SetMyGeniusStatus4CompletedEventHandler setMyGeniusStatus4CompletedEvent;
+                SetMyGeniusStatus4CompletedEventHandler current = this.SetMyGeniusStatus4CompletedHandlers;
+                SetMyGeniusStatus4CompletedEventHandler previous;
                 do {
-                    setMyGeniusStatus4CompletedEvent = current;
-                    SetMyGeniusStatus4CompletedEventHandler setMyGeniusStatus4CompletedEvent2 = (SetMyGeniusStatus4CompletedEventHandler)System.Delegate.Remove(setMyGeniusStatus4CompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus4CompletedEventHandler>(ref this.w, setMyGeniusStatus4CompletedEvent2, setMyGeniusStatus4CompletedEvent);
-                } while ((object)current != (object)setMyGeniusStatus4CompletedEvent);
+                    previous = current;
+                    SetMyGeniusStatus4CompletedEventHandler updated = (SetMyGeniusStatus4CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusStatus4CompletedEventHandler>(ref this.SetMyGeniusStatus4CompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -344,23 +344,23 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event ReqMyGeniusChangeFamCompletedEventHandler ReqMyGeniusChangeFamCompleted {
             add {
-                ReqMyGeniusChangeFamCompletedEventHandler current = this.z;
-                ReqMyGeniusChangeFamCompletedEventHandler reqMyGeniusChangeFamCompletedEvent;
+                ReqMyGeniusChangeFamCompletedEventHandler current = this.ReqMyGeniusChangeFamCompletedHandlers;
+                ReqMyGeniusChangeFamCompletedEventHandler previous;
                 do {
-                    reqMyGeniusChangeFamCompletedEvent = current;
-                    ReqMyGeniusChangeFamCompletedEventHandler reqMyGeniusChangeFamCompletedEvent2 = (ReqMyGeniusChangeFamCompletedEventHandler)System.Delegate.Combine(reqMyGeniusChangeFamCompletedEvent, value);
+                    previous = current;
+                    ReqMyGeniusChangeFamCompletedEventHandler updated = (ReqMyGeniusChangeFamCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retries until no other thread has swapped this list since it was read.
-                    current = System.Threading.Interlocked.CompareExchange<ReqMyGeniusChangeFamCompletedEventHandler>(ref this.z, reqMyGeniusChangeFamCompletedEvent2, reqMyGeniusChangeFamCompletedEvent);
-                } while ((object)current != (object)reqMyGeniusChangeFamCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<ReqMyGeniusChangeFamCompletedEventHandler>(ref this.ReqMyGeniusChangeFamCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                ReqMyGeniusChangeFamCompletedEventHandler current = this.z;
-                ReqMyGeniusChangeFamCompletedEventHandler reqMyGeniusChangeFamCompletedEvent;
+                ReqMyGeniusChangeFamCompletedEventHandler current = this.ReqMyGeniusChangeFamCompletedHandlers;
+                ReqMyGeniusChangeFamCompletedEventHandler previous;
                 do {
-                    reqMyGeniusChangeFamCompletedEvent = current;
-                    ReqMyGeniusChangeFamCompletedEventHandler reqMyGeniusChangeFamCompletedEvent2 = (ReqMyGeniusChangeFamCompletedEventHandler)System.Delegate.Remove(reqMyGeniusChangeFamCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<ReqMyGeniusChangeFamCompletedEventHandler>(ref this.z, reqMyGeniusChangeFamCompletedEvent2, reqMyGeniusChangeFamCompletedEvent);
-                } while ((object)current != (object)reqMyGeniusChangeFamCompletedEvent);
+                    previous = current;
+                    ReqMyGeniusChangeFamCompletedEventHandler updated = (ReqMyGeniusChangeFamCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<ReqMyGeniusChangeFamCompletedEventHandler>(ref this.ReqMyGeniusChangeFamCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -369,22 +369,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event GetMyGeniusManagerKeyCompletedEventHandler GetMyGeniusManagerKeyCompleted {
             add {
-                GetMyGeniusManagerKeyCompletedEventHandler current = this.aa;
-                GetMyGeniusManagerKeyCompletedEventHandler getMyGeniusManagerKeyCompletedEvent;
+                GetMyGeniusManagerKeyCompletedEventHandler current = this.GetMyGeniusManagerKeyCompletedHandlers;
+                GetMyGeniusManagerKeyCompletedEventHandler previous;
                 do {
-                    getMyGeniusManagerKeyCompletedEvent = current;
-                    GetMyGeniusManagerKeyCompletedEventHandler getMyGeniusManagerKeyCompletedEvent2 = (GetMyGeniusManagerKeyCompletedEventHandler)System.Delegate.Combine(getMyGeniusManagerKeyCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusManagerKeyCompletedEventHandler>(ref this.aa, getMyGeniusManagerKeyCompletedEvent2, getMyGeniusManagerKeyCompletedEvent);
-                } while ((object)current != (object)getMyGeniusManagerKeyCompletedEvent);
+                    previous = current;
+                    GetMyGeniusManagerKeyCompletedEventHandler updated = (GetMyGeniusManagerKeyCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusManagerKeyCompletedEventHandler>(ref this.GetMyGeniusManagerKeyCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetMyGeniusManagerKeyCompletedEventHandler current = this.aa;
-                GetMyGeniusManagerKeyCompletedEventHandler getMyGeniusManagerKeyCompletedEvent;
+                GetMyGeniusManagerKeyCompletedEventHandler current = this.GetMyGeniusManagerKeyCompletedHandlers;
+                GetMyGeniusManagerKeyCompletedEventHandler previous;
                 do {
-                    getMyGeniusManagerKeyCompletedEvent = current;
-                    GetMyGeniusManagerKeyCompletedEventHandler getMyGeniusManagerKeyCompletedEvent2 = (GetMyGeniusManagerKeyCompletedEventHandler)System.Delegate.Remove(getMyGeniusManagerKeyCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusManagerKeyCompletedEventHandler>(ref this.aa, getMyGeniusManagerKeyCompletedEvent2, getMyGeniusManagerKeyCompletedEvent);
-                } while ((object)current != (object)getMyGeniusManagerKeyCompletedEvent);
+                    previous = current;
+                    GetMyGeniusManagerKeyCompletedEventHandler updated = (GetMyGeniusManagerKeyCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusManagerKeyCompletedEventHandler>(ref this.GetMyGeniusManagerKeyCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -393,22 +393,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusCodFamCompletedEventHandler SetMyGeniusCodFamCompleted {
             add {
-                SetMyGeniusCodFamCompletedEventHandler current = this.ab;
-                SetMyGeniusCodFamCompletedEventHandler setMyGeniusCodFamCompletedEvent;
+                SetMyGeniusCodFamCompletedEventHandler current = this.SetMyGeniusCodFamCompletedHandlers;
+                SetMyGeniusCodFamCompletedEventHandler previous;
                 do {
-                    setMyGeniusCodFamCompletedEvent = current;
-                    SetMyGeniusCodFamCompletedEventHandler setMyGeniusCodFamCompletedEvent2 = (SetMyGeniusCodFamCompletedEventHandler)System.Delegate.Combine(setMyGeniusCodFamCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusCodFamCompletedEventHandler>(ref this.ab, setMyGeniusCodFamCompletedEvent2, setMyGeniusCodFamCompletedEvent);
-                } while ((object)current != (object)setMyGeniusCodFamCompletedEvent);
+                    previous = current;
+                    SetMyGeniusCodFamCompletedEventHandler updated = (SetMyGeniusCodFamCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusCodFamCompletedEventHandler>(ref this.SetMyGeniusCodFamCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusCodFamCompletedEventHandler current = this.ab;
-                SetMyGeniusCodFamCompletedEventHandler setMyGeniusCodFamCompletedEvent;
+                SetMyGeniusCodFamCompletedEventHandler current = this.SetMyGeniusCodFamCompletedHandlers;
+                SetMyGeniusCodFamCompletedEventHandler previous;
                 do {
-                    setMyGeniusCodFamCompletedEvent = current;
-                    SetMyGeniusCodFamCompletedEventHandler setMyGeniusCodFamCompletedEvent2 = (SetMyGeniusCodFamCompletedEventHandler)System.Delegate.Remove(setMyGeniusCodFamCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusCodFamCompletedEventHandler>(ref this.ab, setMyGeniusCodFamCompletedEvent2, setMyGeniusCodFamCompletedEvent);
-                } while ((object)current != (object)setMyGeniusCodFamCompletedEvent);
+                    previous = current;
+                    SetMyGeniusCodFamCompletedEventHandler updated = (SetMyGeniusCodFamCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusCodFamCompletedEventHandler>(ref this.SetMyGeniusCodFamCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -417,22 +417,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event IsMyGeniusABLnecCompletedEventHandler IsMyGeniusABLnecCompleted {
             add {
-                IsMyGeniusABLnecCompletedEventHandler current = this.ac;
-                IsMyGeniusABLnecCompletedEventHandler isMyGeniusABLnecCompletedEvent;
+                IsMyGeniusABLnecCompletedEventHandler current = this.IsMyGeniusABLnecCompletedHandlers;
+                IsMyGeniusABLnecCompletedEventHandler previous;
                 do {
-                    isMyGeniusABLnecCompletedEvent = current;
-                    IsMyGeniusABLnecCompletedEventHandler isMyGeniusABLnecCompletedEvent2 = (IsMyGeniusABLnecCompletedEventHandler)System.Delegate.Combine(isMyGeniusABLnecCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<IsMyGeniusABLnecCompletedEventHandler>(ref this.ac, isMyGeniusABLnecCompletedEvent2, isMyGeniusABLnecCompletedEvent);
-                } while ((object)current != (object)isMyGeniusABLnecCompletedEvent);
+                    previous = current;
+                    IsMyGeniusABLnecCompletedEventHandler updated = (IsMyGeniusABLnecCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IsMyGeniusABLnecCompletedEventHandler>(ref this.IsMyGeniusABLnecCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                IsMyGeniusABLnecCompletedEventHandler current = this.ac;
-                IsMyGeniusABLnecCompletedEventHandler isMyGeniusABLnecCompletedEvent;
+                IsMyGeniusABLnecCompletedEventHandler current = this.IsMyGeniusABLnecCompletedHandlers;
+                IsMyGeniusABLnecCompletedEventHandler previous;
                 do {
-                    isMyGeniusABLnecCompletedEvent = current;
-                    IsMyGeniusABLnecCompletedEventHandler isMyGeniusABLnecCompletedEvent2 = (IsMyGeniusABLnecCompletedEventHandler)System.Delegate.Remove(isMyGeniusABLnecCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<IsMyGeniusABLnecCompletedEventHandler>(ref this.ac, isMyGeniusABLnecCompletedEvent2, isMyGeniusABLnecCompletedEvent);
-                } while ((object)current != (object)isMyGeniusABLnecCompletedEvent);
+                    previous = current;
+                    IsMyGeniusABLnecCompletedEventHandler updated = (IsMyGeniusABLnecCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IsMyGeniusABLnecCompletedEventHandler>(ref this.IsMyGeniusABLnecCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -441,22 +441,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event IsMyGeniusInAttesaCambioCompletedEventHandler IsMyGeniusInAttesaCambioCompleted {
             add {
-                IsMyGeniusInAttesaCambioCompletedEventHandler current = this.ad;
-                IsMyGeniusInAttesaCambioCompletedEventHandler isMyGeniusInAttesaCambioCompletedEvent;
+                IsMyGeniusInAttesaCambioCompletedEventHandler current = this.IsMyGeniusInAttesaCambioCompletedHandlers;
+                IsMyGeniusInAttesaCambioCompletedEventHandler previous;
                 do {
-                    isMyGeniusInAttesaCambioCompletedEvent = current;
-                    IsMyGeniusInAttesaCambioCompletedEventHandler isMyGeniusInAttesaCambioCompletedEvent2 = (IsMyGeniusInAttesaCambioCompletedEventHandler)System.Delegate.Combine(isMyGeniusInAttesaCambioCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<IsMyGeniusInAttesaCambioCompletedEventHandler>(ref this.ad, isMyGeniusInAttesaCambioCompletedEvent2, isMyGeniusInAttesaCambioCompletedEvent);
-                } while ((object)current != (object)isMyGeniusInAttesaCambioCompletedEvent);
+                    previous = current;
+                    IsMyGeniusInAttesaCambioCompletedEventHandler updated = (IsMyGeniusInAttesaCambioCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IsMyGeniusInAttesaCambioCompletedEventHandler>(ref this.IsMyGeniusInAttesaCambioCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                IsMyGeniusInAttesaCambioCompletedEventHandler current = this.ad;
-                IsMyGeniusInAttesaCambioCompletedEventHandler isMyGeniusInAttesaCambioCompletedEvent;
+                IsMyGeniusInAttesaCambioCompletedEventHandler current = this.IsMyGeniusInAttesaCambioCompletedHandlers;
+                IsMyGeniusInAttesaCambioCompletedEventHandler previous;
                 do {
-                    isMyGeniusInAttesaCambioCompletedEvent = current;
-                    IsMyGeniusInAttesaCambioCompletedEventHandler isMyGeniusInAttesaCambioCompletedEvent2 = (IsMyGeniusInAttesaCambioCompletedEventHandler)System.Delegate.Remove(isMyGeniusInAttesaCambioCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<IsMyGeniusInAttesaCambioCompletedEventHandler>(ref this.ad, isMyGeniusInAttesaCambioCompletedEvent2, isMyGeniusInAttesaCambioCompletedEvent);
-                } while ((object)current != (object)isMyGeniusInAttesaCambioCompletedEvent);
+                    previous = current;
+                    IsMyGeniusInAttesaCambioCompletedEventHandler updated = (IsMyGeniusInAttesaCambioCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IsMyGeniusInAttesaCambioCompletedEventHandler>(ref this.IsMyGeniusInAttesaCambioCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -465,22 +465,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusNoteCompletedEventHandler SetMyGeniusNoteCompleted {
             add {
-                SetMyGeniusNoteCompletedEventHandler current = this.ae;
-                SetMyGeniusNoteCompletedEventHandler setMyGeniusNoteCompletedEvent;
+                SetMyGeniusNoteCompletedEventHandler current = this.SetMyGeniusNoteCompletedHandlers;
+                SetMyGeniusNoteCompletedEventHandler previous;
                 do {
-                    setMyGeniusNoteCompletedEvent = current;
-                    SetMyGeniusNoteCompletedEventHandler setMyGeniusNoteCompletedEvent2 = (SetMyGeniusNoteCompletedEventHandler)System.Delegate.Combine(setMyGeniusNoteCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusNoteCompletedEventHandler>(ref this.ae, setMyGeniusNoteCompletedEvent2, setMyGeniusNoteCompletedEvent);
-                } while ((object)current != (object)setMyGeniusNoteCompletedEvent);
+                    previous = current;
+                    SetMyGeniusNoteCompletedEventHandler updated = (SetMyGeniusNoteCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusNoteCompletedEventHandler>(ref this.SetMyGeniusNoteCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusNoteCompletedEventHandler current = this.ae;
-                SetMyGeniusNoteCompletedEventHandler setMyGeniusNoteCompletedEvent;
+                SetMyGeniusNoteCompletedEventHandler current = this.SetMyGeniusNoteCompletedHandlers;
+                SetMyGeniusNoteCompletedEventHandler previous;
                 do {
-                    setMyGeniusNoteCompletedEvent = current;
-                    SetMyGeniusNoteCompletedEventHandler setMyGeniusNoteCompletedEvent2 = (SetMyGeniusNoteCompletedEventHandler)System.Delegate.Remove(setMyGeniusNoteCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusNoteCompletedEventHandler>(ref this.ae, setMyGeniusNoteCompletedEvent2, setMyGeniusNoteCompletedEvent);
-                } while ((object)current != (object)setMyGeniusNoteCompletedEvent);
+                    previous = current;
+                    SetMyGeniusNoteCompletedEventHandler updated = (SetMyGeniusNoteCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusNoteCompletedEventHandler>(ref this.SetMyGeniusNoteCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -489,22 +489,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusAggForzCompletedEventHandler SetMyGeniusAggForzCompleted {
             add {
-                SetMyGeniusAggForzCompletedEventHandler current = this.af;
-                SetMyGeniusAggForzCompletedEventHandler setMyGeniusAggForzCompletedEvent;
+                SetMyGeniusAggForzCompletedEventHandler current = this.SetMyGeniusAggForzCompletedHandlers;
+                SetMyGeniusAggForzCompletedEventHandler previous;
                 do {
-                    setMyGeniusAggForzCompletedEvent = current;
-                    SetMyGeniusAggForzCompletedEventHandler setMyGeniusAggForzCompletedEvent2 = (SetMyGeniusAggForzCompletedEventHandler)System.Delegate.Combine(setMyGeniusAggForzCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusAggForzCompletedEventHandler>(ref this.af, setMyGeniusAggForzCompletedEvent2, setMyGeniusAggForzCompletedEvent);
-                } while ((object)current != (object)setMyGeniusAggForzCompletedEvent);
+                    previous = current;
+                    SetMyGeniusAggForzCompletedEventHandler updated = (SetMyGeniusAggForzCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusAggForzCompletedEventHandler>(ref this.SetMyGeniusAggForzCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusAggForzCompletedEventHandler current = this.af;
-                SetMyGeniusAggForzCompletedEventHandler setMyGeniusAggForzCompletedEvent;
+                SetMyGeniusAggForzCompletedEventHandler current = this.SetMyGeniusAggForzCompletedHandlers;
+                SetMyGeniusAggForzCompletedEventHandler previous;
                 do {
-                    setMyGeniusAggForzCompletedEvent = current;
-                    SetMyGeniusAggForzCompletedEventHandler setMyGeniusAggForzCompletedEvent2 = (SetMyGeniusAggForzCompletedEventHandler)System.Delegate.Remove(setMyGeniusAggForzCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusAggForzCompletedEventHandler>(ref this.af, setMyGeniusAggForzCompletedEvent2, setMyGeniusAggForzCompletedEvent);
-                } while ((object)current != (object)setMyGeniusAggForzCompletedEvent);
+                    previous = current;
+                    SetMyGeniusAggForzCompletedEventHandler updated = (SetMyGeniusAggForzCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusAggForzCompletedEventHandler>(ref this.SetMyGeniusAggForzCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -513,22 +513,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusFileModCompletedEventHandler SetMyGeniusFileModCompleted {
             add {
-                SetMyGeniusFileModCompletedEventHandler current = this.ag;
-                SetMyGeniusFileModCompletedEventHandler setMyGeniusFileModCompletedEvent;
+                SetMyGeniusFileModCompletedEventHandler current = this.SetMyGeniusFileModCompletedHandlers;
+                SetMyGeniusFileModCompletedEventHandler previous;
                 do {
-                    setMyGeniusFileModCompletedEvent = current;
-                    SetMyGeniusFileModCompletedEventHandler setMyGeniusFileModCompletedEvent2 = (SetMyGeniusFileModCompletedEventHandler)System.Delegate.Combine(setMyGeniusFileModCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusFileModCompletedEventHandler>(ref this.ag, setMyGeniusFileModCompletedEvent2, setMyGeniusFileModCompletedEvent);
-                } while ((object)current != (object)setMyGeniusFileModCompletedEvent);
+                    previous = current;
+                    SetMyGeniusFileModCompletedEventHandler updated = (SetMyGeniusFileModCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusFileModCompletedEventHandler>(ref this.SetMyGeniusFileModCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusFileModCompletedEventHandler current = this.ag;
-                SetMyGeniusFileModCompletedEventHandler setMyGeniusFileModCompletedEvent;
+                SetMyGeniusFileModCompletedEventHandler current = this.SetMyGeniusFileModCompletedHandlers;
+                SetMyGeniusFileModCompletedEventHandler previous;
                 do {
-                    setMyGeniusFileModCompletedEvent = current;
-                    SetMyGeniusFileModCompletedEventHandler setMyGeniusFileModCompletedEvent2 = (SetMyGeniusFileModCompletedEventHandler)System.Delegate.Remove(setMyGeniusFileModCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusFileModCompletedEventHandler>(ref this.ag, setMyGeniusFileModCompletedEvent2, setMyGeniusFileModCompletedEvent);
-                } while ((object)current != (object)setMyGeniusFileModCompletedEvent);
+                    previous = current;
+                    SetMyGeniusFileModCompletedEventHandler updated = (SetMyGeniusFileModCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusFileModCompletedEventHandler>(ref this.SetMyGeniusFileModCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -537,22 +537,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event SetMyGeniusInfoCompletedEventHandler SetMyGeniusInfoCompleted {
             add {
-                SetMyGeniusInfoCompletedEventHandler current = this.ah;
-                SetMyGeniusInfoCompletedEventHandler setMyGeniusInfoCompletedEvent;
+                SetMyGeniusInfoCompletedEventHandler current = this.SetMyGeniusInfoCompletedHandlers;
+                SetMyGeniusInfoCompletedEventHandler previous;
                 do {
-                    setMyGeniusInfoCompletedEvent = current;
-                    SetMyGeniusInfoCompletedEventHandler setMyGeniusInfoCompletedEvent2 = (SetMyGeniusInfoCompletedEventHandler)System.Delegate.Combine(setMyGeniusInfoCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusInfoCompletedEventHandler>(ref this.ah, setMyGeniusInfoCompletedEvent2, setMyGeniusInfoCompletedEvent);
-                } while ((object)current != (object)setMyGeniusInfoCompletedEvent);
+                    previous = current;
+                    SetMyGeniusInfoCompletedEventHandler updated = (SetMyGeniusInfoCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusInfoCompletedEventHandler>(ref this.SetMyGeniusInfoCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetMyGeniusInfoCompletedEventHandler current = this.ah;
-                SetMyGeniusInfoCompletedEventHandler setMyGeniusInfoCompletedEvent;
+                SetMyGeniusInfoCompletedEventHandler current = this.SetMyGeniusInfoCompletedHandlers;
+                SetMyGeniusInfoCompletedEventHandler previous;
                 do {
-                    setMyGeniusInfoCompletedEvent = current;
-                    SetMyGeniusInfoCompletedEventHandler setMyGeniusInfoCompletedEvent2 = (SetMyGeniusInfoCompletedEventHandler)System.Delegate.Remove(setMyGeniusInfoCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusInfoCompletedEventHandler>(ref this.ah, setMyGeniusInfoCompletedEvent2, setMyGeniusInfoCompletedEvent);
-                } while ((object)current != (object)setMyGeniusInfoCompletedEvent);
+                    previous = current;
+                    SetMyGeniusInfoCompletedEventHandler updated = (SetMyGeniusInfoCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<SetMyGeniusInfoCompletedEventHandler>(ref this.SetMyGeniusInfoCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -561,22 +561,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event GetMyGeniusResetDispCompletedEventHandler GetMyGeniusResetDispCompleted {
             add {
-                GetMyGeniusResetDispCompletedEventHandler current = this.ai;
-                GetMyGeniusResetDispCompletedEventHandler getMyGeniusResetDispCompletedEvent;
+                GetMyGeniusResetDispCompletedEventHandler current = this.GetMyGeniusResetDispCompletedHandlers;
+                GetMyGeniusResetDispCompletedEventHandler previous;
                 do {
-                    getMyGeniusResetDispCompletedEvent = current;
-                    GetMyGeniusResetDispCompletedEventHandler getMyGeniusResetDispCompletedEvent2 = (GetMyGeniusResetDispCompletedEventHandler)System.Delegate.Combine(getMyGeniusResetDispCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusResetDispCompletedEventHandler>(ref this.ai, getMyGeniusResetDispCompletedEvent2, getMyGeniusResetDispCompletedEvent);
-                } while ((object)current != (object)getMyGeniusResetDispCompletedEvent);
+                    previous = current;
+                    GetMyGeniusResetDispCompletedEventHandler updated = (GetMyGeniusResetDispCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusResetDispCompletedEventHandler>(ref this.GetMyGeniusResetDispCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetMyGeniusResetDispCompletedEventHandler current = this.ai;
-                GetMyGeniusResetDispCompletedEventHandler getMyGeniusResetDispCompletedEvent;
+                GetMyGeniusResetDispCompletedEventHandler current = this.GetMyGeniusResetDispCompletedHandlers;
+                GetMyGeniusResetDispCompletedEventHandler previous;
                 do {
-                    getMyGeniusResetDispCompletedEvent = current;
-                    GetMyGeniusResetDispCompletedEventHandler getMyGeniusResetDispCompletedEvent2 = (GetMyGeniusResetDispCompletedEventHandler)System.Delegate.Remove(getMyGeniusResetDispCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusResetDispCompletedEventHandler>(ref this.ai, getMyGeniusResetDispCompletedEvent2, getMyGeniusResetDispCompletedEvent);
-                } while ((object)current != (object)getMyGeniusResetDispCompletedEvent);
+                    previous = current;
+                    GetMyGeniusResetDispCompletedEventHandler updated = (GetMyGeniusResetDispCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusResetDispCompletedEventHandler>(ref this.GetMyGeniusResetDispCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -585,22 +585,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event CancReqMyGeniusCompletedEventHandler CancReqMyGeniusCompleted {
             add {
-                CancReqMyGeniusCompletedEventHandler current = this.aj;
-                CancReqMyGeniusCompletedEventHandler cancReqMyGeniusCompletedEvent;
+                CancReqMyGeniusCompletedEventHandler current = this.CancReqMyGeniusCompletedHandlers;
+                CancReqMyGeniusCompletedEventHandler previous;
                 do {
-                    cancReqMyGeniusCompletedEvent = current;
-                    CancReqMyGeniusCompletedEventHandler cancReqMyGeniusCompletedEvent2 = (CancReqMyGeniusCompletedEventHandler)System.Delegate.Combine(cancReqMyGeniusCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<CancReqMyGeniusCompletedEventHandler>(ref this.aj, cancReqMyGeniusCompletedEvent2, cancReqMyGeniusCompletedEvent);
-                } while ((object)current != (object)cancReqMyGeniusCompletedEvent);
+                    previous = current;
+                    CancReqMyGeniusCompletedEventHandler updated = (CancReqMyGeniusCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CancReqMyGeniusCompletedEventHandler>(ref this.CancReqMyGeniusCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                CancReqMyGeniusCompletedEventHandler current = this.aj;
-                CancReqMyGeniusCompletedEventHandler cancReqMyGeniusCompletedEvent;
+                CancReqMyGeniusCompletedEventHandler current = this.CancReqMyGeniusCompletedHandlers;
+                CancReqMyGeniusCompletedEventHandler previous;
                 do {
-                    cancReqMyGeniusCompletedEvent = current;
-                    CancReqMyGeniusCompletedEventHandler cancReqMyGeniusCompletedEvent2 = (CancReqMyGeniusCompletedEventHandler)System.Delegate.Remove(cancReqMyGeniusCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<CancReqMyGeniusCompletedEventHandler>(ref this.aj, cancReqMyGeniusCompletedEvent2, cancReqMyGeniusCompletedEvent);
-                } while ((object)current != (object)cancReqMyGeniusCompletedEvent);
+                    previous = current;
+                    CancReqMyGeniusCompletedEventHandler updated = (CancReqMyGeniusCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CancReqMyGeniusCompletedEventHandler>(ref this.CancReqMyGeniusCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -609,22 +609,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event GetMyGeniusFamNameCompletedEventHandler GetMyGeniusFamNameCompleted {
             add {
-                GetMyGeniusFamNameCompletedEventHandler current = this.ak;
-                GetMyGeniusFamNameCompletedEventHandler getMyGeniusFamNameCompletedEvent;
+                GetMyGeniusFamNameCompletedEventHandler current = this.GetMyGeniusFamNameCompletedHandlers;
+                GetMyGeniusFamNameCompletedEventHandler previous;
                 do {
-                    getMyGeniusFamNameCompletedEvent = current;
-                    GetMyGeniusFamNameCompletedEventHandler getMyGeniusFamNameCompletedEvent2 = (GetMyGeniusFamNameCompletedEventHandler)System.Delegate.Combine(getMyGeniusFamNameCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusFamNameCompletedEventHandler>(ref this.ak, getMyGeniusFamNameCompletedEvent2, getMyGeniusFamNameCompletedEvent);
-                } while ((object)current != (object)getMyGeniusFamNameCompletedEvent);
+                    previous = current;
+                    GetMyGeniusFamNameCompletedEventHandler updated = (GetMyGeniusFamNameCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusFamNameCompletedEventHandler>(ref this.GetMyGeniusFamNameCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetMyGeniusFamNameCompletedEventHandler current = this.ak;
-                GetMyGeniusFamNameCompletedEventHandler getMyGeniusFamNameCompletedEvent;
+                GetMyGeniusFamNameCompletedEventHandler current = this.GetMyGeniusFamNameCompletedHandlers;
+                GetMyGeniusFamNameCompletedEventHandler previous;
                 do {
-                    getMyGeniusFamNameCompletedEvent = current;
-                    GetMyGeniusFamNameCompletedEventHandler getMyGeniusFamNameCompletedEvent2 = (GetMyGeniusFamNameCompletedEventHandler)System.Delegate.Remove(getMyGeniusFamNameCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusFamNameCompletedEventHandler>(ref this.ak, getMyGeniusFamNameCompletedEvent2, getMyGeniusFamNameCompletedEvent);
-                } while ((object)current != (object)getMyGeniusFamNameCompletedEvent);
+                    previous = current;
+                    GetMyGeniusFamNameCompletedEventHandler updated = (GetMyGeniusFamNameCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetMyGeniusFamNameCompletedEventHandler>(ref this.GetMyGeniusFamNameCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -633,22 +633,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event bRegSWinfoCompletedEventHandler bRegSWinfoCompleted {
             add {
-                bRegSWinfoCompletedEventHandler current = this.al;
-                bRegSWinfoCompletedEventHandler bRegSWinfoCompletedEvent;
+                bRegSWinfoCompletedEventHandler current = this.bRegSWinfoCompletedHandlers;
+                bRegSWinfoCompletedEventHandler previous;
                 do {
-                    bRegSWinfoCompletedEvent = current;
-                    bRegSWinfoCompletedEventHandler bRegSWinfoCompletedEvent2 = (bRegSWinfoCompletedEventHandler)System.Delegate.Combine(bRegSWinfoCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<bRegSWinfoCompletedEventHandler>(ref this.al, bRegSWinfoCompletedEvent2, bRegSWinfoCompletedEvent);
-                } while ((object)current != (object)bRegSWinfoCompletedEvent);
+                    previous = current;
+                    bRegSWinfoCompletedEventHandler updated = (bRegSWinfoCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<bRegSWinfoCompletedEventHandler>(ref this.bRegSWinfoCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                bRegSWinfoCompletedEventHandler current = this.al;
-                bRegSWinfoCompletedEventHandler bRegSWinfoCompletedEvent;
+                bRegSWinfoCompletedEventHandler current = this.bRegSWinfoCompletedHandlers;
+                bRegSWinfoCompletedEventHandler previous;
                 do {
-                    bRegSWinfoCompletedEvent = current;
-                    bRegSWinfoCompletedEventHandler bRegSWinfoCompletedEvent2 = (bRegSWinfoCompletedEventHandler)System.Delegate.Remove(bRegSWinfoCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<bRegSWinfoCompletedEventHandler>(ref this.al, bRegSWinfoCompletedEvent2, bRegSWinfoCompletedEvent);
-                } while ((object)current != (object)bRegSWinfoCompletedEvent);
+                    previous = current;
+                    bRegSWinfoCompletedEventHandler updated = (bRegSWinfoCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<bRegSWinfoCompletedEventHandler>(ref this.bRegSWinfoCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -657,22 +657,22 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event MyGeniusManagerGetFileListCompletedEventHandler MyGeniusManagerGetFileListCompleted {
             add {
-                MyGeniusManagerGetFileListCompletedEventHandler current = this.am;
-                MyGeniusManagerGetFileListCompletedEventHandler myGeniusManagerGetFileListCompletedEvent;
+                MyGeniusManagerGetFileListCompletedEventHandler current = this.MyGeniusManagerGetFileListCompletedHandlers;
+                MyGeniusManagerGetFileListCompletedEventHandler previous;
                 do {
-                    myGeniusManagerGetFileListCompletedEvent = current;
-                    MyGeniusManagerGetFileListCompletedEventHandler myGeniusManagerGetFileListCompletedEvent2 = (MyGeniusManagerGetFileListCompletedEventHandler)System.Delegate.Combine(myGeniusManagerGetFileListCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<MyGeniusManagerGetFileListCompletedEventHandler>(ref this.am, myGeniusManagerGetFileListCompletedEvent2, myGeniusManagerGetFileListCompletedEvent);
-                } while ((object)current != (object)myGeniusManagerGetFileListCompletedEvent);
+                    previous = current;
+                    MyGeniusManagerGetFileListCompletedEventHandler updated = (MyGeniusManagerGetFileListCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<MyGeniusManagerGetFileListCompletedEventHandler>(ref this.MyGeniusManagerGetFileListCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                MyGeniusManagerGetFileListCompletedEventHandler current = this.am;
-                MyGeniusManagerGetFileListCompletedEventHandler myGeniusManagerGetFileListCompletedEvent;
+                MyGeniusManagerGetFileListCompletedEventHandler current = this.MyGeniusManagerGetFileListCompletedHandlers;
+                MyGeniusManagerGetFileListCompletedEventHandler previous;
                 do {
-                    myGeniusManagerGetFileListCompletedEvent = current;
-                    MyGeniusManagerGetFileListCompletedEventHandler myGeniusManagerGetFileListCompletedEvent2 = (MyGeniusManagerGetFileListCompletedEventHandler)System.Delegate.Remove(myGeniusManagerGetFileListCompletedEvent, value);
-                    current = System.Threading.Interlocked.CompareExchange<MyGeniusManagerGetFileListCompletedEventHandler>(ref this.am, myGeniusManagerGetFileListCompletedEvent2, myGeniusManagerGetFileListCompletedEvent);
-                } while ((object)current != (object)myGeniusManagerGetFileListCompletedEvent);
+                    previous = current;
+                    MyGeniusManagerGetFileListCompletedEventHandler updated = (MyGeniusManagerGetFileListCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<MyGeniusManagerGetFileListCompletedEventHandler>(ref this.MyGeniusManagerGetFileListCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -682,25 +682,25 @@ namespace MyGeniusClient.com.welnovan.services
         /// </summary>
         public event MyGeniusManagerSendFileCompletedEventHandler MyGeniusManagerSendFileCompleted {
             add {
-                MyGeniusManagerSendFileCompletedEventHandler current = this.an;
-                MyGeniusManagerSendFileCompletedEventHandler myGeniusManagerSendFileCompletedEvent;
+                MyGeniusManagerSendFileCompletedEventHandler current = this.MyGeniusManagerSendFileCompletedHandlers;
+                MyGeniusManagerSendFileCompletedEventHandler previous;
                 do {
-                    myGeniusManagerSendFileCompletedEvent = current;
-                    MyGeniusManagerSendFileCompletedEventHandler myGeniusManagerSendFileCompletedEvent2 = (MyGeniusManagerSendFileCompletedEventHandler)System.Delegate.Combine(myGeniusManagerSendFileCompletedEvent, value);
+                    previous = current;
+                    MyGeniusManagerSendFileCompletedEventHandler updated = (MyGeniusManagerSendFileCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retries only after a concurrent change to this list, starting from the value
                     // the exchange returned.
-                    current = System.Threading.Interlocked.CompareExchange<MyGeniusManagerSendFileCompletedEventHandler>(ref this.an, myGeniusManagerSendFileCompletedEvent2, myGeniusManagerSendFileCompletedEvent);
-                } while ((object)current != (object)myGeniusManagerSendFileCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<MyGeniusManagerSendFileCompletedEventHandler>(ref this.MyGeniusManagerSendFileCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                MyGeniusManagerSendFileCompletedEventHandler current = this.an;
-                MyGeniusManagerSendFileCompletedEventHandler myGeniusManagerSendFileCompletedEvent;
+                MyGeniusManagerSendFileCompletedEventHandler current = this.MyGeniusManagerSendFileCompletedHandlers;
+                MyGeniusManagerSendFileCompletedEventHandler previous;
                 do {
-                    myGeniusManagerSendFileCompletedEvent = current;
-                    MyGeniusManagerSendFileCompletedEventHandler myGeniusManagerSendFileCompletedEvent2 = (MyGeniusManagerSendFileCompletedEventHandler)System.Delegate.Remove(myGeniusManagerSendFileCompletedEvent, value);
+                    previous = current;
+                    MyGeniusManagerSendFileCompletedEventHandler updated = (MyGeniusManagerSendFileCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing from an empty list returns null and the exchange stores null again.
-                    current = System.Threading.Interlocked.CompareExchange<MyGeniusManagerSendFileCompletedEventHandler>(ref this.an, myGeniusManagerSendFileCompletedEvent2, myGeniusManagerSendFileCompletedEvent);
-                } while ((object)current != (object)myGeniusManagerSendFileCompletedEvent);
+                    current = System.Threading.Interlocked.CompareExchange<MyGeniusManagerSendFileCompletedEventHandler>(ref this.MyGeniusManagerSendFileCompletedHandlers, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
     }

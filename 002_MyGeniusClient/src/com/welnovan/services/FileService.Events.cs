@@ -11,6 +11,204 @@ namespace MyGeniusClient.com.welnovan.services {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    public delegate void ResetOS_ABLtransTemp_FSCompletedEventHandler(object sender, ResetOS_ABLtransTemp_FSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ResetOS_ABLtransTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ResetOS_ABLtransTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public bool ResetOS_ABLtransTemp_FSResult {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool ResetOS_ABLtransTemp_FSResultSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    public delegate void sGetResetCIDserialTemp_FSCompletedEventHandler(object sender, sGetResetCIDserialTemp_FSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class sGetResetCIDserialTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal sGetResetCIDserialTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    public delegate void ResetFTDIserialTemp_FSCompletedEventHandler(object sender, ResetFTDIserialTemp_FSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ResetFTDIserialTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ResetFTDIserialTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public bool ResetFTDIserialTemp_FSResult {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool ResetFTDIserialTemp_FSResultSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    public delegate void sGetResetFTDIserialTemp_FSCompletedEventHandler(object sender, sGetResetFTDIserialTemp_FSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class sGetResetFTDIserialTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal sGetResetFTDIserialTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    public delegate void sGetLogDispTemp_FSCompletedEventHandler(object sender, sGetLogDispTemp_FSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class sGetLogDispTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal sGetLogDispTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    public delegate void sGetLogKeyTemp_FSCompletedEventHandler(object sender, sGetLogKeyTemp_FSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class sGetLogKeyTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal sGetLogKeyTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    public delegate void sGetLogSDtemp_FSCompletedEventHandler(object sender, sGetLogSDtemp_FSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class sGetLogSDtemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal sGetLogSDtemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
     public delegate void sGetLogFTDItemp_FSCompletedEventHandler(object sender, sGetLogFTDItemp_FSCompletedEventArgs e);
     
     /// <remarks/>
@@ -1981,477 +2179,159 @@ namespace MyGeniusClient.com.welnovan.services {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
     public delegate void ResetIPlockedTemp_FSCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    public delegate void ResetOS_ABLtransTemp_FSCompletedEventHandler(object sender, ResetOS_ABLtransTemp_FSCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class ResetOS_ABLtransTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal ResetOS_ABLtransTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool ResetOS_ABLtransTemp_FSResult {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool ResetOS_ABLtransTemp_FSResultSpecified {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    public delegate void sGetResetCIDserialTemp_FSCompletedEventHandler(object sender, sGetResetCIDserialTemp_FSCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class sGetResetCIDserialTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal sGetResetCIDserialTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    public delegate void ResetFTDIserialTemp_FSCompletedEventHandler(object sender, ResetFTDIserialTemp_FSCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class ResetFTDIserialTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal ResetFTDIserialTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool ResetFTDIserialTemp_FSResult {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool ResetFTDIserialTemp_FSResultSpecified {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    public delegate void sGetResetFTDIserialTemp_FSCompletedEventHandler(object sender, sGetResetFTDIserialTemp_FSCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class sGetResetFTDIserialTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal sGetResetFTDIserialTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    public delegate void sGetLogDispTemp_FSCompletedEventHandler(object sender, sGetLogDispTemp_FSCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class sGetLogDispTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal sGetLogDispTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    public delegate void sGetLogKeyTemp_FSCompletedEventHandler(object sender, sGetLogKeyTemp_FSCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class sGetLogKeyTemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal sGetLogKeyTemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    public delegate void sGetLogSDtemp_FSCompletedEventHandler(object sender, sGetLogSDtemp_FSCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class sGetLogSDtemp_FSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal sGetLogSDtemp_FSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-    }
-    
     public partial class FileService {
         
-        private sGetLogFTDItemp_FSCompletedEventHandler l;
+        private sGetLogFTDItemp_FSCompletedEventHandler sGetLogFTDItemp_FSCompletedHandlers;
         
-        private sGetLogIPtemp_FSCompletedEventHandler n;
+        private sGetLogIPtemp_FSCompletedEventHandler sGetLogIPtemp_FSCompletedHandlers;
         
-        private sGetLogClientTemp_FSCompletedEventHandler o;
+        private sGetLogClientTemp_FSCompletedEventHandler sGetLogClientTemp_FSCompletedHandlers;
         
-        private GetTrasdataMasterClientFileCompletedEventHandler p;
+        private GetTrasdataMasterClientFileCompletedEventHandler GetTrasdataMasterClientFileCompletedHandlers;
         
-        private GetMyGeniusFamEnabledCompletedEventHandler q;
+        private GetMyGeniusFamEnabledCompletedEventHandler GetMyGeniusFamEnabledCompletedHandlers;
         
-        private GetMyGeniusDeviceListCompletedEventHandler r;
+        private GetMyGeniusDeviceListCompletedEventHandler GetMyGeniusDeviceListCompletedHandlers;
         
-        private GetMyGeniusDeviceInfoCompletedEventHandler s;
+        private GetMyGeniusDeviceInfoCompletedEventHandler GetMyGeniusDeviceInfoCompletedHandlers;
         
-        private SetMyGeniusStatusCompletedEventHandler t;
+        private SetMyGeniusStatusCompletedEventHandler SetMyGeniusStatusCompletedHandlers;
         
-        private SetMyGeniusStatus2CompletedEventHandler u;
+        private SetMyGeniusStatus2CompletedEventHandler SetMyGeniusStatus2CompletedHandlers;
         
-        private SetMyGeniusStatus3CompletedEventHandler v;
+        private SetMyGeniusStatus3CompletedEventHandler SetMyGeniusStatus3CompletedHandlers;
         
-        private SetMyGeniusStatus4CompletedEventHandler w;
+        private SetMyGeniusStatus4CompletedEventHandler SetMyGeniusStatus4CompletedHandlers;
         
-        private ReqMyGeniusChangeFamCompletedEventHandler z;
+        private ReqMyGeniusChangeFamCompletedEventHandler ReqMyGeniusChangeFamCompletedHandlers;
         
-        private GetMyGeniusManagerKeyCompletedEventHandler aa;
+        private GetMyGeniusManagerKeyCompletedEventHandler GetMyGeniusManagerKeyCompletedHandlers;
         
-        private SetMyGeniusCodFamCompletedEventHandler ab;
+        private SetMyGeniusCodFamCompletedEventHandler SetMyGeniusCodFamCompletedHandlers;
         
-        private IsMyGeniusABLnecCompletedEventHandler ac;
+        private IsMyGeniusABLnecCompletedEventHandler IsMyGeniusABLnecCompletedHandlers;
         
-        private IsMyGeniusInAttesaCambioCompletedEventHandler ad;
+        private IsMyGeniusInAttesaCambioCompletedEventHandler IsMyGeniusInAttesaCambioCompletedHandlers;
         
-        private SetMyGeniusNoteCompletedEventHandler ae;
+        private SetMyGeniusNoteCompletedEventHandler SetMyGeniusNoteCompletedHandlers;
         
-        private SetMyGeniusAggForzCompletedEventHandler af;
+        private SetMyGeniusAggForzCompletedEventHandler SetMyGeniusAggForzCompletedHandlers;
         
-        private SetMyGeniusFileModCompletedEventHandler ag;
+        private SetMyGeniusFileModCompletedEventHandler SetMyGeniusFileModCompletedHandlers;
         
-        private SetMyGeniusInfoCompletedEventHandler ah;
+        private SetMyGeniusInfoCompletedEventHandler SetMyGeniusInfoCompletedHandlers;
         
-        private GetMyGeniusResetDispCompletedEventHandler ai;
+        private GetMyGeniusResetDispCompletedEventHandler GetMyGeniusResetDispCompletedHandlers;
         
-        private CancReqMyGeniusCompletedEventHandler aj;
+        private CancReqMyGeniusCompletedEventHandler CancReqMyGeniusCompletedHandlers;
         
-        private GetMyGeniusFamNameCompletedEventHandler ak;
+        private GetMyGeniusFamNameCompletedEventHandler GetMyGeniusFamNameCompletedHandlers;
         
-        private bRegSWinfoCompletedEventHandler al;
+        private bRegSWinfoCompletedEventHandler bRegSWinfoCompletedHandlers;
         
-        private MyGeniusManagerGetFileListCompletedEventHandler am;
+        private MyGeniusManagerGetFileListCompletedEventHandler MyGeniusManagerGetFileListCompletedHandlers;
         
-        private MyGeniusManagerSendFileCompletedEventHandler an;
+        private MyGeniusManagerSendFileCompletedEventHandler MyGeniusManagerSendFileCompletedHandlers;
         
-        private MyGeniusManagerGetFileStreamCompletedEventHandler ao;
+        private MyGeniusManagerGetFileStreamCompletedEventHandler MyGeniusManagerGetFileStreamCompletedHandlers;
         
-        private MyGeniusClientGetFileListCompletedEventHandler ap;
+        private MyGeniusClientGetFileListCompletedEventHandler MyGeniusClientGetFileListCompletedHandlers;
         
-        private MyGeniusClientSendFileCompletedEventHandler aq;
+        private MyGeniusClientSendFileCompletedEventHandler MyGeniusClientSendFileCompletedHandlers;
         
-        private MyGeniusClientGetFileStreamCompletedEventHandler ar;
+        private MyGeniusClientGetFileStreamCompletedEventHandler MyGeniusClientGetFileStreamCompletedHandlers;
         
-        private GetCategoriaFPCompletedEventHandler at;
+        private GetCategoriaFPCompletedEventHandler GetCategoriaFPCompletedHandlers;
         
-        private bCheckLoginCompletedEventHandler au;
+        private bCheckLoginCompletedEventHandler bCheckLoginCompletedHandlers;
         
-        private getInfoSettaggioClienteCompletedEventHandler av;
+        private getInfoSettaggioClienteCompletedEventHandler getInfoSettaggioClienteCompletedHandlers;
         
-        private getInfoSettaggioCliente2CompletedEventHandler aw;
+        private getInfoSettaggioCliente2CompletedEventHandler getInfoSettaggioCliente2CompletedHandlers;
         
-        private getSettaggioClienteCompletedEventHandler ax;
+        private getSettaggioClienteCompletedEventHandler getSettaggioClienteCompletedHandlers;
         
-        private getSettaggioCliente2CompletedEventHandler ay;
+        private getSettaggioCliente2CompletedEventHandler getSettaggioCliente2CompletedHandlers;
         
-        private getCostoSettaggioCliente2CompletedEventHandler az;
+        private getCostoSettaggioCliente2CompletedEventHandler getCostoSettaggioCliente2CompletedHandlers;
         
-        private bCheckSettaggioCompletedEventHandler ba;
+        private bCheckSettaggioCompletedEventHandler bCheckSettaggioCompletedHandlers;
         
-        private GetContrattiCompletedEventHandler bb;
+        private GetContrattiCompletedEventHandler GetContrattiCompletedHandlers;
         
-        private bRegProgDongleCompletedEventHandler bc;
+        private bRegProgDongleCompletedEventHandler bRegProgDongleCompletedHandlers;
         
-        private sGetInfoDllDongleCompletedEventHandler bd;
+        private sGetInfoDllDongleCompletedEventHandler sGetInfoDllDongleCompletedHandlers;
         
-        private AuthenticateGeniusDongleCompletedEventHandler be;
+        private AuthenticateGeniusDongleCompletedEventHandler AuthenticateGeniusDongleCompletedHandlers;
         
-        private GetDongleDOSCompletedEventHandler bf;
+        private GetDongleDOSCompletedEventHandler GetDongleDOSCompletedHandlers;
         
-        private CheckGeniusDongleCompletedEventHandler bg;
+        private CheckGeniusDongleCompletedEventHandler CheckGeniusDongleCompletedHandlers;
         
-        private GetVersionCompletedEventHandler bh;
+        private GetVersionCompletedEventHandler GetVersionCompletedHandlers;
         
-        private GetVersionsCompletedEventHandler bi;
+        private GetVersionsCompletedEventHandler GetVersionsCompletedHandlers;
         
-        private GetVersions2CompletedEventHandler bj;
+        private GetVersions2CompletedEventHandler GetVersions2CompletedHandlers;
         
-        private SaveActivationCompletedEventHandler bk;
+        private SaveActivationCompletedEventHandler SaveActivationCompletedHandlers;
         
-        private SaveActivationRBCompletedEventHandler bl;
+        private SaveActivationRBCompletedEventHandler SaveActivationRBCompletedHandlers;
         
-        private SaveActivationTPMCompletedEventHandler bm;
+        private SaveActivationTPMCompletedEventHandler SaveActivationTPMCompletedHandlers;
         
-        private GetFPClientTrasdataCompletedEventHandler bn;
+        private GetFPClientTrasdataCompletedEventHandler GetFPClientTrasdataCompletedHandlers;
         
-        private IsCustomerLockedCompletedEventHandler bo;
+        private IsCustomerLockedCompletedEventHandler IsCustomerLockedCompletedHandlers;
         
-        private GetDocAggInfoCompletedEventHandler bp;
+        private GetDocAggInfoCompletedEventHandler GetDocAggInfoCompletedHandlers;
         
-        private GetSpecialInfoCompletedEventHandler bq;
+        private GetSpecialInfoCompletedEventHandler GetSpecialInfoCompletedHandlers;
         
-        private GetGeniusInfoCompletedEventHandler dv;
+        private GetGeniusInfoCompletedEventHandler GetGeniusInfoCompletedHandlers;
         
-        private GetTrasdataInfoCompletedEventHandler dw;
+        private GetTrasdataInfoCompletedEventHandler GetTrasdataInfoCompletedHandlers;
         
-        private GetGeniusSpecialFileCompletedEventHandler dx;
+        private GetGeniusSpecialFileCompletedEventHandler GetGeniusSpecialFileCompletedHandlers;
         
-        private GetTrasdataSpecialFileCompletedEventHandler dy;
+        private GetTrasdataSpecialFileCompletedEventHandler GetTrasdataSpecialFileCompletedHandlers;
         
-        private GeniusABLImported2CompletedEventHandler dz;
+        private GeniusABLImported2CompletedEventHandler GeniusABLImported2CompletedHandlers;
         
-        private MyGeniusABLImportedCompletedEventHandler ea;
+        private MyGeniusABLImportedCompletedEventHandler MyGeniusABLImportedCompletedHandlers;
         
-        private GetFPClientKeysCompletedEventHandler eb;
+        private GetFPClientKeysCompletedEventHandler GetFPClientKeysCompletedHandlers;
         
-        private GetFlashPointActivationCompletedEventHandler ec;
+        private GetFlashPointActivationCompletedEventHandler GetFlashPointActivationCompletedHandlers;
         
-        private GetFlashPointActivation_FSCompletedEventHandler ed;
+        private GetFlashPointActivation_FSCompletedEventHandler GetFlashPointActivation_FSCompletedHandlers;
         
-        private GetBinDSCompletedEventHandler ee;
+        private GetBinDSCompletedEventHandler GetBinDSCompletedHandlers;
         
-        private GetBinDS_FSCompletedEventHandler ef;
+        private GetBinDS_FSCompletedEventHandler GetBinDS_FSCompletedHandlers;
         
-        private GetBinRapidBike_FSCompletedEventHandler eg;
+        private GetBinRapidBike_FSCompletedEventHandler GetBinRapidBike_FSCompletedHandlers;
         
-        private BinDSimportedCompletedEventHandler eh;
+        private BinDSimportedCompletedEventHandler BinDSimportedCompletedHandlers;
         
-        private BinRaceImportedCompletedEventHandler ei;
+        private BinRaceImportedCompletedEventHandler BinRaceImportedCompletedHandlers;
         
-        private GetBinRaceCompletedEventHandler ej;
+        private GetBinRaceCompletedEventHandler GetBinRaceCompletedHandlers;
         
-        private GetBinRace_FSCompletedEventHandler ek;
+        private GetBinRace_FSCompletedEventHandler GetBinRace_FSCompletedHandlers;
         
-        private RapidKitInfoReqCompletedEventHandler el;
+        private RapidKitInfoReqCompletedEventHandler RapidKitInfoReqCompletedHandlers;
         
-        private RaceInfoReqCompletedEventHandler em;
+        private RaceInfoReqCompletedEventHandler RaceInfoReqCompletedHandlers;
         
-        private UnlockSerialTempCompletedEventHandler en;
+        private UnlockSerialTempCompletedEventHandler UnlockSerialTempCompletedHandlers;
         
-        private UnLCKserialTemp_FSCompletedEventHandler eo;
+        private UnLCKserialTemp_FSCompletedEventHandler UnLCKserialTemp_FSCompletedHandlers;
         
-        private ResetCIDserialTemp_FSCompletedEventHandler ep;
+        private ResetCIDserialTemp_FSCompletedEventHandler ResetCIDserialTemp_FSCompletedHandlers;
         
-        private ResetIPlockedTemp_FSCompletedEventHandler eq;
-        
-        private ResetOS_ABLtransTemp_FSCompletedEventHandler d {
-            get {
-                return this.ResetOS_ABLtransTemp_FSCompleted;
-            }
-        }
-        
-        private sGetResetCIDserialTemp_FSCompletedEventHandler f {
-            get {
-                return this.sGetResetCIDserialTemp_FSCompleted;
-            }
-        }
-        
-        private ResetFTDIserialTemp_FSCompletedEventHandler g {
-            get {
-                return this.ResetFTDIserialTemp_FSCompleted;
-            }
-        }
-        
-        private sGetResetFTDIserialTemp_FSCompletedEventHandler h {
-            get {
-                return this.sGetResetFTDIserialTemp_FSCompleted;
-            }
-        }
-        
-        private sGetLogDispTemp_FSCompletedEventHandler i {
-            get {
-                return this.sGetLogDispTemp_FSCompleted;
-            }
-        }
-        
-        private sGetLogKeyTemp_FSCompletedEventHandler j {
-            get {
-                return this.sGetLogKeyTemp_FSCompleted;
-            }
-        }
-        
-        private sGetLogSDtemp_FSCompletedEventHandler k {
-            get {
-                return this.sGetLogSDtemp_FSCompleted;
-            }
-        }
-        
-        private GetMyGeniusABL_FSCompletedEventHandler cz {
-            get {
-                return this.GetMyGeniusABL_FSCompleted;
-            }
-        }
-        
-        private CheckMyGeniusDeviceCompletedEventHandler da {
-            get {
-                return this.CheckMyGeniusDeviceCompleted;
-            }
-        }
-        
-        private RegMyGeniusDeviceCompletedEventHandler db {
-            get {
-                return this.RegMyGeniusDeviceCompleted;
-            }
-        }
-        
-        private TrasdataABLImportedCompletedEventHandler dc {
-            get {
-                return this.TrasdataABLImportedCompleted;
-            }
-        }
-        
-        private FlashPointTrasdataABLImportedCompletedEventHandler dd {
-            get {
-                return this.FlashPointTrasdataABLImportedCompleted;
-            }
-        }
-        
-        private FlashPointGeniusABLImportedCompletedEventHandler de {
-            get {
-                return this.FlashPointGeniusABLImportedCompleted;
-            }
-        }
-        
-        private GetGeniusABL2CompletedEventHandler df {
-            get {
-                return this.GetGeniusABL2Completed;
-            }
-        }
-        
-        private GetGeniusABL3CompletedEventHandler dg {
-            get {
-                return this.GetGeniusABL3Completed;
-            }
-        }
-        
-        private GetGeniusABL4CompletedEventHandler dh {
-            get {
-                return this.GetGeniusABL4Completed;
-            }
-        }
-        
-        private GetGeniusABL5CompletedEventHandler di {
-            get {
-                return this.GetGeniusABL5Completed;
-            }
-        }
-        
-        private GetGeniusABL8CompletedEventHandler dj {
-            get {
-                return this.GetGeniusABL8Completed;
-            }
-        }
-        
-        private GetTrasdataABL8CompletedEventHandler dk {
-            get {
-                return this.GetTrasdataABL8Completed;
-            }
-        }
-        
-        private GetGeniusABL_FSCompletedEventHandler dl {
-            get {
-                return this.GetGeniusABL_FSCompleted;
-            }
-        }
+        private ResetIPlockedTemp_FSCompletedEventHandler ResetIPlockedTemp_FSCompletedHandlers;
         
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 

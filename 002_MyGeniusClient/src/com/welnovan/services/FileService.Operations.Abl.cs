@@ -59,15 +59,15 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetMyGeniusABL_FSOperationCompleted(object arg) {
-            // When cz is null, nothing is raised. The results, and any Error of the finished call,
+            // When GetMyGeniusABL_FSCompleted is null, nothing is raised. The results, and any Error of the finished call,
             // are dropped unobserved.
-            if ((this.cz != null)) {
+            if ((this.GetMyGeniusABL_FSCompleted != null)) {
                 // The cast holds because this callback is handed only to InvokeAsync, which
                 // completes with InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on unchanged. The results carry no
                 // meaningful reply when Error is set or Cancelled is true.
-                this.cz(this, new GetMyGeniusABL_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMyGeniusABL_FSCompleted(this, new GetMyGeniusABL_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,10 +109,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnCheckMyGeniusDeviceOperationCompleted(object arg) {
-            // When da is null, the outcome, including any Error, is discarded.
-            if ((this.da != null)) {
+            // When CheckMyGeniusDeviceCompleted is null, the outcome, including any Error, is discarded.
+            if ((this.CheckMyGeniusDeviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new CheckMyGeniusDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckMyGeniusDeviceCompleted(this, new CheckMyGeniusDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,10 +152,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnRegMyGeniusDeviceOperationCompleted(object arg) {
-            // When db is null, the registration outcome and any Error are not observed.
-            if ((this.db != null)) {
+            // When RegMyGeniusDeviceCompleted is null, the registration outcome and any Error are not observed.
+            if ((this.RegMyGeniusDeviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new RegMyGeniusDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegMyGeniusDeviceCompleted(this, new RegMyGeniusDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,10 +201,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnTrasdataABLImportedOperationCompleted(object arg) {
-            // When dc is null, the boolean reply and its Specified flag are lost.
-            if ((this.dc != null)) {
+            // When TrasdataABLImportedCompleted is null, the boolean reply and its Specified flag are lost.
+            if ((this.TrasdataABLImportedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new TrasdataABLImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TrasdataABLImportedCompleted(this, new TrasdataABLImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,10 +245,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnFlashPointTrasdataABLImportedOperationCompleted(object arg) {
-            // When dd is null, nothing reports whether the import status was accepted.
-            if ((this.dd != null)) {
+            // When FlashPointTrasdataABLImportedCompleted is null, nothing reports whether the import status was accepted.
+            if ((this.FlashPointTrasdataABLImportedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new FlashPointTrasdataABLImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FlashPointTrasdataABLImportedCompleted(this, new FlashPointTrasdataABLImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,10 +288,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnFlashPointGeniusABLImportedOperationCompleted(object arg) {
-            // When de is null, the completion and any Error are discarded.
-            if ((this.de != null)) {
+            // When FlashPointGeniusABLImportedCompleted is null, the completion and any Error are discarded.
+            if ((this.FlashPointGeniusABLImportedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new FlashPointGeniusABLImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FlashPointGeniusABLImportedCompleted(this, new FlashPointGeniusABLImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,10 +323,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusABL2OperationCompleted(object arg) {
-            // When df is null, the fetched text is never delivered.
-            if ((this.df != null)) {
+            // When GetGeniusABL2Completed is null, the fetched text is never delivered.
+            if ((this.GetGeniusABL2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new GetGeniusABL2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGeniusABL2Completed(this, new GetGeniusABL2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,10 +359,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusABL3OperationCompleted(object arg) {
-            // When dg is null, the result and any Error are dropped.
-            if ((this.dg != null)) {
+            // When GetGeniusABL3Completed is null, the result and any Error are dropped.
+            if ((this.GetGeniusABL3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new GetGeniusABL3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGeniusABL3Completed(this, new GetGeniusABL3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,10 +399,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusABL4OperationCompleted(object arg) {
-            // When dh is null, nothing receives the outcome.
-            if ((this.dh != null)) {
+            // When GetGeniusABL4Completed is null, nothing receives the outcome.
+            if ((this.GetGeniusABL4Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new GetGeniusABL4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGeniusABL4Completed(this, new GetGeniusABL4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,10 +440,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusABL5OperationCompleted(object arg) {
-            // When di is null, the completion is ignored.
-            if ((this.di != null)) {
+            // When GetGeniusABL5Completed is null, the completion is ignored.
+            if ((this.GetGeniusABL5Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new GetGeniusABL5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGeniusABL5Completed(this, new GetGeniusABL5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,10 +486,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusABL8OperationCompleted(object arg) {
-            // When dj is null, the result and any Error go unobserved.
-            if ((this.dj != null)) {
+            // When GetGeniusABL8Completed is null, the result and any Error go unobserved.
+            if ((this.GetGeniusABL8Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new GetGeniusABL8CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGeniusABL8Completed(this, new GetGeniusABL8CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,10 +532,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetTrasdataABL8OperationCompleted(object arg) {
-            // When dk is null, the fetched text is never delivered.
-            if ((this.dk != null)) {
+            // When GetTrasdataABL8Completed is null, the fetched text is never delivered.
+            if ((this.GetTrasdataABL8Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new GetTrasdataABL8CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTrasdataABL8Completed(this, new GetTrasdataABL8CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -579,10 +579,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusABL_FSOperationCompleted(object arg) {
-            // When dl is null, the outcome and any Error are dropped.
-            if ((this.dl != null)) {
+            // When GetGeniusABL_FSCompleted is null, the outcome and any Error are dropped.
+            if ((this.GetGeniusABL_FSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new GetGeniusABL_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGeniusABL_FSCompleted(this, new GetGeniusABL_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

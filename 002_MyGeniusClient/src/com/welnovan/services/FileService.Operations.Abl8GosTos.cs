@@ -349,9 +349,9 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusInfoOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.GetGeniusInfoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new GetGeniusInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGeniusInfoCompletedHandlers(this, new GetGeniusInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetTrasdataInfoOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.GetTrasdataInfoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new GetTrasdataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTrasdataInfoCompletedHandlers(this, new GetTrasdataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetGeniusSpecialFileOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.GetGeniusSpecialFileCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new GetGeniusSpecialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGeniusSpecialFileCompletedHandlers(this, new GetGeniusSpecialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetTrasdataSpecialFileOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.GetTrasdataSpecialFileCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new GetTrasdataSpecialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTrasdataSpecialFileCompletedHandlers(this, new GetTrasdataSpecialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -57,15 +57,15 @@ namespace MyGeniusClient.com.welnovan.services {
         /// or was cancelled.
         /// </summary>
         private void OnGeniusABLImported2OperationCompleted(object arg) {
-            // With no handler on dz, the outcome of the call, including any error, is dropped
+            // With no handler on GeniusABLImported2CompletedHandlers, the outcome of the call, including any error, is dropped
             // without notice.
-            if ((this.dz != null)) {
+            if ((this.GeniusABLImported2CompletedHandlers != null)) {
                 // The cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. The handler
                 // must check Error and Cancelled before it trusts Results.
-                this.dz(this, new GeniusABLImported2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeniusABLImported2CompletedHandlers(this, new GeniusABLImported2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,11 +108,11 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnMyGeniusABLImportedOperationCompleted(object arg) {
-            // Results are delivered through ea only. Subscribing to any other event field does not
+            // Results are delivered through MyGeniusABLImportedCompletedHandlers only. Subscribing to any other event field does not
             // catch this operation.
-            if ((this.ea != null)) {
+            if ((this.MyGeniusABLImportedCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new MyGeniusABLImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MyGeniusABLImportedCompletedHandlers(this, new MyGeniusABLImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,11 +150,11 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetFPClientKeysOperationCompleted(object arg) {
-            // Results are delivered through eb. With no handler, the returned DSClientInfo is
+            // Results are delivered through GetFPClientKeysCompletedHandlers. With no handler, the returned DSClientInfo is
             // discarded.
-            if ((this.eb != null)) {
+            if ((this.GetFPClientKeysCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new GetFPClientKeysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFPClientKeysCompletedHandlers(this, new GetFPClientKeysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,10 +192,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetFlashPointActivationOperationCompleted(object arg) {
-            // Results are delivered through ec.
-            if ((this.ec != null)) {
+            // Results are delivered through GetFlashPointActivationCompletedHandlers.
+            if ((this.GetFlashPointActivationCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new GetFlashPointActivationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFlashPointActivationCompletedHandlers(this, new GetFlashPointActivationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,10 +241,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetFlashPointActivation_FSOperationCompleted(object arg) {
-            // Results are delivered through ed.
-            if ((this.ed != null)) {
+            // Results are delivered through GetFlashPointActivation_FSCompletedHandlers.
+            if ((this.GetFlashPointActivation_FSCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new GetFlashPointActivation_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFlashPointActivation_FSCompletedHandlers(this, new GetFlashPointActivation_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,10 +279,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetBinDSOperationCompleted(object arg) {
-            // Results are delivered through ee.
-            if ((this.ee != null)) {
+            // Results are delivered through GetBinDSCompletedHandlers.
+            if ((this.GetBinDSCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new GetBinDSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBinDSCompletedHandlers(this, new GetBinDSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,10 +335,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetBinDS_FSOperationCompleted(object arg) {
-            // Results are delivered through ef.
-            if ((this.ef != null)) {
+            // Results are delivered through GetBinDS_FSCompletedHandlers.
+            if ((this.GetBinDS_FSCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new GetBinDS_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBinDS_FSCompletedHandlers(this, new GetBinDS_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,10 +381,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetBinRapidBike_FSOperationCompleted(object arg) {
-            // Results are delivered through eg.
-            if ((this.eg != null)) {
+            // Results are delivered through GetBinRapidBike_FSCompletedHandlers.
+            if ((this.GetBinRapidBike_FSCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new GetBinRapidBike_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBinRapidBike_FSCompletedHandlers(this, new GetBinRapidBike_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,10 +429,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnBinDSimportedOperationCompleted(object arg) {
-            // Results are delivered through eh.
-            if ((this.eh != null)) {
+            // Results are delivered through BinDSimportedCompletedHandlers.
+            if ((this.BinDSimportedCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new BinDSimportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BinDSimportedCompletedHandlers(this, new BinDSimportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,10 +481,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnBinRaceImportedOperationCompleted(object arg) {
-            // Results are delivered through ei.
-            if ((this.ei != null)) {
+            // Results are delivered through BinRaceImportedCompletedHandlers.
+            if ((this.BinRaceImportedCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new BinRaceImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BinRaceImportedCompletedHandlers(this, new BinRaceImportedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,10 +527,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnGetBinRaceOperationCompleted(object arg) {
-            // Results are delivered through ej.
-            if ((this.ej != null)) {
+            // Results are delivered through GetBinRaceCompletedHandlers.
+            if ((this.GetBinRaceCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new GetBinRaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBinRaceCompletedHandlers(this, new GetBinRaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

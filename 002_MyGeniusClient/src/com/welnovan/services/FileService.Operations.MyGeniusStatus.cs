@@ -67,13 +67,13 @@ namespace MyGeniusClient.com.welnovan.services {
         }
 
         private void OnSetMyGeniusStatusOperationCompleted(object arg) {
-            // When t is null the finished call is dropped without trace, including any exception
+            // When SetMyGeniusStatusCompletedHandlers is null the finished call is dropped without trace, including any exception
             // carried in invokeArgs.Error.
-            if ((this.t != null)) {
+            if ((this.SetMyGeniusStatusCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A failed
                 // call surfaces only through Error, never as an exception thrown here.
-                this.t(this, new SetMyGeniusStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMyGeniusStatusCompletedHandlers(this, new SetMyGeniusStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -123,12 +123,12 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         /// <summary>
-        /// When u is null the result, and any error in it, is discarded.
+        /// When SetMyGeniusStatus2CompletedHandlers is null the result, and any error in it, is discarded.
         /// </summary>
         private void OnSetMyGeniusStatus2OperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.SetMyGeniusStatus2CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new SetMyGeniusStatus2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMyGeniusStatus2CompletedHandlers(this, new SetMyGeniusStatus2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,10 +182,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnSetMyGeniusStatus3OperationCompleted(object arg) {
-            // When v is null the result, and any error in it, is discarded.
-            if ((this.v != null)) {
+            // When SetMyGeniusStatus3CompletedHandlers is null the result, and any error in it, is discarded.
+            if ((this.SetMyGeniusStatus3CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new SetMyGeniusStatus3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMyGeniusStatus3CompletedHandlers(this, new SetMyGeniusStatus3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,10 +239,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
 
         private void OnSetMyGeniusStatus4OperationCompleted(object arg) {
-            // When w is null the result, and any error in it, is discarded.
-            if ((this.w != null)) {
+            // When SetMyGeniusStatus4CompletedHandlers is null the result, and any error in it, is discarded.
+            if ((this.SetMyGeniusStatus4CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new SetMyGeniusStatus4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMyGeniusStatus4CompletedHandlers(this, new SetMyGeniusStatus4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -284,10 +284,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
 
         private void OnReqMyGeniusChangeFamOperationCompleted(object arg) {
-            // When z is null the result, and any error in it, is discarded.
-            if ((this.z != null)) {
+            // When ReqMyGeniusChangeFamCompletedHandlers is null the result, and any error in it, is discarded.
+            if ((this.ReqMyGeniusChangeFamCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new ReqMyGeniusChangeFamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReqMyGeniusChangeFamCompletedHandlers(this, new ReqMyGeniusChangeFamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -325,10 +325,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
 
         private void OnGetMyGeniusManagerKeyOperationCompleted(object arg) {
-            // When aa is null the result, and any error in it, is discarded.
-            if ((this.aa != null)) {
+            // When GetMyGeniusManagerKeyCompletedHandlers is null the result, and any error in it, is discarded.
+            if ((this.GetMyGeniusManagerKeyCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new GetMyGeniusManagerKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMyGeniusManagerKeyCompletedHandlers(this, new GetMyGeniusManagerKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -381,10 +381,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnSetMyGeniusCodFamOperationCompleted(object arg) {
-            // When ab is null the result, and any error in it, is discarded.
-            if ((this.ab != null)) {
+            // When SetMyGeniusCodFamCompletedHandlers is null the result, and any error in it, is discarded.
+            if ((this.SetMyGeniusCodFamCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new SetMyGeniusCodFamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMyGeniusCodFamCompletedHandlers(this, new SetMyGeniusCodFamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,10 +428,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnIsMyGeniusABLnecOperationCompleted(object arg) {
-            // When ac is null the result, including both out values, is discarded.
-            if ((this.ac != null)) {
+            // When IsMyGeniusABLnecCompletedHandlers is null the result, including both out values, is discarded.
+            if ((this.IsMyGeniusABLnecCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new IsMyGeniusABLnecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsMyGeniusABLnecCompletedHandlers(this, new IsMyGeniusABLnecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,10 +474,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnIsMyGeniusInAttesaCambioOperationCompleted(object arg) {
-            // When ad is null the result, including both out values, is discarded.
-            if ((this.ad != null)) {
+            // When IsMyGeniusInAttesaCambioCompletedHandlers is null the result, including both out values, is discarded.
+            if ((this.IsMyGeniusInAttesaCambioCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new IsMyGeniusInAttesaCambioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsMyGeniusInAttesaCambioCompletedHandlers(this, new IsMyGeniusInAttesaCambioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,10 +515,10 @@ namespace MyGeniusClient.com.welnovan.services {
         }
         
         private void OnSetMyGeniusNoteOperationCompleted(object arg) {
-            // When ae is null the result, and any error in it, is discarded.
-            if ((this.ae != null)) {
+            // When SetMyGeniusNoteCompletedHandlers is null the result, and any error in it, is discarded.
+            if ((this.SetMyGeniusNoteCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new SetMyGeniusNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMyGeniusNoteCompletedHandlers(this, new SetMyGeniusNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

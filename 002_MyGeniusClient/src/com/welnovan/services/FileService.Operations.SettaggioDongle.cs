@@ -10,13 +10,13 @@ namespace MyGeniusClient.com.welnovan.services
 
         /// <remarks/>
         private void OnMyGeniusClientGetFileStreamOperationCompleted(object arg) {
-            // Completion is reported only when ar is not null. Otherwise the results, and any
+            // Completion is reported only when MyGeniusClientGetFileStreamCompletedHandlers is not null. Otherwise the results, and any
             // error or cancellation of the call, are dropped without notice.
-            if (this.ar != null) {
+            if (this.MyGeniusClientGetFileStreamCompletedHandlers != null) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds for every completion routed through this method.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new MyGeniusClientGetFileStreamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MyGeniusClientGetFileStreamCompletedHandlers(this, new MyGeniusClientGetFileStreamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -59,11 +59,11 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OnGetCategoriaFPOperationCompleted(object arg) {
-            // Completion is reported only when at is not null. If it is null when the call
+            // Completion is reported only when GetCategoriaFPCompletedHandlers is not null. If it is null when the call
             // finishes, the category and any error are lost.
-            if (this.at != null) {
+            if (this.GetCategoriaFPCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new GetCategoriaFPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCategoriaFPCompletedHandlers(this, new GetCategoriaFPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,11 +105,11 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OnbCheckLoginOperationCompleted(object arg) {
-            // Completion is reported only when au is not null. Otherwise the login result is
+            // Completion is reported only when bCheckLoginCompletedHandlers is not null. Otherwise the login result is
             // discarded.
-            if (this.au != null) {
+            if (this.bCheckLoginCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new bCheckLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bCheckLoginCompletedHandlers(this, new bCheckLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,10 +155,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OngetInfoSettaggioClienteOperationCompleted(object arg) {
-            // Completion is reported only when av is not null.
-            if (this.av != null) {
+            // Completion is reported only when getInfoSettaggioClienteCompletedHandlers is not null.
+            if (this.getInfoSettaggioClienteCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new getInfoSettaggioClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoSettaggioClienteCompletedHandlers(this, new getInfoSettaggioClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,10 +199,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OngetInfoSettaggioCliente2OperationCompleted(object arg) {
-            // Completion is reported only when aw is not null.
-            if (this.aw != null) {
+            // Completion is reported only when getInfoSettaggioCliente2CompletedHandlers is not null.
+            if (this.getInfoSettaggioCliente2CompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new getInfoSettaggioCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoSettaggioCliente2CompletedHandlers(this, new getInfoSettaggioCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,10 +249,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OngetSettaggioClienteOperationCompleted(object arg) {
-            // Completion is reported only when ax is not null.
-            if (this.ax != null) {
+            // Completion is reported only when getSettaggioClienteCompletedHandlers is not null.
+            if (this.getSettaggioClienteCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new getSettaggioClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSettaggioClienteCompletedHandlers(this, new getSettaggioClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,10 +302,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OngetSettaggioCliente2OperationCompleted(object arg) {
-            // Completion is reported only when ay is not null.
-            if (this.ay != null) {
+            // Completion is reported only when getSettaggioCliente2CompletedHandlers is not null.
+            if (this.getSettaggioCliente2CompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new getSettaggioCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSettaggioCliente2CompletedHandlers(this, new getSettaggioCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,10 +356,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OngetCostoSettaggioCliente2OperationCompleted(object arg) {
-            // Completion is reported only when az is not null.
-            if (this.az != null) {
+            // Completion is reported only when getCostoSettaggioCliente2CompletedHandlers is not null.
+            if (this.getCostoSettaggioCliente2CompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new getCostoSettaggioCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCostoSettaggioCliente2CompletedHandlers(this, new getCostoSettaggioCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,10 +410,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OnbCheckSettaggioOperationCompleted(object arg) {
-            // Completion is reported only when ba is not null.
-            if (this.ba != null) {
+            // Completion is reported only when bCheckSettaggioCompletedHandlers is not null.
+            if (this.bCheckSettaggioCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new bCheckSettaggioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bCheckSettaggioCompletedHandlers(this, new bCheckSettaggioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,10 +464,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OnGetContrattiOperationCompleted(object arg) {
-            // Completion is reported only when bb is not null.
-            if (this.bb != null) {
+            // Completion is reported only when GetContrattiCompletedHandlers is not null.
+            if (this.GetContrattiCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new GetContrattiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetContrattiCompletedHandlers(this, new GetContrattiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -504,10 +504,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OnbRegProgDongleOperationCompleted(object arg) {
-            // Completion is reported only when bc is not null.
-            if (this.bc != null) {
+            // Completion is reported only when bRegProgDongleCompletedHandlers is not null.
+            if (this.bRegProgDongleCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new bRegProgDongleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bRegProgDongleCompletedHandlers(this, new bRegProgDongleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,10 +537,10 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OnsGetInfoDllDongleOperationCompleted(object arg) {
-            // Completion is reported only when bd is not null.
-            if (this.bd != null) {
+            // Completion is reported only when sGetInfoDllDongleCompletedHandlers is not null.
+            if (this.sGetInfoDllDongleCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new sGetInfoDllDongleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetInfoDllDongleCompletedHandlers(this, new sGetInfoDllDongleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,11 +585,11 @@ namespace MyGeniusClient.com.welnovan.services
         }
         
         private void OnAuthenticateGeniusDongleOperationCompleted(object arg) {
-            // Completion is reported only when be is not null. Otherwise the authentication answer
+            // Completion is reported only when AuthenticateGeniusDongleCompletedHandlers is not null. Otherwise the authentication answer
             // and any error are lost.
-            if (this.be != null) {
+            if (this.AuthenticateGeniusDongleCompletedHandlers != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new AuthenticateGeniusDongleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AuthenticateGeniusDongleCompletedHandlers(this, new AuthenticateGeniusDongleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -61,11 +61,11 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Error, is dropped without notice.
         /// </summary>
         private void OnResetFTDIserialTemp_FSOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.ResetFTDIserialTemp_FSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on as received. The wrapper's Result
                 // accessor must be read only when Error is null and Cancelled is false.
-                this.g(this, new ResetFTDIserialTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetFTDIserialTemp_FSCompleted(this, new ResetFTDIserialTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,9 +112,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// lost too.
         /// </summary>
         private void OnsGetResetFTDIserialTemp_FSOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.sGetResetFTDIserialTemp_FSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new sGetResetFTDIserialTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetResetFTDIserialTemp_FSCompleted(this, new sGetResetFTDIserialTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// No delivery, and no error surfaced, when the field checked here is null.
         /// </summary>
         private void OnsGetLogDispTemp_FSOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.sGetLogDispTemp_FSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new sGetLogDispTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetLogDispTemp_FSCompleted(this, new sGetLogDispTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnsGetLogKeyTemp_FSOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.sGetLogKeyTemp_FSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new sGetLogKeyTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetLogKeyTemp_FSCompleted(this, new sGetLogKeyTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnsGetLogSDtemp_FSOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.sGetLogSDtemp_FSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new sGetLogSDtemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetLogSDtemp_FSCompleted(this, new sGetLogSDtemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnsGetLogFTDItemp_FSOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.sGetLogFTDItemp_FSCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new sGetLogFTDItemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetLogFTDItemp_FSCompletedHandlers(this, new sGetLogFTDItemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnsGetLogIPtemp_FSOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.sGetLogIPtemp_FSCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new sGetLogIPtemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetLogIPtemp_FSCompletedHandlers(this, new sGetLogIPtemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnsGetLogClientTemp_FSOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.sGetLogClientTemp_FSCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new sGetLogClientTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetLogClientTemp_FSCompletedHandlers(this, new sGetLogClientTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnGetTrasdataMasterClientFileOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.GetTrasdataMasterClientFileCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new GetTrasdataMasterClientFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTrasdataMasterClientFileCompletedHandlers(this, new GetTrasdataMasterClientFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnGetMyGeniusFamEnabledOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.GetMyGeniusFamEnabledCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new GetMyGeniusFamEnabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMyGeniusFamEnabledCompletedHandlers(this, new GetMyGeniusFamEnabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,9 +557,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnGetMyGeniusDeviceListOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.GetMyGeniusDeviceListCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new GetMyGeniusDeviceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMyGeniusDeviceListCompletedHandlers(this, new GetMyGeniusDeviceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +603,9 @@ namespace MyGeniusClient.com.welnovan.services {
         /// Silent when the field checked here is null.
         /// </summary>
         private void OnGetMyGeniusDeviceInfoOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.GetMyGeniusDeviceInfoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new GetMyGeniusDeviceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMyGeniusDeviceInfoCompletedHandlers(this, new GetMyGeniusDeviceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -58,11 +58,11 @@ namespace MyGeniusClient.com.welnovan.services {
         /// </summary>
         private void OnResetOS_ABLtransTemp_FSOperationCompleted(object arg) {
             // With no handler attached, the completion is dropped, including any Error it carries.
-            if ((this.d != null)) {
+            if ((this.ResetOS_ABLtransTemp_FSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. Reading the
                 // result from an errored or cancelled call is up to the typed args class.
-                this.d(this, new ResetOS_ABLtransTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetOS_ABLtransTemp_FSCompleted(this, new ResetOS_ABLtransTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -106,9 +106,9 @@ namespace MyGeniusClient.com.welnovan.services {
 
         private void OnsGetResetCIDserialTemp_FSOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are dropped.
-            if ((this.f != null)) {
+            if ((this.sGetResetCIDserialTemp_FSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new sGetResetCIDserialTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sGetResetCIDserialTemp_FSCompleted(this, new sGetResetCIDserialTemp_FSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,134 +117,134 @@ namespace MyGeniusClient.com.welnovan.services {
             // Each event forwards add and remove to its own delegate field. Adding the same
             // handler twice makes it run twice, and removing one that was never added changes
             // nothing.
-            add { this.dv += value; }
-            remove { this.dv -= value; }
+            add { this.GetGeniusInfoCompletedHandlers += value; }
+            remove { this.GetGeniusInfoCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetTrasdataInfoCompletedEventHandler GetTrasdataInfoCompleted {
-            add { this.dw += value; }
-            remove { this.dw -= value; }
+            add { this.GetTrasdataInfoCompletedHandlers += value; }
+            remove { this.GetTrasdataInfoCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetGeniusSpecialFileCompletedEventHandler GetGeniusSpecialFileCompleted {
-            add { this.dx += value; }
-            remove { this.dx -= value; }
+            add { this.GetGeniusSpecialFileCompletedHandlers += value; }
+            remove { this.GetGeniusSpecialFileCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetTrasdataSpecialFileCompletedEventHandler GetTrasdataSpecialFileCompleted {
-            add { this.dy += value; }
-            remove { this.dy -= value; }
+            add { this.GetTrasdataSpecialFileCompletedHandlers += value; }
+            remove { this.GetTrasdataSpecialFileCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GeniusABLImported2CompletedEventHandler GeniusABLImported2Completed {
-            add { this.dz += value; }
-            remove { this.dz -= value; }
+            add { this.GeniusABLImported2CompletedHandlers += value; }
+            remove { this.GeniusABLImported2CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event MyGeniusABLImportedCompletedEventHandler MyGeniusABLImportedCompleted {
-            add { this.ea += value; }
-            remove { this.ea -= value; }
+            add { this.MyGeniusABLImportedCompletedHandlers += value; }
+            remove { this.MyGeniusABLImportedCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetFPClientKeysCompletedEventHandler GetFPClientKeysCompleted {
-            add { this.eb += value; }
-            remove { this.eb -= value; }
+            add { this.GetFPClientKeysCompletedHandlers += value; }
+            remove { this.GetFPClientKeysCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetFlashPointActivationCompletedEventHandler GetFlashPointActivationCompleted {
-            add { this.ec += value; }
-            remove { this.ec -= value; }
+            add { this.GetFlashPointActivationCompletedHandlers += value; }
+            remove { this.GetFlashPointActivationCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetFlashPointActivation_FSCompletedEventHandler GetFlashPointActivation_FSCompleted {
-            add { this.ed += value; }
-            remove { this.ed -= value; }
+            add { this.GetFlashPointActivation_FSCompletedHandlers += value; }
+            remove { this.GetFlashPointActivation_FSCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetBinDSCompletedEventHandler GetBinDSCompleted {
-            add { this.ee += value; }
-            remove { this.ee -= value; }
+            add { this.GetBinDSCompletedHandlers += value; }
+            remove { this.GetBinDSCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetBinDS_FSCompletedEventHandler GetBinDS_FSCompleted {
-            add { this.ef += value; }
-            remove { this.ef -= value; }
+            add { this.GetBinDS_FSCompletedHandlers += value; }
+            remove { this.GetBinDS_FSCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetBinRapidBike_FSCompletedEventHandler GetBinRapidBike_FSCompleted {
-            add { this.eg += value; }
-            remove { this.eg -= value; }
+            add { this.GetBinRapidBike_FSCompletedHandlers += value; }
+            remove { this.GetBinRapidBike_FSCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event BinDSimportedCompletedEventHandler BinDSimportedCompleted {
-            add { this.eh += value; }
-            remove { this.eh -= value; }
+            add { this.BinDSimportedCompletedHandlers += value; }
+            remove { this.BinDSimportedCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event BinRaceImportedCompletedEventHandler BinRaceImportedCompleted {
-            add { this.ei += value; }
-            remove { this.ei -= value; }
+            add { this.BinRaceImportedCompletedHandlers += value; }
+            remove { this.BinRaceImportedCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetBinRaceCompletedEventHandler GetBinRaceCompleted {
-            add { this.ej += value; }
-            remove { this.ej -= value; }
+            add { this.GetBinRaceCompletedHandlers += value; }
+            remove { this.GetBinRaceCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event GetBinRace_FSCompletedEventHandler GetBinRace_FSCompleted {
-            add { this.ek += value; }
-            remove { this.ek -= value; }
+            add { this.GetBinRace_FSCompletedHandlers += value; }
+            remove { this.GetBinRace_FSCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event RapidKitInfoReqCompletedEventHandler RapidKitInfoReqCompleted {
-            add { this.el += value; }
-            remove { this.el -= value; }
+            add { this.RapidKitInfoReqCompletedHandlers += value; }
+            remove { this.RapidKitInfoReqCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event RaceInfoReqCompletedEventHandler RaceInfoReqCompleted {
-            add { this.em += value; }
-            remove { this.em -= value; }
+            add { this.RaceInfoReqCompletedHandlers += value; }
+            remove { this.RaceInfoReqCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event UnlockSerialTempCompletedEventHandler UnlockSerialTempCompleted {
-            add { this.en += value; }
-            remove { this.en -= value; }
+            add { this.UnlockSerialTempCompletedHandlers += value; }
+            remove { this.UnlockSerialTempCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event UnLCKserialTemp_FSCompletedEventHandler UnLCKserialTemp_FSCompleted {
-            add { this.eo += value; }
-            remove { this.eo -= value; }
+            add { this.UnLCKserialTemp_FSCompletedHandlers += value; }
+            remove { this.UnLCKserialTemp_FSCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event ResetCIDserialTemp_FSCompletedEventHandler ResetCIDserialTemp_FSCompleted {
-            add { this.ep += value; }
-            remove { this.ep -= value; }
+            add { this.ResetCIDserialTemp_FSCompletedHandlers += value; }
+            remove { this.ResetCIDserialTemp_FSCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event ResetIPlockedTemp_FSCompletedEventHandler ResetIPlockedTemp_FSCompleted {
-            add { this.eq += value; }
-            remove { this.eq -= value; }
+            add { this.ResetIPlockedTemp_FSCompletedHandlers += value; }
+            remove { this.ResetIPlockedTemp_FSCompletedHandlers -= value; }
         }
     }
 }
