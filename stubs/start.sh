@@ -5,7 +5,7 @@
 # stop when the program and the updater that it started have exited.
 set -e
 root=$(cd "$(dirname "$0")/.." && pwd)
-out="$root/002_MyGeniusClient/bin/Debug/net48"
+out="$root/MyGeniusClient/bin/Debug/net48"
 [ -f "$out/MyGeniusClient.exe" ] || dotnet build "$root/MyGeniusClient.sln"
 
 ws=$(bash "$root/stubs/FileService/run.sh")

@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-"""Writes 002_MyGeniusClient/src/com/welnovan/services/FileService.Events.cs: the
+"""Writes MyGeniusClient/com/welnovan/services/FileService.Events.cs: the
 <Op>CompletedEventHandler delegates and <Op>CompletedEventArgs classes that the proxy pieces name,
 in the form wsdl.exe writes them. Reads the pieces: each `event XCompletedEventHandler` gets a
 delegate; each `new XCompletedEventArgs(` gets an args class whose properties follow the synchronous
@@ -8,7 +8,7 @@ an args class take System.ComponentModel.AsyncCompletedEventArgs."""
 import os, re, sys
 
 HERE = os.path.dirname(os.path.abspath(__file__))
-SRC = os.path.join(HERE, '..', '002_MyGeniusClient', 'src', 'com', 'welnovan', 'services')
+SRC = os.path.join(HERE, '..', 'MyGeniusClient', 'com', 'welnovan', 'services')
 OUT = 'FileService.Events.cs'
 GEN = '[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]'
 
