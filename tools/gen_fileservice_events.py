@@ -5,7 +5,7 @@ in the form wsdl.exe writes them. Reads the pieces: each `event XCompletedEventH
 delegate; each `new XCompletedEventArgs(` gets an args class whose properties follow the synchronous
 method X (return value -> Result, then the out parameters by name); delegates of operations without
 an args class take System.ComponentModel.AsyncCompletedEventArgs."""
-import os, re, sys
+import os, re
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 SRC = os.path.join(HERE, '..', 'MyGeniusClient', 'com', 'welnovan', 'services')
@@ -32,8 +32,6 @@ def split_params(s):
 
 events, argsclasses, methods = [], set(), {}
 fields = {}     # backing field of an event with add/remove accessors -> operation
-fieldlike = set()
-invoked = {}    # delegate field an On<Op>OperationCompleted calls -> operation
 for name in sorted(os.listdir(SRC)):
     if not name.endswith('.cs') or name == OUT:
         continue
@@ -42,13 +40,8 @@ for name in sorted(os.listdir(SRC)):
         m = re.search(r'\bevent (\w+)CompletedEventHandler \1Completed\b', line)
         if m and m.group(1) not in events:
             events.append(m.group(1))
-        if m and line.rstrip().endswith(';'):
-            fieldlike.add(m.group(1))
         for m in re.finditer(r'new (\w+)CompletedEventArgs\(', line):
             argsclasses.add(m.group(1))
-        m = re.search(r'this\.(\w+)\(this, new (\w+)CompletedEventArgs\(', line)
-        if m:
-            invoked[m.group(1)] = m.group(2)
         m = re.search(r'(?:ref this\.(\w+),|this\.(\w+) [-+]= value;)', line)
         if m and events:
             fields[m.group(1) or m.group(2)] = events[-1]
@@ -113,24 +106,10 @@ for op in events:
                 '            }',
                 '        }']
     out += ['    }', '    ']
-# The delegate fields the pieces name: the backing field of each event with add/remove
-# accessors. Where an On<Op>OperationCompleted calls a name other than its event while the event is
-# field-like, that name is written as a read of the event's own field (the pieces have none today).
+# The backing field of each event with add/remove accessors.
 out += ['    public partial class FileService {', '        ']
 for f in sorted(fields, key=lambda x: wsdl.index(fields[x])):
     out += ['        private %sCompletedEventHandler %s;' % (fields[f], f), '        ']
-for f in sorted(invoked, key=lambda x: (len(x), x)):
-    op = invoked[f]
-    if f in fields or f == op + 'Completed':
-        continue
-    if op not in fieldlike:
-        sys.exit('%s: no field for %s' % (f, op))
-    out += ['        private %sCompletedEventHandler %s {' % (op, f),
-            '            get {',
-            '                return this.%sCompleted;' % op,
-            '            }',
-            '        }',
-            '        ']
 # The helper the constructor and Url call, as wsdl.exe writes it.
 out += ['        private bool IsLocalFileSystemWebService(string url) {',
         '            if (((url == null) ',
